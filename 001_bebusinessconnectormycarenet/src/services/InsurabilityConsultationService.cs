@@ -1,0 +1,14 @@
+using be.business.connector.core.exceptions;
+using be.belvilio.draratro.insurability.protocol.v1;
+
+namespace be.business.connector.mycarenet.services
+{
+    /// <summary>
+    /// Version 1 insurability service contract, with a method to check the service is reachable.
+    /// </summary>
+    public interface InsurabilityConsultationService
+    {
+        GetInsurabilityForPharmacistResponse getInsurabilityForPharmacist(GetInsurabilityForPharmacistRequest gifpr);
+        AliveCheckResponse aliveCheck(AliveCheckRequest acr);
+    }
+}

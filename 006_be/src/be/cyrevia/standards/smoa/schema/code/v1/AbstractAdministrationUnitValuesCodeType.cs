@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using javax.xml.bind.annotation;
+namespace be.cyrevia.standards.smoa.schema.code.v1
+{
+	/// <summary>
+	/// Abstract base with no fields. XmlSeeAlso makes JAXB also load
+	/// AdministrationUnitValuesCodeType so the subtype can be bound.
+	/// </summary>
+	[XmlType(
+		Name = "Abstract-AdministrationUnitValuesCodeType"
+	)]
+	[XmlSeeAlso(new Type[] {typeof(AdministrationUnitValuesCodeType)})]
+	[XmlAccessorType(XmlAccessType.FIELD)]
+	public abstract class AbstractAdministrationUnitValuesCodeType : java.lang.Object
+	{
+		[LineNumberTable(38)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public AbstractAdministrationUnitValuesCodeType()
+		{
+		}
+	}
+}

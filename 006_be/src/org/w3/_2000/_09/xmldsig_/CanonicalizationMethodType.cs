@@ -1,0 +1,93 @@
+#pragma warning disable 109
+
+namespace org.w3._2000._09.xmldsig_
+{
+	/// <summary>
+	/// <p>Java class for CanonicalizationMethodType complex type.
+	/// 
+	/// <p>The following schema fragment specifies the expected content contained within this class.
+	/// 
+	/// <pre>
+	/// &lt;complexType name="CanonicalizationMethodType">
+	///   &lt;complexContent>
+	///     &lt;restriction base="{http://www.w3.org/2001/XMLSchema}anyType">
+	///       &lt;sequence>
+	///         &lt;any namespace='##other' minOccurs="0" maxOccurs="unbounded"/>
+	///       &lt;/sequence>
+	///       &lt;attribute name="Algorithm" use="required" type="{http://www.w3.org/2001/XMLSchema}anyURI" />
+	///     &lt;/restriction>
+	///   &lt;/complexContent>
+	/// &lt;/complexType>
+	/// </pre>
+	/// </summary>
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name = "CanonicalizationMethodType", propOrder = new string[]{"content"})]
+	public class CanonicalizationMethodType : java.lang.Object
+	{
+		// Mixed content: JAXB puts text runs into this list as String and lax-matched foreign
+		// elements as DOM Element or bound objects, interleaved in document order. Reordering
+		// entries changes the serialized XML.
+		[global::javax.xml.bind.annotation.XmlMixed()]
+		[global::javax.xml.bind.annotation.XmlAnyElement(lax = true)]
+		[global::IKVM.Attributes.Signature("Ljava/util/List<Ljava/lang/Object;>;")]
+		protected internal java.util.List content;
+		
+		// Required attribute: JAXB does not reject a null value on marshal, so a null here writes
+		// no Algorithm attribute and yields XML the schema refuses.
+		[global::javax.xml.bind.annotation.XmlAttribute(name = "Algorithm", required = true)]
+		[global::javax.xml.bind.annotation.XmlSchemaType(name = "anyURI")]
+		protected internal string algorithm;
+		
+		/// <summary>
+		/// Gets the value of the content property.
+		/// 
+		/// <p>
+		/// This accessor method returns a reference to the live list,
+		/// not a snapshot. Therefore any modification you make to the
+		/// returned list will be present inside the JAXB object.
+		/// This is why there is not a <CODE>set</CODE> method for the content property.
+		/// 
+		/// <p>
+		/// For example, to add a new item, do as follows:
+		/// <pre>
+		///    content.add(newItem);
+		/// </pre>
+		/// 
+		/// 
+		/// <p>
+		/// Objects of the following type(s) are allowed in the list
+		/// {@link String }
+		/// {@link Element }
+		/// </summary>
+		[global::IKVM.Attributes.Signature("()Ljava/util/List<Ljava/lang/Object;>;")]
+		public virtual global::java.util.List getContent()
+		{
+			// Null until first read, so an unmarshalled element with no children and a fresh
+			// instance both start empty; the list is created on demand and kept, so later calls
+			// return the same live list.
+			if (content == null)
+			{
+				content = new java.util.ArrayList();
+			}
+			// Callers mutate this list directly; there is no setter, so clearing it is the only
+			// way to empty the content.
+			return this.content;
+		}
+		
+		/// <summary>
+		/// Gets the value of the algorithm property.
+		/// </summary>
+		public virtual string getAlgorithm()
+		{
+			return algorithm;
+		}
+		
+		/// <summary>
+		/// Sets the value of the algorithm property.
+		/// </summary>
+		public virtual void setAlgorithm(string value)
+		{
+			this.algorithm = value;
+		}
+	}
+}

@@ -1,0 +1,43 @@
+#pragma warning disable 1591
+
+namespace be.belvilio.draratro.recipe.protocol.v4
+{
+	/// <summary>
+	/// JAXB binds this field directly (FIELD access), so propOrder must match the field name. The
+	/// status comes from StatusResponseType, and the notification list arrives encrypted in the
+	/// optional child element.
+	/// </summary>
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;", "FIELD" } })]
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "ListNotificationsResponseType", "propOrder", new object[] { (byte)91, "securedListNotificationsResponse" } })]
+	[global::javax.xml.bind.annotation.XmlRootElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "ListNotificationsResponse" })]
+	public class ListNotificationsResponse : be.belvilio.draratro.commons.protocol.v2.StatusResponseType
+	{
+		
+		[global::IKVM.Attributes.LineNumberTable(37)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public ListNotificationsResponse() : base() {}
+		
+		// This may return null when the response carried a status but no payload.
+		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListNotificationsResponse()
+		{
+			return securedListNotificationsResponse;
+		}
+		
+		
+		// Stores the reference as given; a null value omits the element.
+		public virtual void setSecuredListNotificationsResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		{
+			securedListNotificationsResponse = value;
+		}
+		
+		// This constructor serves .NET binary deserialization and is hidden from Java.
+		[global::IKVM.Attributes.HideFromJava]
+		protected ListNotificationsResponse(global::System.Runtime.Serialization.SerializationInfo a, global::System.Runtime.Serialization.StreamingContext b) : base(a, b) {}
+		
+		// This element is optional, so a response that carries only a status still matches the
+		// schema.
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SecuredListNotificationsResponse" })]
+		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListNotificationsResponse;
+	}
+}
