@@ -1,4 +1,6 @@
 // Stand-in for java.lang.Class: a wrapper around System.Type.
+using global::System.Reflection;
+
 namespace java.lang
 {
     public sealed class Class : Object
@@ -13,7 +15,27 @@ namespace java.lang
 
         public static implicit operator global::System.Type(Class c) { return c?.type; }
 
-        public string getName() { return type.FullName; }
+        // Looks a class up by its Java name ("a.b.C$D") in the loaded assemblies.
+        public static Class forName(string name)
+        {
+            var t = IKVM.Internal.ClassLoaderWrapper.LoadClassByDottedName(name);
+            if (t == null)
+                throw new ClassNotFoundException(name);
+            return t;
+        }
+
+        // A class from a field descriptor such as "Ljava/lang/String;" (an assembly name may follow a comma).
+        internal static Class forDescriptor(string descriptor)
+        {
+            string name = descriptor.Substring(1, descriptor.Length - 2);
+            int comma = name.IndexOf(',');
+            if (comma >= 0)
+                name = name.Substring(0, comma);
+            name = name.Replace('/', '.');
+            return name == "java.lang.String" ? typeof(string) : name == "java.lang.Object" ? typeof(object) : forName(name);
+        }
+
+        public string getName() { return type.FullName.Replace('+', '$'); }
 
         public string getSimpleName() { return type.Name; }
 
@@ -23,6 +45,46 @@ namespace java.lang
 
         public bool isAssignableFrom(Class c) { return type.IsAssignableFrom(c.type); }
 
-        public bool isEnum() { return type.IsEnum || (type.BaseType != null && type.BaseType.FullName == "java.lang.Enum"); }
+        public bool isEnum() { return type.IsEnum || type.BaseType == typeof(Enum); }
+
+        public ClassLoader getClassLoader() { return new ClassLoader(type.Assembly); }
+
+        public Package getPackage() { return new Package(type.Namespace); }
+
+        public reflect.Method getDeclaredMethod(string name, params Class[] parameterTypes)
+        {
+            var m = type.GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, global::System.Array.ConvertAll(parameterTypes, c => c.type), null);
+            if (m == null)
+                throw new NoSuchMethodException(getName() + "." + name);
+            return new reflect.Method(m);
+        }
+
+        public reflect.Method getDeclaredMethod(string name, Class[] parameterTypes, ikvm.@internal.CallerID callerId)
+        {
+            return getDeclaredMethod(name, parameterTypes);
+        }
+
+        public reflect.Field[] getDeclaredFields()
+        {
+            return global::System.Array.ConvertAll(type.GetFields(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly), f => new reflect.Field(f));
+        }
+    }
+
+    // Stand-in for java.lang.ClassLoader: the assembly a class was loaded from.
+    public class ClassLoader : Object
+    {
+        internal readonly global::System.Reflection.Assembly assembly;
+
+        internal ClassLoader(global::System.Reflection.Assembly assembly) { this.assembly = assembly; }
+    }
+
+    // Stand-in for java.lang.Package: the namespace of a class.
+    public class Package : Object
+    {
+        private readonly string name;
+
+        internal Package(string name) { this.name = name; }
+
+        public string getName() { return name; }
     }
 }

@@ -21,10 +21,18 @@ namespace java.lang
 
         public static Class instancehelper_getClass(object o) { return o.GetType(); }
 
-        public static bool instancehelper_equals(object o, object other) { return o is Object j ? j.equals(other) : o.Equals(other); }
+        public static bool instancehelper_equals(object o, object other) { return o.Equals(other); }
 
         public static int instancehelper_hashCode(object o) { return o.GetHashCode(); }
 
-        public static string instancehelper_toString(object o) { return o is bool b ? (b ? "true" : "false") : o.ToString(); }
+        // Java's text for .NET values whose ToString differs (booleans, doubles).
+        public static string instancehelper_toString(object o)
+        {
+            if (o is bool b)
+                return b ? "true" : "false";
+            if (o is double d)
+                return Double.toString(d);
+            return o.ToString();
+        }
     }
 }

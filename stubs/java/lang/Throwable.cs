@@ -16,6 +16,7 @@ namespace java.lang
         public virtual global::System.Exception getCause() { return InnerException; }
         public override string Message { get { return getMessage(); } }
         public virtual void printStackTrace() { global::System.Console.Error.WriteLine(this); }
+        public virtual string toString() { string m = getLocalizedMessage(); return m == null ? GetType().FullName : GetType().FullName + ": " + m; }
 
         public static string instancehelper_getMessage(global::System.Exception e) { return e.Message; }
         public static string instancehelper_getLocalizedMessage(global::System.Exception e) { return e is Throwable t ? t.getLocalizedMessage() : e.Message; }
@@ -46,5 +47,115 @@ namespace java.lang
         public Error() { }
         public Error(string message) : base(message) { }
         public Error(string message, global::System.Exception cause) : base(message, cause) { }
+    }
+
+    public class IllegalArgumentException : RuntimeException
+    {
+        public IllegalArgumentException() { }
+        public IllegalArgumentException(string message) : base(message) { }
+        public IllegalArgumentException(string message, global::System.Exception cause) : base(message, cause) { }
+        public IllegalArgumentException(global::System.Exception cause) : base(cause) { }
+    }
+
+    public class NumberFormatException : IllegalArgumentException
+    {
+        public NumberFormatException(string message) : base(message) { }
+    }
+
+    public class IllegalStateException : RuntimeException
+    {
+        public IllegalStateException() { }
+        public IllegalStateException(string message) : base(message) { }
+        public IllegalStateException(string message, global::System.Exception cause) : base(message, cause) { }
+        public IllegalStateException(global::System.Exception cause) : base(cause) { }
+    }
+
+    public class UnsupportedOperationException : RuntimeException
+    {
+        public UnsupportedOperationException() { }
+        public UnsupportedOperationException(string message) : base(message) { }
+    }
+
+    public class NullPointerException : RuntimeException
+    {
+        public NullPointerException() { }
+        public NullPointerException(string message) : base(message) { }
+        internal NullPointerException(string message, global::System.Exception cause) : base(message, cause) { }
+    }
+
+    public class ClassCastException : RuntimeException
+    {
+        public ClassCastException() { }
+        public ClassCastException(string message) : base(message) { }
+        internal ClassCastException(string message, global::System.Exception cause) : base(message, cause) { }
+    }
+
+    public class IndexOutOfBoundsException : RuntimeException
+    {
+        public IndexOutOfBoundsException() { }
+        public IndexOutOfBoundsException(string message) : base(message) { }
+        internal IndexOutOfBoundsException(string message, global::System.Exception cause) : base(message, cause) { }
+    }
+
+    public class ArrayIndexOutOfBoundsException : IndexOutOfBoundsException
+    {
+        public ArrayIndexOutOfBoundsException() { }
+        public ArrayIndexOutOfBoundsException(string message) : base(message) { }
+        internal ArrayIndexOutOfBoundsException(string message, global::System.Exception cause) : base(message, cause) { }
+    }
+
+    public class ReflectiveOperationException : Exception
+    {
+        public ReflectiveOperationException() { }
+        public ReflectiveOperationException(string message) : base(message) { }
+    }
+
+    public class ClassNotFoundException : ReflectiveOperationException
+    {
+        public ClassNotFoundException(string message) : base(message) { }
+    }
+
+    public class NoSuchMethodException : ReflectiveOperationException
+    {
+        public NoSuchMethodException(string message) : base(message) { }
+    }
+
+    public class IllegalAccessException : ReflectiveOperationException
+    {
+        public IllegalAccessException(string message) : base(message) { }
+    }
+
+    public class AssertionError : Error
+    {
+        public AssertionError() { }
+        public AssertionError(object detail) : base(Object.instancehelper_toString(detail ?? "null")) { }
+    }
+
+    public class LinkageError : Error
+    {
+        public LinkageError() { }
+        public LinkageError(string message) : base(message) { }
+    }
+
+    public class IncompatibleClassChangeError : LinkageError
+    {
+        public IncompatibleClassChangeError() { }
+        public IncompatibleClassChangeError(string message) : base(message) { }
+    }
+
+    public class NoSuchFieldError : IncompatibleClassChangeError
+    {
+        public NoSuchFieldError(string message) : base(message) { }
+    }
+
+    public class NoSuchMethodError : IncompatibleClassChangeError
+    {
+        public NoSuchMethodError(string message) : base(message) { }
+    }
+
+    public class AbstractMethodError : IncompatibleClassChangeError
+    {
+        public AbstractMethodError() { }
+        public AbstractMethodError(string message) : base(message) { }
     }
 }

@@ -1,7 +1,6 @@
 namespace javax.validation
 {
 	using ikvm.@internal;
-	using ikvm.lang;
 	using IKVM.Attributes;
 
 	/**

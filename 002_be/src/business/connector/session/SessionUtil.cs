@@ -4,7 +4,6 @@ using be.draratro.technicalconnector.beid;
 using be.draratro.technicalconnector.service.sts.security;
 using be.draratro.technicalconnector.service.sts.security.impl;
 using org.apache.log4j;
-using java = global::java;
 
 namespace be.business.connector.session
 {

@@ -1,6 +1,5 @@
 using System;
 using ikvm.@internal;
-using ikvm.lang;
 using be.cyrevia.drariren.productfilter;
 using java.lang;
 

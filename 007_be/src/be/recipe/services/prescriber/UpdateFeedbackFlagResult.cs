@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using ikvm.lang;
 using java.lang;
 using javax.xml.bind.annotation;
 using org.jvnet.jaxb2_commons.lang;

@@ -7,7 +7,6 @@ using org.apache.log4j;
 using org.w3c.dom;
 using System;
 using System.Runtime.CompilerServices;
-using java = global::java;
 
 namespace be.business.connector.core.cache
 {

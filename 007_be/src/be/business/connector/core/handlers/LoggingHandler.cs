@@ -58,7 +58,7 @@ namespace be.business.connector.core.handlers
                 }
                 s.close();
             }
-            catch (System.Exception exception)
+            catch (global::System.Exception exception)
             {
                 // Any failure while serializing or dumping is only logged. The method still
                 // returns true, so logging never blocks the exchange.

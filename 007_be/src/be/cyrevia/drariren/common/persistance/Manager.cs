@@ -2,7 +2,6 @@ namespace be.cyrevia.drariren.common.persistance
 {
     using System;
     using System.Collections.Generic;
-    using ikvm.lang;
     using IKVM.Attributes;
     using IKVM.Runtime;
     using ikvm.@internal;

@@ -1,7 +1,6 @@
 namespace be.belvilio.draratro.recipe.protocol.v1
 {
     using ikvm.@internal;
-    using ikvm.lang;
     using IKVM.Attributes;
     using IKVM.Runtime;
     using javax.jws;

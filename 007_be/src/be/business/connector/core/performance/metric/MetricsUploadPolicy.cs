@@ -1,7 +1,6 @@
 namespace be.business.connector.core.performance.metric
 {
     using ikvm.@internal;
-    using ikvm.lang;
     using ikvm.runtime;
     using IKVM.Attributes;
     using java.io;
@@ -17,7 +16,7 @@ namespace be.business.connector.core.performance.metric
     /// records the file each rollover produced, which getDestination() exposes for the metrics
     /// upload.
     /// </summary>
-    [System.Obsolete, Implements(new string[] { "org.apache.log4j.rolling.RollingPolicy", "org.apache.log4j.spi.OptionHandler", "org.apache.log4j.rolling.TriggeringPolicy" })]
+    [global::System.Obsolete, Implements(new string[] { "org.apache.log4j.rolling.RollingPolicy", "org.apache.log4j.spi.OptionHandler", "org.apache.log4j.rolling.TriggeringPolicy" })]
     public class MetricsUploadPolicy : Object, RollingPolicy, OptionHandler, TriggeringPolicy
     {
         // Fields
@@ -50,7 +49,7 @@ namespace be.business.connector.core.performance.metric
                         for (int i = 0; i < declaredFields.Length; i++)
                         {
                             Field field = declaredFields[i];
-                            if (string.Equals(field.getName(), "source", System.StringComparison.OrdinalIgnoreCase) && Modifier.isPrivate(field.getModifiers()))
+                            if (string.Equals(field.getName(), "source", global::System.StringComparison.OrdinalIgnoreCase) && Modifier.isPrivate(field.getModifiers()))
                             {
                                 field.setAccessible(true);
                                 this.destinationField = field;

@@ -1,0 +1,17 @@
+// Stand-in for java.lang.Thread: the current thread's context class loader.
+namespace java.lang
+{
+    public sealed class Thread : Object
+    {
+        [global::System.ThreadStatic]
+        private static Thread current;
+
+        private ClassLoader contextClassLoader;
+
+        public static Thread currentThread() { return current ?? (current = new Thread()); }
+
+        public ClassLoader getContextClassLoader() { return contextClassLoader; }
+
+        public void setContextClassLoader(ClassLoader loader) { contextClassLoader = loader; }
+    }
+}
