@@ -32,6 +32,7 @@ namespace IKVM.Attributes
         public LineNumberTableAttribute(ushort lineNumber) { }
         public LineNumberTableAttribute(int lineNumber) { }
         public LineNumberTableAttribute(byte[] table) { }
+        public LineNumberTableAttribute(int a, int b, int c) { }
         public LineNumberTableAttribute(int a, int b, int c, int d) { }
     }
 

@@ -12,7 +12,7 @@ namespace java.lang
             return result;
         }
 
-        public static explicit operator CharSequence(string s) { return Cast(s); }
+        public static implicit operator CharSequence(string s) { return Cast(s); }
 
         public string toString() { return __ref?.ToString(); }
 

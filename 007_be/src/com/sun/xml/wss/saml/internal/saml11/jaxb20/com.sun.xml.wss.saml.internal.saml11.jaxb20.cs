@@ -310,7 +310,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb20
 		public virtual global::javax.xml.bind.JAXBElement createAssertionIDReference(string
 		 value)
 		{
-			return new global::javax.xml.bind.JAXBElement(global::com.sun.xml.wss.saml.@internal.saml11.jaxb20.ObjectFactory._AssertionIDReference_QNAME, global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value, null, (object)value);
+			return new global::javax.xml.bind.JAXBElement(global::com.sun.xml.wss.saml.@internal.saml11.jaxb20.ObjectFactory._AssertionIDReference_QNAME, global::ikvm.@internal.ClassLiteral<string>.Value, null, (object)value);
 		}
 
 		[javax.xml.bind.annotation.XmlElementDeclAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElementDecl;", "namespace", "urn:oasis:names:tc:SAML:1.0:assertion", "name", "Attribute" })]
@@ -334,7 +334,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb20
 		{
 			// Audience is carried as plain text under the SAML namespace, and no URI check is made
 			// here. An empty string is wrapped as given.
-			return new global::javax.xml.bind.JAXBElement(global::com.sun.xml.wss.saml.@internal.saml11.jaxb20.ObjectFactory._Audience_QNAME, global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value, null, (object)value);
+			return new global::javax.xml.bind.JAXBElement(global::com.sun.xml.wss.saml.@internal.saml11.jaxb20.ObjectFactory._Audience_QNAME, global::ikvm.@internal.ClassLiteral<string>.Value, null, (object)value);
 		}
 
 		[javax.xml.bind.annotation.XmlElementDeclAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElementDecl;", "namespace", "urn:oasis:names:tc:SAML:1.0:assertion", "name", "SubjectLocality" })]
@@ -366,7 +366,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb20
 		{
 			// The method URI is passed through as an unchecked string. Receivers compare it
 			// literally, so spelling and case must match exactly.
-			return new global::javax.xml.bind.JAXBElement(global::com.sun.xml.wss.saml.@internal.saml11.jaxb20.ObjectFactory._ConfirmationMethod_QNAME, global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value, null, (object)value);
+			return new global::javax.xml.bind.JAXBElement(global::com.sun.xml.wss.saml.@internal.saml11.jaxb20.ObjectFactory._ConfirmationMethod_QNAME, global::ikvm.@internal.ClassLiteral<string>.Value, null, (object)value);
 		}
 
 		[javax.xml.bind.annotation.XmlElementDeclAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElementDecl;", "namespace", "urn:oasis:names:tc:SAML:1.0:assertion", "name", "AttributeValue" })]
