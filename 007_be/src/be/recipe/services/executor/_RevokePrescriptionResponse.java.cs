@@ -27,7 +27,7 @@ namespace be.recipe.services.executor
 		(byte) 91, "revokePrescriptionResultSealed"
 	}
 	})]
-	public class RevokePrescriptionResponse : object, global::org.jvnet.jaxb2_commons.lang.Equals, global::org.jvnet.jaxb2_commons.lang.HashCode, global::org.jvnet.jaxb2_commons.lang.ToString
+	public class RevokePrescriptionResponse : global::java.lang.Object, global::org.jvnet.jaxb2_commons.lang.Equals, global::org.jvnet.jaxb2_commons.lang.HashCode, global::org.jvnet.jaxb2_commons.lang.ToString
 	{
 		// The element name starts with a capital letter while the field does not, so the XML tag
 		// name comes from this attribute and not from the field name. The element is not marked

@@ -29,7 +29,7 @@ namespace be.recipe.services.patient
 		"mguid"
 	}
 	})]
-	public class CreateRelation : object, global::org.jvnet.jaxb2_commons.lang.Equals, global::org.jvnet.jaxb2_commons.lang.HashCode, global::org.jvnet.jaxb2_commons.lang.ToString
+	public class CreateRelation : global::java.lang.Object, global::org.jvnet.jaxb2_commons.lang.Equals, global::org.jvnet.jaxb2_commons.lang.HashCode, global::org.jvnet.jaxb2_commons.lang.ToString
 	{
 		// Required in the schema, but the setter accepts null. Any required check happens during
 		// marshalling, not in this class.
