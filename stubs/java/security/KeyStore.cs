@@ -56,6 +56,10 @@ namespace java.security
             {
                 bags = new SCG.List<Der.Bag>();
             }
+            // Mono imports only the certificate that has the key; the others are taken from the file's unencrypted cert bags.
+            foreach (Der.Bag bag in bags)
+                if (bag.certificate != null && all.Find(X509FindType.FindByThumbprint, new X509Certificate2(bag.certificate).Thumbprint, false).Count == 0)
+                    all.Add(new X509Certificate2(bag.certificate));
             var keyBags = bags.FindAll(b => b.isKey);
             var inChains = new SCG.HashSet<string>();
             int unnamed = 0;
