@@ -1,4 +1,4 @@
-// The few DER structures the security stand-ins read: certificate parts and the unencrypted bags of a PKCS#12 file.
+// Reading DER: the certificate parts the security stand-ins need; PKCS#12 files (Pkcs12.cs) build on it.
 using SCG = global::System.Collections.Generic;
 
 namespace java.security
@@ -28,6 +28,10 @@ namespace java.security
             t.length = len;
             return t;
         }
+
+        internal static byte[] Content(byte[] b, Tlv t) { return Bytes(b, t.start, t.end); }
+
+        internal static byte[] Whole(byte[] b, Tlv t) { return Bytes(b, t.offset, t.end); }
 
         internal static SCG.List<Tlv> Children(byte[] b, Tlv parent)
         {
@@ -87,62 +91,6 @@ namespace java.security
             var tbs = Children(cert, Children(cert, Read(cert, 0))[0]);
             Tlv spki = tbs[tbs[0].tag == 0xa0 ? 6 : 5];
             return Bytes(cert, spki.offset, spki.end);
-        }
-
-        // Bags in a PKCS#12 file that sit outside its encrypted parts: friendlyName and localKeyId of each key bag and cert bag, and a cert bag's certificate.
-        internal sealed class Bag
-        {
-            internal bool isKey;
-            internal string friendlyName;
-            internal byte[] localKeyId, certificate;
-        }
-
-        internal static SCG.List<Bag> Pkcs12Bags(byte[] pfx)
-        {
-            var bags = new SCG.List<Bag>();
-            Tlv authSafe = Children(pfx, Read(pfx, 0))[1];
-            foreach (Tlv contentInfo in Children(pfx, DataContent(pfx, authSafe)))
-            {
-                var ci = Children(pfx, contentInfo);
-                if (Oid(pfx, ci[0]) != "1.2.840.113549.1.7.1")
-                    continue;
-                foreach (Tlv safeBag in Children(pfx, DataContent(pfx, contentInfo)))
-                {
-                    var parts = Children(pfx, safeBag);
-                    string bagId = Oid(pfx, parts[0]);
-                    var bag = new Bag { isKey = bagId == "1.2.840.113549.1.12.10.1.1" || bagId == "1.2.840.113549.1.12.10.1.2" };
-                    if (bagId == "1.2.840.113549.1.12.10.1.3")
-                    {
-                        Tlv certBag = Read(pfx, parts[1].start);
-                        Tlv value = Read(pfx, Children(pfx, certBag)[1].start);
-                        bag.certificate = Bytes(pfx, value.start, value.end);
-                    }
-                    else if (!bag.isKey)
-                        continue;
-                    if (parts.Count > 2)
-                    {
-                        foreach (Tlv attribute in Children(pfx, parts[2]))
-                        {
-                            var a = Children(pfx, attribute);
-                            Tlv value = Children(pfx, a[1])[0];
-                            string oid = Oid(pfx, a[0]);
-                            if (oid == "1.2.840.113549.1.9.20")
-                                bag.friendlyName = global::System.Text.Encoding.BigEndianUnicode.GetString(pfx, value.start, value.length);
-                            else if (oid == "1.2.840.113549.1.9.21")
-                                bag.localKeyId = Bytes(pfx, value.start, value.end);
-                        }
-                    }
-                    bags.Add(bag);
-                }
-            }
-            return bags;
-        }
-
-        // ContentInfo of type data: SEQUENCE { OID, [0] { OCTET STRING } } -> the TLV found inside the octets.
-        private static Tlv DataContent(byte[] b, Tlv contentInfo)
-        {
-            Tlv octets = Read(b, Children(b, contentInfo)[1].start);
-            return Read(b, octets.start);
         }
     }
 }

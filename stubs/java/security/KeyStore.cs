@@ -1,4 +1,4 @@
-// Stand-in for java.security.KeyStore: PKCS#12 files read through System.Security.Cryptography.X509Certificates, entries kept by alias.
+// Stand-in for java.security.KeyStore: PKCS#12 files (read by Pkcs12.cs), entries kept by alias with X509Certificate2 certificates and RSA keys.
 using System.Security.Cryptography.X509Certificates;
 using SCG = global::System.Collections.Generic;
 using Certificate = java.security.cert.Certificate;
@@ -18,7 +18,6 @@ namespace java.security
         private readonly SCG.Dictionary<string, Entry> entries = new SCG.Dictionary<string, Entry>(global::System.StringComparer.OrdinalIgnoreCase);
         private bool loaded;
 
-
         // Every type reads PKCS#12 content, as Java's JKS and PKCS12 stores both do.
         public static KeyStore getInstance(string type)
         {
@@ -27,7 +26,8 @@ namespace java.security
             return new KeyStore();
         }
 
-        // A null stream makes an empty store.
+        // A null stream makes an empty store. Key entries are the key bags with the certificate of the same localKeyId and its issuers; other certificates without a localKeyId
+        // are certificate entries, named by their friendlyName or else their subject.
         public void load(java.io.InputStream stream, char[] password)
         {
             entries.Clear();
@@ -36,62 +36,41 @@ namespace java.security
                 return;
             var bytes = new global::System.IO.MemoryStream();
             stream.stream.CopyTo(bytes);
-            byte[] pfx = bytes.ToArray();
-            string pwd = password == null ? null : new string(password);
-            var all = new X509Certificate2Collection();
+            SCG.List<Pkcs12.Bag> bags;
             try
             {
-                all.Import(pfx, pwd, X509KeyStorageFlags.Exportable);
+                bags = Pkcs12.Read(bytes.ToArray(), password ?? new char[0]);
             }
             catch (global::System.Security.Cryptography.CryptographicException e)
             {
                 throw new java.io.IOException("keystore password was incorrect", new UnrecoverableKeyException(e.Message));
             }
-            SCG.List<Der.Bag> bags;
-            try
-            {
-                bags = Der.Pkcs12Bags(pfx);
-            }
-            catch (global::System.IndexOutOfRangeException)
-            {
-                bags = new SCG.List<Der.Bag>();
-            }
-            // Mono imports only the certificate that has the key; the others are taken from the file's unencrypted cert bags.
-            foreach (Der.Bag bag in bags)
-                if (bag.certificate != null && all.Find(X509FindType.FindByThumbprint, new X509Certificate2(bag.certificate).Thumbprint, false).Count == 0)
-                    all.Add(new X509Certificate2(bag.certificate));
-            var keyBags = bags.FindAll(b => b.isKey);
+            string pwd = password == null ? null : new string(password);
+            var certs = new X509Certificate2Collection();
+            foreach (Pkcs12.Bag bag in bags)
+                if (bag.certificate != null)
+                    certs.Add(new X509Certificate2(bag.certificate));
             var inChains = new SCG.HashSet<string>();
-            int unnamed = 0;
-            foreach (X509Certificate2 c in all)
+            foreach (Pkcs12.Bag k in bags)
             {
-                if (!c.HasPrivateKey)
+                if (k.key == null || k.localKeyId == null)
                     continue;
-                var chain = Chain(c, all);
-                foreach (Certificate member in chain)
+                Pkcs12.Bag c = bags.Find(b => b.certificate != null && b.localKeyId != null && global::System.Linq.Enumerable.SequenceEqual(b.localKeyId, k.localKeyId));
+                if (c == null)
+                    continue;
+                string alias = k.friendlyName ?? c.friendlyName ?? global::System.BitConverter.ToString(k.localKeyId);
+                var entry = new Entry { key = new RsaPrivateKey(k.key, k.pkcs8), password = pwd, chain = Chain(new X509Certificate2(c.certificate), certs) };
+                foreach (Certificate member in entry.chain)
                     inChains.Add(member.cert.Thumbprint);
-                string alias = KeyAlias(c, keyBags, bags) ?? (c.FriendlyName.Length > 0 ? c.FriendlyName : (unnamed++).ToString());
-                entries[alias] = new Entry { key = new RsaPrivateKey(c.GetRSAPrivateKey()), password = pwd, chain = chain };
+                entries[alias] = entry;
             }
-            foreach (X509Certificate2 c in all)
+            foreach (Pkcs12.Bag c in bags)
             {
-                if (c.HasPrivateKey || inChains.Contains(c.Thumbprint))
+                if (c.certificate == null || c.localKeyId != null || (c.friendlyName == null && inChains.Contains(new X509Certificate2(c.certificate).Thumbprint)))
                     continue;
-                Der.Bag bag = bags.Find(b => b.certificate != null && global::System.Linq.Enumerable.SequenceEqual(b.certificate, c.RawData));
-                string alias = bag?.friendlyName ?? (c.FriendlyName.Length > 0 ? c.FriendlyName : c.GetNameInfo(X509NameType.SimpleName, false));
-                entries[alias] = new Entry { chain = new Certificate[] { new cert.X509Certificate(c) } };
+                var x = new X509Certificate2(c.certificate);
+                entries[c.friendlyName ?? x.GetNameInfo(X509NameType.SimpleName, false)] = new Entry { chain = new Certificate[] { new cert.X509Certificate(x) } };
             }
-        }
-
-        // The key bag that belongs to a certificate: by localKeyId (the certificate's SHA-1, or the id of its cert bag), or the only one there is.
-        private static string KeyAlias(X509Certificate2 c, SCG.List<Der.Bag> keyBags, SCG.List<Der.Bag> bags)
-        {
-            byte[] sha1 = global::System.Security.Cryptography.SHA1.Create().ComputeHash(c.RawData);
-            Der.Bag certBag = bags.Find(b => b.certificate != null && global::System.Linq.Enumerable.SequenceEqual(b.certificate, c.RawData));
-            foreach (Der.Bag k in keyBags)
-                if (k.localKeyId != null && (global::System.Linq.Enumerable.SequenceEqual(k.localKeyId, sha1) || (certBag?.localKeyId != null && global::System.Linq.Enumerable.SequenceEqual(k.localKeyId, certBag.localKeyId))))
-                    return k.friendlyName;
-            return keyBags.Count == 1 ? keyBags[0].friendlyName : null;
         }
 
         // The certificate, then each issuer found in the file up to a self-signed one.
