@@ -1,0 +1,47 @@
+// Stand-in for the gmbal annotation interfaces and the Impact enum; the connector carries the attribute classes.
+namespace org.glassfish.gmbal
+{
+    public interface DescriptorFields
+    {
+        string[] value();
+    }
+
+    public interface IncludeSubclass
+    {
+        java.lang.Class[] value();
+    }
+
+    public interface InheritedAttribute
+    {
+        string description();
+        string id();
+        string methodName();
+    }
+
+    public interface ManagedOperation
+    {
+        Impact impact();
+        string id();
+    }
+
+    public interface NameValue
+    {
+    }
+
+    public interface ParameterNames
+    {
+        string[] value();
+    }
+
+    // A Java enum: the connector reads only its ordinal.
+    public sealed class Impact : java.lang.Object
+    {
+        public enum __Enum { }
+
+        private readonly int ordinalValue;
+
+        private Impact(int ordinal) { ordinalValue = ordinal; }
+
+        public int ordinal() { return ordinalValue; }
+    }
+}
