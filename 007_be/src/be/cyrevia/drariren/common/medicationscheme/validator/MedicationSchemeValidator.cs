@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using org.apache.commons.lang;
 using javax.xml.transform;
-using net.sf.saxon.query;
 using org.xml.sax;
 using be.cyrevia.drariren.common.medicationscheme.validator;
 using be.cyrevia.drariren.common.medicationscheme.validator.xsd;
