@@ -3,7 +3,6 @@ namespace be.business.connector.common;
 
 using cyrevia=be.cyrevia.drariren;
 using be.business.connector.core.exceptions;
-using be.draratro.technicalconnector.core.domain;
 using be.draratro.technicalconnector.session;
 using be.business.connector.core.utils;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using be.draratro.technicalconnector.exception;
-using be.draratro.technicalconnector.utilities;
 using IKVM.Attributes;
 using ikvm.@internal;
 using javax.xml.bind;
