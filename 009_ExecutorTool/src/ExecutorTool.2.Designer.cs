@@ -1,6 +1,5 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using RecipePrototype.MonthButtonObject;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -589,25 +589,5 @@ namespace ExecutorTool
 				ProjectData.ClearProjectError();
 			}
 		}
-
-		[DebuggerNonUserCode]
-		protected override void Dispose(bool disposing)
-		{
-			try
-			{
-				// Container components are released only on explicit disposal, not from the
-				// finalizer path.
-				if (disposing && this.components != null)
-				{
-					this.components.Dispose();
-				}
-			}
-			finally
-			{
-				// Runs in finally so the base form is disposed even if disposing the components
-				// throws.
-				base.Dispose(disposing);
-			}
-		}
 	}
 }

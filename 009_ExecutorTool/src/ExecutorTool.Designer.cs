@@ -30,16 +30,24 @@ namespace ExecutorTool
 		protected override void Dispose(bool disposing)
 		{
 			try {
+				// Container components are released only on explicit disposal, not from the
+				// finalizer path.
 				if (disposing && (this.components != null)) {
 					this.components.Dispose();
 				}
 			}
 			finally {
+				// Runs in finally so the base form is disposed even if disposing the components
+				// throws.
 				base.Dispose(disposing);
 			}
 		}
 
+		// Every control on the form is exposed through a property over a private field.
+		// The getter returns the field unchanged, so it yields null until something assigns it.
 		private TabPage _TabPage10;
+		// DebuggerNonUserCode makes the debugger step over this accessor instead of stopping
+		// in it.
 		[DebuggerNonUserCode()]
 		private TabPage TabPage10 {
 			get { return _TabPage10; }
@@ -468,7 +476,14 @@ namespace ExecutorTool
 		private Button btnGetInsurability {
 			get { return _btnGetInsurability; }
 			set {
+				if (_btnGetInsurability != null) {
+					_btnGetInsurability.Click -= btnGetInsurability_Click;
+				}
+
 				_btnGetInsurability = value;
+				if (_btnGetInsurability != null) {
+					_btnGetInsurability.Click += btnGetInsurability_Click;
+				}
 			}
 		}
 		private TabPage _TabPage14;
@@ -532,7 +547,14 @@ namespace ExecutorTool
 		private Button btnOldSystemkeystoreSave {
 			get { return _btnOldSystemkeystoreSave; }
 			set {
+				if (_btnOldSystemkeystoreSave != null) {
+					_btnOldSystemkeystoreSave.Click -= btnOldSystemkeystoreSave_Click;
+				}
+
 				_btnOldSystemkeystoreSave = value;
+				if (_btnOldSystemkeystoreSave != null) {
+					_btnOldSystemkeystoreSave.Click += btnOldSystemkeystoreSave_Click;
+				}
 			}
 		}
 		private TextBox _txtOldSystemkeystoreKboRiziv;
@@ -604,7 +626,14 @@ namespace ExecutorTool
 		private Button btnSystemKeystoreSave {
 			get { return _btnSystemKeystoreSave; }
 			set {
+				if (_btnSystemKeystoreSave != null) {
+					_btnSystemKeystoreSave.Click -= btnSystemKeystoreSave_Click;
+				}
+
 				_btnSystemKeystoreSave = value;
+				if (_btnSystemKeystoreSave != null) {
+					_btnSystemKeystoreSave.Click += btnSystemKeystoreSave_Click;
+				}
 			}
 		}
 		private TextBox _txtSystemkeystoreKboRiziv;
@@ -688,6 +717,10 @@ namespace ExecutorTool
 			}
 		}
 		private RichTextBox _RichTextBox5;
+		/// <summary>
+		/// A plain store with no handlers attached, so replacing this box changes only which
+		/// instance later reads and writes reach.
+		/// </summary>
 		[DebuggerNonUserCode()]
 		private RichTextBox RichTextBox5 {
 			get { return _RichTextBox5; }
@@ -704,6 +737,10 @@ namespace ExecutorTool
 			}
 		}
 		private TabPage _TabPage18;
+		/// <summary>
+		/// A plain store. Replacing a tab page through this property does not add it to or remove
+		/// it from any TabControl.
+		/// </summary>
 		[DebuggerNonUserCode()]
 		private TabPage TabPage18 {
 			get { return _TabPage18; }
@@ -712,6 +749,10 @@ namespace ExecutorTool
 			}
 		}
 		private TabControl _TabControl5;
+		/// <summary>
+		/// A plain store. Assigning a different TabControl here does not move its pages or reparent
+		/// it on the form.
+		/// </summary>
 		[DebuggerNonUserCode()]
 		private TabControl TabControl5 {
 			get { return _TabControl5; }
@@ -728,11 +769,32 @@ namespace ExecutorTool
 			}
 		}
 		private Button _btnFallbackSession;
+		/// <summary>
+		/// The Click wiring lives in this setter, so assigning the field directly leaves the
+		/// button without btnFallbackSession_Click.
+		/// </summary>
 		[DebuggerNonUserCode()]
 		private Button btnFallbackSession {
 			get { return _btnFallbackSession; }
 			set {
+				// A new delegate is built on every set, yet the -= below still removes the one
+				// added by the previous set. Delegates over the same target and method compare
+				// equal, so no stored delegate field is needed.
+				// The old button is read before the field is overwritten because the field is the
+				// only reference this setter holds to it. If the order were reversed, the old
+				// button would keep raising Click into btnFallbackSession_Click after being
+				// replaced.
+				if (_btnFallbackSession != null) {
+					_btnFallbackSession.Click -= btnFallbackSession_Click;
+				}
+
+				// Assigning the same button again still leaves exactly one subscription, since it
+				// is unhooked first and hooked once. Assigning null unhooks the old button and
+				// attaches nothing.
 				_btnFallbackSession = value;
+				if (_btnFallbackSession != null) {
+					_btnFallbackSession.Click += btnFallbackSession_Click;
+				}
 			}
 		}
 		private Label _Label35;
@@ -744,11 +806,26 @@ namespace ExecutorTool
 			}
 		}
 		private RichTextBox _txtSamlToken;
+		/// <summary>
+		/// TextChanged fires on every change to Text, including text set from code, so
+		/// txtSamlToken_TextChanged also runs when the token is filled in programmatically, not
+		/// only on typing.
+		/// </summary>
 		[DebuggerNonUserCode()]
 		private RichTextBox txtSamlToken {
 			get { return _txtSamlToken; }
 			set {
+				// The same unhook-then-hook order as btnFallbackSession applies here. Replacing
+				// the box moves the TextChanged subscription to the new instance, and the old box
+				// stops reaching txtSamlToken_TextChanged.
+				if (_txtSamlToken != null) {
+					_txtSamlToken.TextChanged -= txtSamlToken_TextChanged;
+				}
+
 				_txtSamlToken = value;
+				if (_txtSamlToken != null) {
+					_txtSamlToken.TextChanged += txtSamlToken_TextChanged;
+				}
 			}
 		}
 		private Button _btnCreateSession;
@@ -756,10 +833,22 @@ namespace ExecutorTool
 		private Button btnCreateSession {
 			get { return _btnCreateSession; }
 			set {
+				// Only the button currently stored in _btnCreateSession has btnCreateSession_Click
+				// attached. A replaced button is detached before the new one is wired.
+				if (_btnCreateSession != null) {
+					_btnCreateSession.Click -= btnCreateSession_Click;
+				}
+
 				_btnCreateSession = value;
+				if (_btnCreateSession != null) {
+					_btnCreateSession.Click += btnCreateSession_Click;
+				}
 			}
 		}
 		private Button _LoginButton;
+		/// <summary>
+		/// This setter only stores the button and attaches no Click handler.
+		/// </summary>
 		[DebuggerNonUserCode()]
 		private Button LoginButton {
 			get { return _LoginButton; }
@@ -768,6 +857,10 @@ namespace ExecutorTool
 			}
 		}
 		private RichTextBox _LoginResponse;
+		/// <summary>
+		/// A plain store. Response boxes like this one have no TextChanged wiring, so writing
+		/// replies into them triggers no handler from this class.
+		/// </summary>
 		[DebuggerNonUserCode()]
 		private RichTextBox LoginResponse {
 			get { return _LoginResponse; }
@@ -784,6 +877,11 @@ namespace ExecutorTool
 			}
 		}
 		private Button _btnCreateFallbackSession;
+		/// <summary>
+		/// This is a separate control from btnFallbackSession. btnFallbackSession_Click is attached
+		/// in that property's setter, and this setter attaches no handler, only storing the
+		/// reference.
+		/// </summary>
 		[DebuggerNonUserCode()]
 		private Button btnCreateFallbackSession {
 			get { return _btnCreateFallbackSession; }
@@ -812,7 +910,16 @@ namespace ExecutorTool
 		private Button btnDrariRenRegisterData {
 			get { return _btnDrariRenRegisterData; }
 			set {
+				// Replacing or clearing this button moves or drops the btnDrariRenRegisterData_Click
+				// subscription, so at most one button ever raises it through this property.
+				if (_btnDrariRenRegisterData != null) {
+					_btnDrariRenRegisterData.Click -= btnDrariRenRegisterData_Click;
+				}
+
 				_btnDrariRenRegisterData = value;
+				if (_btnDrariRenRegisterData != null) {
+					_btnDrariRenRegisterData.Click += btnDrariRenRegisterData_Click;
+				}
 			}
 		}
 		private Label _Label36;
@@ -852,7 +959,16 @@ namespace ExecutorTool
 		private Button btnGetData {
 			get { return _btnGetData; }
 			set {
+				// The same pattern applies here: btnGetData_Click stays attached to exactly one
+				// button, the one now held in _btnGetData, or to none after null is assigned.
+				if (_btnGetData != null) {
+					_btnGetData.Click -= btnGetData_Click;
+				}
+
 				_btnGetData = value;
+				if (_btnGetData != null) {
+					_btnGetData.Click += btnGetData_Click;
+				}
 			}
 		}
 		private Label _Label37;
@@ -876,7 +992,16 @@ namespace ExecutorTool
 		private Button cmdUpdate {
 			get { return _cmdUpdate; }
 			set {
+				// The handler follows the cmd prefix of this property rather than btn. Renaming
+				// either side breaks the delegate construction here.
+				if (_cmdUpdate != null) {
+					_cmdUpdate.Click -= cmdUpdate_Click;
+				}
+
 				_cmdUpdate = value;
+				if (_cmdUpdate != null) {
+					_cmdUpdate.Click += cmdUpdate_Click;
+				}
 			}
 		}
 		private Label _Label38;
@@ -916,7 +1041,17 @@ namespace ExecutorTool
 		private Button btnGetPharmacyDetails {
 			get { return _btnGetPharmacyDetails; }
 			set {
+				// btnGetPharmacyDetails_Click moves with the control. Unhooking the previous
+				// button first prevents a single click from reaching the handler twice when the
+				// same button is assigned again.
+				if (_btnGetPharmacyDetails != null) {
+					_btnGetPharmacyDetails.Click -= btnGetPharmacyDetails_Click;
+				}
+
 				_btnGetPharmacyDetails = value;
+				if (_btnGetPharmacyDetails != null) {
+					_btnGetPharmacyDetails.Click += btnGetPharmacyDetails_Click;
+				}
 			}
 		}
 		private Label _Label42;
@@ -940,7 +1075,17 @@ namespace ExecutorTool
 		private Button btnGetStatusMessages {
 			get { return _btnGetStatusMessages; }
 			set {
+				// The old button is detached before the field changes, so
+				// btnGetStatusMessages_Click never stays bound to a control this form no longer
+				// references.
+				if (_btnGetStatusMessages != null) {
+					_btnGetStatusMessages.Click -= btnGetStatusMessages_Click;
+				}
+
 				_btnGetStatusMessages = value;
+				if (_btnGetStatusMessages != null) {
+					_btnGetStatusMessages.Click += btnGetStatusMessages_Click;
+				}
 			}
 		}
 		private Label _Label43;
@@ -980,7 +1125,16 @@ namespace ExecutorTool
 		private Button btnDrariRenRevoke {
 			get { return _btnDrariRenRevoke; }
 			set {
+				// btnDrariRenRevoke_Click is subscribed only through this setter. Setting the field
+				// _btnDrariRenRevoke directly would skip both the unhook and the hook.
+				if (_btnDrariRenRevoke != null) {
+					_btnDrariRenRevoke.Click -= btnDrariRenRevoke_Click;
+				}
+
 				_btnDrariRenRevoke = value;
+				if (_btnDrariRenRevoke != null) {
+					_btnDrariRenRevoke.Click += btnDrariRenRevoke_Click;
+				}
 			}
 		}
 		private Label _Label44;
@@ -1008,6 +1162,10 @@ namespace ExecutorTool
 			}
 		}
 		private TextBox _txtRegisterTip;
+		/// <summary>
+		/// The register, update and revoke operations each keep their own Tip text box, and a value
+		/// typed into one is not seen by the others.
+		/// </summary>
 		[DebuggerNonUserCode()]
 		private TextBox txtRegisterTip {
 			get { return _txtRegisterTip; }
@@ -1016,6 +1174,11 @@ namespace ExecutorTool
 			}
 		}
 		private CheckBox _chkRegisterRequestPatientSignature;
+		/// <summary>
+		/// Each operation has its own patient-signature checkbox (register, get data, update,
+		/// revoke, pharmacy details). These are separate fields, so checking one has no effect on
+		/// the others.
+		/// </summary>
 		[DebuggerNonUserCode()]
 		private CheckBox chkRegisterRequestPatientSignature {
 			get { return _chkRegisterRequestPatientSignature; }
@@ -1136,6 +1299,10 @@ namespace ExecutorTool
 			}
 		}
 		private TextBox _txtGetPharmacyDetailsDGuid;
+		/// <summary>
+		/// This Dguid box belongs to the pharmacy-details inputs and is a separate field from
+		/// txtGetStatusMessagesDguid.
+		/// </summary>
 		[DebuggerNonUserCode()]
 		private TextBox txtGetPharmacyDetailsDGuid {
 			get { return _txtGetPharmacyDetailsDGuid; }
@@ -1184,6 +1351,10 @@ namespace ExecutorTool
 			}
 		}
 		private TextBox _txtGetStatusMessagesSguid;
+		/// <summary>
+		/// This Sguid box and the Dguid box below are separate fields. The status-messages tab
+		/// reads its own pair rather than sharing the pharmacy-details Dguid box.
+		/// </summary>
 		[DebuggerNonUserCode()]
 		private TextBox txtGetStatusMessagesSguid {
 			get { return _txtGetStatusMessagesSguid; }
@@ -1244,7 +1415,14 @@ namespace ExecutorTool
 		private Button btnGetDataTypes {
 			get { return _btnGetDataTypes; }
 			set {
+				if (_btnGetDataTypes != null) {
+					_btnGetDataTypes.Click -= btnGetDataTypes_Click;
+				}
+
 				_btnGetDataTypes = value;
+				if (_btnGetDataTypes != null) {
+					_btnGetDataTypes.Click += btnGetDataTypes_Click;
+				}
 			}
 		}
 		private Label _Label56;
@@ -1540,7 +1718,14 @@ namespace ExecutorTool
 		private Button btnMandatePersonal {
 			get { return _btnMandatePersonal; }
 			set {
+				if (_btnMandatePersonal != null) {
+					_btnMandatePersonal.Click -= btnMandatePersonal_Click;
+				}
+
 				_btnMandatePersonal = value;
+				if (_btnMandatePersonal != null) {
+					_btnMandatePersonal.Click += btnMandatePersonal_Click;
+				}
 			}
 		}
 		private TabPage _TabPage13;
@@ -1620,7 +1805,14 @@ namespace ExecutorTool
 		private Button btnConsult {
 			get { return _btnConsult; }
 			set {
+				if (_btnConsult != null) {
+					_btnConsult.Click -= btnConsult_click;
+				}
+
 				_btnConsult = value;
+				if (_btnConsult != null) {
+					_btnConsult.Click += btnConsult_click;
+				}
 			}
 		}
 		private Label _Label70;
@@ -1668,7 +1860,14 @@ namespace ExecutorTool
 		private Button btnArchivePrescriptionMessages {
 			get { return _btnArchivePrescriptionMessages; }
 			set {
+				if (_btnArchivePrescriptionMessages != null) {
+					_btnArchivePrescriptionMessages.Click -= btnArchivePrescriptionMessages_Click;
+				}
+
 				_btnArchivePrescriptionMessages = value;
+				if (_btnArchivePrescriptionMessages != null) {
+					_btnArchivePrescriptionMessages.Click += btnArchivePrescriptionMessages_Click;
+				}
 			}
 		}
 		private Label _Label74;
@@ -1732,7 +1931,14 @@ namespace ExecutorTool
 		private Button btnArchivePrescriptionCommentMessages {
 			get { return _btnArchivePrescriptionCommentMessages; }
 			set {
+				if (_btnArchivePrescriptionCommentMessages != null) {
+					_btnArchivePrescriptionCommentMessages.Click -= btnArchivePrescriptionCommentMessages_Click;
+				}
+
 				_btnArchivePrescriptionCommentMessages = value;
+				if (_btnArchivePrescriptionCommentMessages != null) {
+					_btnArchivePrescriptionCommentMessages.Click += btnArchivePrescriptionCommentMessages_Click;
+				}
 			}
 		}
 		private Label _Label76;
@@ -1796,7 +2002,14 @@ namespace ExecutorTool
 		private Button btnRegisterMedicationSchemeEntries {
 			get { return _btnRegisterMedicationSchemeEntries; }
 			set {
+				if (_btnRegisterMedicationSchemeEntries != null) {
+					_btnRegisterMedicationSchemeEntries.Click -= btnRegisterMedicationSchemeEntries_Click;
+				}
+
 				_btnRegisterMedicationSchemeEntries = value;
+				if (_btnRegisterMedicationSchemeEntries != null) {
+					_btnRegisterMedicationSchemeEntries.Click += btnRegisterMedicationSchemeEntries_Click;
+				}
 			}
 		}
 		private Label _Label73;
@@ -1836,7 +2049,14 @@ namespace ExecutorTool
 		private Button btnGetMedicationSchemeTimestamps {
 			get { return _btnGetMedicationSchemeTimestamps; }
 			set {
+				if (_btnGetMedicationSchemeTimestamps != null) {
+					_btnGetMedicationSchemeTimestamps.Click -= btnGetMedicationSchemeTimestamps_Click;
+				}
+
 				_btnGetMedicationSchemeTimestamps = value;
+				if (_btnGetMedicationSchemeTimestamps != null) {
+					_btnGetMedicationSchemeTimestamps.Click += btnGetMedicationSchemeTimestamps_Click;
+				}
 			}
 		}
 		private Label _labelRetrieveTimestampsResponse;
@@ -1876,7 +2096,14 @@ namespace ExecutorTool
 		private Button btnGetMedicationSchemeEntries {
 			get { return _btnGetMedicationSchemeEntries; }
 			set {
+				if (_btnGetMedicationSchemeEntries != null) {
+					_btnGetMedicationSchemeEntries.Click -= btnGetMedicationSchemeEntries_Click;
+				}
+
 				_btnGetMedicationSchemeEntries = value;
+				if (_btnGetMedicationSchemeEntries != null) {
+					_btnGetMedicationSchemeEntries.Click += btnGetMedicationSchemeEntries_Click;
+				}
 			}
 		}
 		private Label _labelFetchDataEntriesResponse;
@@ -2293,12 +2520,12 @@ namespace ExecutorTool
 			get { return _CreateFeedbackButton; }
 			set {
 				if (_CreateFeedbackButton != null) {
-					_CreateFeedbackButton.Click -= CreateFeedbackButton_Click;
+					_CreateFeedbackButton.Click -= CreateFeedbackBtn_Click;
 				}
 
 				_CreateFeedbackButton = value;
 				if (_CreateFeedbackButton != null) {
-					_CreateFeedbackButton.Click += CreateFeedbackButton_Click;
+					_CreateFeedbackButton.Click += CreateFeedbackBtn_Click;
 				}
 			}
 		}
@@ -2402,12 +2629,12 @@ namespace ExecutorTool
 			get { return _NextPageButton; }
 			set {
 				if (_NextPageButton != null) {
-					_NextPageButton.Click -= NextPageButton_Click;
+					_NextPageButton.Click -= NextMonthButton_Click;
 				}
 
 				_NextPageButton = value;
 				if (_NextPageButton != null) {
-					_NextPageButton.Click += NextPageButton_Click;
+					_NextPageButton.Click += NextMonthButton_Click;
 				}
 			}
 		}
@@ -2417,12 +2644,12 @@ namespace ExecutorTool
 			get { return _PreviousPageButton; }
 			set {
 				if (_PreviousPageButton != null) {
-					_PreviousPageButton.Click -= PreviousPageButton_Click;
+					_PreviousPageButton.Click -= PreviousMonthButton_Click;
 				}
 
 				_PreviousPageButton = value;
 				if (_PreviousPageButton != null) {
-					_PreviousPageButton.Click += PreviousPageButton_Click;
+					_PreviousPageButton.Click += PreviousMonthButton_Click;
 				}
 			}
 		}
@@ -2447,7 +2674,14 @@ namespace ExecutorTool
 		private DataGridView GetOpenPrescriptionsListView {
 			get { return _GetOpenPrescriptionsListView; }
 			set {
+				if (_GetOpenPrescriptionsListView != null) {
+					_GetOpenPrescriptionsListView.CellContentClick -= GetOpenPrescriptionsListView_CellContentClick;
+				}
+
 				_GetOpenPrescriptionsListView = value;
+				if (_GetOpenPrescriptionsListView != null) {
+					_GetOpenPrescriptionsListView.CellContentClick += GetOpenPrescriptionsListView_CellContentClick;
+				}
 			}
 		}
 		private DataGridViewTextBoxColumn _RIDColumn;
@@ -2621,12 +2855,12 @@ namespace ExecutorTool
 			get { return _ListRidsHistoryNextPageButton; }
 			set {
 				if (_ListRidsHistoryNextPageButton != null) {
-					_ListRidsHistoryNextPageButton.Click -= ListRidsHistoryNextPageButton_Click;
+					_ListRidsHistoryNextPageButton.Click -= ListRidsHistoryNextMonthButton_Click;
 				}
 
 				_ListRidsHistoryNextPageButton = value;
 				if (_ListRidsHistoryNextPageButton != null) {
-					_ListRidsHistoryNextPageButton.Click += ListRidsHistoryNextPageButton_Click;
+					_ListRidsHistoryNextPageButton.Click += ListRidsHistoryNextMonthButton_Click;
 				}
 			}
 		}
@@ -2636,12 +2870,12 @@ namespace ExecutorTool
 			get { return _ListRidsHistoryPreviousPageButton; }
 			set {
 				if (_ListRidsHistoryPreviousPageButton != null) {
-					_ListRidsHistoryPreviousPageButton.Click -= ListRidsHistoryPreviousPageButton_Click;
+					_ListRidsHistoryPreviousPageButton.Click -= ListRidsHistoryPreviousMonthButton_Click;
 				}
 
 				_ListRidsHistoryPreviousPageButton = value;
 				if (_ListRidsHistoryPreviousPageButton != null) {
-					_ListRidsHistoryPreviousPageButton.Click += ListRidsHistoryPreviousPageButton_Click;
+					_ListRidsHistoryPreviousPageButton.Click += ListRidsHistoryPreviousMonthButton_Click;
 				}
 			}
 		}
@@ -2836,7 +3070,14 @@ namespace ExecutorTool
 		private DataGridView ListReservationsDataGridView {
 			get { return _ListReservationsDataGridView; }
 			set {
+				if (_ListReservationsDataGridView != null) {
+					_ListReservationsDataGridView.CellContentClick -= ListReservationsDataGridView_CellContentClick;
+				}
+
 				_ListReservationsDataGridView = value;
+				if (_ListReservationsDataGridView != null) {
+					_ListReservationsDataGridView.CellContentClick += ListReservationsDataGridView_CellContentClick;
+				}
 			}
 		}
 		private DataGridViewTextBoxColumn _ReservationsRIDColumn;
