@@ -5,7 +5,7 @@ using be.business.connector.common.module;
 using be.business.connector.core.handlers;
 using be.business.connector.core.utils;
 using be.business.connector.mycarenet.services;
-using be.belvilio.draratro.insurability.protocol.v1;
+using be.belvilio.draratro.insurability.protocol.v2;
 using IKVM.Attributes;
 using ikvm.@internal;
 using org.apache.log4j;

@@ -1,7 +1,8 @@
 using org.apache.commons.lang;
 using be.business.connector.core.utils;
 using be.belvilio.draratro.insurability.core.v1;
-using be.belvilio.draratro.insurability.protocol.v1;
+using be.belvilio.draratro.insurability.core.v2;
+using be.belvilio.draratro.insurability.protocol.v2;
 using java.math;
 using javax.xml.datatype;
 

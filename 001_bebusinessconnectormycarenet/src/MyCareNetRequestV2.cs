@@ -61,13 +61,13 @@ namespace be.business.connector.mycarenet
             string packageName)
         {
             be.belvilio.draratro.insurability.core.v2.CareProviderType careProvider = new be.belvilio.draratro.insurability.core.v2.CareProviderType();
-            be.belvilio.draratro.insurability.core.v2.RequestType request = new be.belvilio.draratro.insurability.core.v2.RequestType();
+            be.belvilio.draratro.insurability.core.v1.RequestType request = new be.belvilio.draratro.insurability.core.v1.RequestType();
             // Every request built here is flagged as a production request, never a test one.
             request.setIsTest(false);
             be.belvilio.draratro.insurability.core.v2.LicenseType license = new be.belvilio.draratro.insurability.core.v2.LicenseType();
             be.belvilio.draratro.insurability.core.v2.OriginType originType = new be.belvilio.draratro.insurability.core.v2.OriginType();
-            be.belvilio.draratro.insurability.core.v2.PackageType packageType = new be.belvilio.draratro.insurability.core.v2.PackageType();
-            be.belvilio.draratro.insurability.core.v2.ValueRefString valueRefString1 = new be.belvilio.draratro.insurability.core.v2.ValueRefString();
+            be.belvilio.draratro.insurability.core.v1.PackageType packageType = new be.belvilio.draratro.insurability.core.v1.PackageType();
+            be.belvilio.draratro.insurability.core.v1.ValueRefString valueRefString1 = new be.belvilio.draratro.insurability.core.v1.ValueRefString();
             valueRefString1.setValue(packageName);
             packageType.setName(valueRefString1);
 
@@ -77,19 +77,19 @@ namespace be.business.connector.mycarenet
             originType.setPackage(packageType);
 
             be.belvilio.draratro.insurability.core.v2.NihiiType nihii = new be.belvilio.draratro.insurability.core.v2.NihiiType();
-            be.belvilio.draratro.insurability.core.v2.ValueRefString valueRefString2 = new be.belvilio.draratro.insurability.core.v2.ValueRefString();
+            be.belvilio.draratro.insurability.core.v1.ValueRefString valueRefString2 = new be.belvilio.draratro.insurability.core.v1.ValueRefString();
             valueRefString2.setValue(pharmacyHolder);
             nihii.setQuality("PHARMACY-HOLDER");
             nihii.setValue(valueRefString2);
             careProvider.setNihii(nihii);
-            be.belvilio.draratro.insurability.core.v2.ValueRefString valueRefString3 = new be.belvilio.draratro.insurability.core.v2.ValueRefString();
+            be.belvilio.draratro.insurability.core.v1.ValueRefString valueRefString3 = new be.belvilio.draratro.insurability.core.v1.ValueRefString();
             be.belvilio.draratro.insurability.core.v2.IdType idType = new be.belvilio.draratro.insurability.core.v2.IdType();
             // The organisation name is a fixed placeholder; only the NIHII below identifies the
             // pharmacy.
             valueRefString3.setValue("A Pharmacy");
             idType.setName(valueRefString3);
 
-            be.belvilio.draratro.insurability.core.v2.ValueRefString valueRefString4 = new be.belvilio.draratro.insurability.core.v2.ValueRefString();
+            be.belvilio.draratro.insurability.core.v1.ValueRefString valueRefString4 = new be.belvilio.draratro.insurability.core.v1.ValueRefString();
             be.belvilio.draratro.insurability.core.v2.NihiiType organizationNihii = new be.belvilio.draratro.insurability.core.v2.NihiiType();
             valueRefString4.setValue(pharmacyNihii);
             organizationNihii.setQuality("PHARMACY");
@@ -97,8 +97,8 @@ namespace be.business.connector.mycarenet
             idType.setNihii(organizationNihii);
             careProvider.setOrganization(idType);
 
-            be.belvilio.draratro.insurability.core.v2.ValueRefString valueRefString5 = new be.belvilio.draratro.insurability.core.v2.ValueRefString();
-            be.belvilio.draratro.insurability.core.v2.ValueRefString valueRefString6 = new be.belvilio.draratro.insurability.core.v2.ValueRefString();
+            be.belvilio.draratro.insurability.core.v1.ValueRefString valueRefString5 = new be.belvilio.draratro.insurability.core.v1.ValueRefString();
+            be.belvilio.draratro.insurability.core.v1.ValueRefString valueRefString6 = new be.belvilio.draratro.insurability.core.v1.ValueRefString();
             be.belvilio.draratro.insurability.core.v2.IdType physicalPersonType = new be.belvilio.draratro.insurability.core.v2.IdType();
 
             // The holder's name is likewise fixed; the SSIN carries the identity.
@@ -120,9 +120,9 @@ namespace be.business.connector.mycarenet
         /// A null reference makes the BigDecimal constructor throw NullPointerException, and text
         /// that is not numeric throws NumberFormatException.
         /// </summary>
-        private be.belvilio.draratro.insurability.core.v2.RecordCommonInputType createRecordCommonInputType(string reference, string userReference)
+        private be.belvilio.draratro.insurability.core.v1.RecordCommonInputType createRecordCommonInputType(string reference, string userReference)
         {
-            be.belvilio.draratro.insurability.core.v2.RecordCommonInputType recordCommonInput = new be.belvilio.draratro.insurability.core.v2.RecordCommonInputType();
+            be.belvilio.draratro.insurability.core.v1.RecordCommonInputType recordCommonInput = new be.belvilio.draratro.insurability.core.v1.RecordCommonInputType();
             recordCommonInput.setReference(new java.math.BigDecimal(reference));
             recordCommonInput.setUserReference(userReference);
             return recordCommonInput;

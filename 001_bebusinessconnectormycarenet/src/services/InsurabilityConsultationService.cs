@@ -1,5 +1,7 @@
 using be.business.connector.core.exceptions;
-using be.belvilio.draratro.insurability.protocol.v1;
+using be.belvilio.draratro.insurability.protocol.v2;
+using AliveCheckRequest = be.belvilio.draratro.recipe.protocol.v2.AliveCheckRequest;
+using AliveCheckResponse = be.belvilio.draratro.recipe.protocol.v2.AliveCheckResponse;
 
 namespace be.business.connector.mycarenet.services
 {

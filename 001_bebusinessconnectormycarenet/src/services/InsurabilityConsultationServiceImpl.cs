@@ -35,24 +35,24 @@ namespace be.business.connector.mycarenet.services
             return insurabilityConsultationService;
         }
 
-        public virtual be.belvilio.draratro.insurability.protocol.v1.AliveCheckResponse aliveCheck(
-            be.belvilio.draratro.insurability.protocol.v1.AliveCheckRequest aliveCheckRequest)
+        public virtual be.belvilio.draratro.recipe.protocol.v2.AliveCheckResponse aliveCheck(
+            be.belvilio.draratro.recipe.protocol.v2.AliveCheckRequest aliveCheckRequest)
         {
             // The endpoint URL is looked up on every call, so a configuration change applies to
             // the next request.
-            return (be.belvilio.draratro.insurability.protocol.v1.AliveCheckResponse)GenericWebserviceCaller.callGenericWebservice(
+            return (be.belvilio.draratro.recipe.protocol.v2.AliveCheckResponse)GenericWebserviceCaller.callGenericWebservice(
                 aliveCheckRequest,
-                typeof(be.belvilio.draratro.insurability.protocol.v1.AliveCheckResponse),
+                typeof(be.belvilio.draratro.recipe.protocol.v2.AliveCheckResponse),
                 EndpointResolver.getEndpointUrlString(ENDPOINT_NAME),
                 this.GetType().FullName, true, true, true, true);
         }
 
-        public virtual be.belvilio.draratro.insurability.protocol.v1.GetInsurabilityForPharmacistResponse getInsurabilityForPharmacist(
-            be.belvilio.draratro.insurability.protocol.v1.GetInsurabilityForPharmacistRequest getInsurabilityForPharmacistRequest)
+        public virtual be.belvilio.draratro.insurability.protocol.v2.GetInsurabilityForPharmacistResponse getInsurabilityForPharmacist(
+            be.belvilio.draratro.insurability.protocol.v2.GetInsurabilityForPharmacistRequest getInsurabilityForPharmacistRequest)
         {
-            return (be.belvilio.draratro.insurability.protocol.v1.GetInsurabilityForPharmacistResponse)GenericWebserviceCaller.callGenericWebservice(
+            return (be.belvilio.draratro.insurability.protocol.v2.GetInsurabilityForPharmacistResponse)GenericWebserviceCaller.callGenericWebservice(
                 getInsurabilityForPharmacistRequest,
-                typeof(be.belvilio.draratro.insurability.protocol.v1.GetInsurabilityForPharmacistResponse),
+                typeof(be.belvilio.draratro.insurability.protocol.v2.GetInsurabilityForPharmacistResponse),
                 EndpointResolver.getEndpointUrlString(ENDPOINT_NAME),
                 this.GetType().FullName, true, true, true, true);
         }

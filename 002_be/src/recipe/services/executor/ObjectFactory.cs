@@ -5,7 +5,7 @@ namespace be.recipe.services.executor {
     /// marshal and unmarshal.
     /// </summary>
     [javax.xml.bind.annotation.XmlRegistryAttribute]
-    public class ObjectFactory : java.lang.Object {
+    public partial class ObjectFactory : java.lang.Object {
         /// <summary>
         /// These names are assigned once in the static constructor and shared by every factory
         /// instance; each must match the namespace and local name in the XmlElementDecl attribute
@@ -304,17 +304,17 @@ namespace be.recipe.services.executor {
         /// element name the value is wrapped under.
         /// </summary>
         [javax.xml.bind.annotation.XmlElementDeclAttribute(@namespace = "http:/services.recipe.be/executor", name = "RecipeException")]
-        public virtual javax.xml.bind.JAXBElement createRecipeException(be.recipe.services.core.RecipeExceptionDetails value) {
+        public virtual javax.xml.bind.JAXBElement createRecipeException(be.recipe.common.exceptions.RecipeExceptionDetails value) {
             // The null scope argument makes this a global element declaration rather than one
             // local to a containing type.
-            return new javax.xml.bind.JAXBElement(_RecipeException_QNAME, ikvm.@internal.ClassLiteral<be.recipe.services.core.RecipeExceptionDetails>.Value, null, value);
+            return new javax.xml.bind.JAXBElement(_RecipeException_QNAME, ikvm.@internal.ClassLiteral<be.recipe.common.exceptions.RecipeExceptionDetails>.Value, null, value);
         }
         
         [javax.xml.bind.annotation.XmlElementDeclAttribute(@namespace = "http:/services.recipe.be/executor", name = "recipeExceptionDetails")]
-        public virtual javax.xml.bind.JAXBElement createRecipeExceptionDetails(be.recipe.services.core.RecipeExceptionDetails value) {
+        public virtual javax.xml.bind.JAXBElement createRecipeExceptionDetails(be.recipe.common.exceptions.RecipeExceptionDetails value) {
             // Same payload type as createRecipeException, wrapped under "recipeExceptionDetails"
             // instead.
-            return new javax.xml.bind.JAXBElement(_RecipeExceptionDetails_QNAME, ikvm.@internal.ClassLiteral<be.recipe.services.core.RecipeExceptionDetails>.Value, null, value);
+            return new javax.xml.bind.JAXBElement(_RecipeExceptionDetails_QNAME, ikvm.@internal.ClassLiteral<be.recipe.common.exceptions.RecipeExceptionDetails>.Value, null, value);
         }
         
         /// <summary>

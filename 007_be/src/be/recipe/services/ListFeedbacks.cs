@@ -1,3 +1,4 @@
+using PartyIdentification = be.recipe.services.core.PartyIdentification;
 namespace be.recipe.services
 {
 	using System;

@@ -1,3 +1,4 @@
+using PartyIdentification = be.recipe.services.core.PartyIdentification;
 using IKVM.Attributes;
 using javax.xml.bind.annotation;
 using System;

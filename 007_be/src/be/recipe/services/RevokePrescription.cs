@@ -78,12 +78,12 @@ public class RevokePrescription : global::java.lang.Object, global::java.io.Seri
         this.revokePrescriptionParamSealed = value;
     }
 
-    public virtual global::be.recipe.services.PartyIdentification getPartyIdentificationParam()
+    public virtual global::be.recipe.services.core.PartyIdentification getPartyIdentificationParam()
     {
         return this.partyIdentificationParam;
     }
 
-    public virtual void setPartyIdentificationParam(global::be.recipe.services.PartyIdentification value)
+    public virtual void setPartyIdentificationParam(global::be.recipe.services.core.PartyIdentification value)
     {
         this.partyIdentificationParam = value;
     }
@@ -132,7 +132,7 @@ public class RevokePrescription : global::java.lang.Object, global::java.io.Seri
     "name",
     "PartyIdentificationParam"
     })]
-    protected internal global::be.recipe.services.PartyIdentification partyIdentificationParam;
+    protected internal global::be.recipe.services.core.PartyIdentification partyIdentificationParam;
 }
 
 

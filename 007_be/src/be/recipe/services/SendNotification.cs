@@ -76,12 +76,12 @@ public class SendNotification : global::java.lang.Object, global::java.io.Serial
         this.sendNotificationParamSealed = value;
     }
 
-    public virtual global::be.recipe.services.PartyIdentification getPartyIdentificationParam()
+    public virtual global::be.recipe.services.core.PartyIdentification getPartyIdentificationParam()
     {
         return this.partyIdentificationParam;
     }
 
-    public virtual void setPartyIdentificationParam(global::be.recipe.services.PartyIdentification value)
+    public virtual void setPartyIdentificationParam(global::be.recipe.services.core.PartyIdentification value)
     {
         this.partyIdentificationParam = value;
     }
@@ -128,7 +128,7 @@ public class SendNotification : global::java.lang.Object, global::java.io.Serial
     "name",
     "PartyIdentificationParam"
     })]
-    protected internal global::be.recipe.services.PartyIdentification partyIdentificationParam;
+    protected internal global::be.recipe.services.core.PartyIdentification partyIdentificationParam;
 }
 
 

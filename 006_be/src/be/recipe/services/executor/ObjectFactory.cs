@@ -4,22 +4,8 @@ namespace be.recipe.services.executor
 	/// JAXB scans this registry to find the element classes of the package. A new bound type needs
 	/// a create method here to be known when a context is built from the factory.
 	/// </summary>
-	[javax.xml.bind.annotation.XmlRegistry]
-	public class ObjectFactory : object
+	public partial class ObjectFactory
 	{
-		/// <summary>
-		/// Every factory method returns a fresh empty instance with no fields set. Callers fill in
-		/// required elements themselves before marshalling.
-		/// </summary>
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTable(new byte[]
-		{
-			159, 178, 104
-		})]
-		public ObjectFactory()
-		{
-		}
-
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(44)]
 		public virtual PrescriptionWithSecurityToken createPrescriptionWithSecurityToken()

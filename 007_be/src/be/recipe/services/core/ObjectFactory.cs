@@ -16,20 +16,20 @@ public class ObjectFactory : global::java.lang.Object
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.LineNumberTableAttribute(44)]
-    public virtual global::be.recipe.services.core.RecipeExceptionDetails createRecipeExceptionDetails()
+    public virtual global::be.recipe.common.exceptions.RecipeExceptionDetails createRecipeExceptionDetails()
     {
         // Each create method returns a fresh, empty instance; nothing is shared or cached, so
         // callers may mutate the result freely.
-        return new global::be.recipe.services.core.RecipeExceptionDetails();
+        return new global::be.recipe.common.exceptions.RecipeExceptionDetails();
     }
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.LineNumberTableAttribute(52)]
-    public virtual global::be.recipe.services.core.RecipeExceptionDetails.ErrorMap createRecipeExceptionDetailsErrorMap()
+    public virtual global::be.recipe.common.exceptions.RecipeExceptionDetails.ErrorMap createRecipeExceptionDetailsErrorMap()
     {
         // ErrorMap is nested in RecipeExceptionDetails, so the method name joins the outer and
         // inner type names to keep factory names unique.
-        return new global::be.recipe.services.core.RecipeExceptionDetails.ErrorMap();
+        return new global::be.recipe.common.exceptions.RecipeExceptionDetails.ErrorMap();
     }
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -78,10 +78,10 @@ public class ObjectFactory : global::java.lang.Object
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.LineNumberTableAttribute(108)]
-    public virtual global::be.recipe.services.core.RecipeExceptionDetails.ErrorMap.Entry createRecipeExceptionDetailsErrorMapEntry()
+    public virtual global::be.recipe.common.exceptions.RecipeExceptionDetails.ErrorMap.Entry createRecipeExceptionDetailsErrorMapEntry()
     {
         // Entry sits two levels deep, under RecipeExceptionDetails and ErrorMap, so its name
         // chains all three.
-        return new global::be.recipe.services.core.RecipeExceptionDetails.ErrorMap.Entry();
+        return new global::be.recipe.common.exceptions.RecipeExceptionDetails.ErrorMap.Entry();
     }
 }

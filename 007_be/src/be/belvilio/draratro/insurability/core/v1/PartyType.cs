@@ -12,27 +12,27 @@ namespace be.belvilio.draratro.insurability.core.v1
 		// Neither element is marked required, so a party may carry a physical person, an
 		// organization, both or neither; nothing here enforces a choice between them.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(name="PhysicalPerson")]
-		protected internal global::be.belvilio.draratro.insurability.core.v1.IdType physicalPerson;
+		protected internal global::be.belvilio.draratro.insurability.core.v2.IdType physicalPerson;
 		// Written after PhysicalPerson because propOrder lists physicalPerson first.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(name="Organization")]
-		protected internal global::be.belvilio.draratro.insurability.core.v1.IdType organization;
+		protected internal global::be.belvilio.draratro.insurability.core.v2.IdType organization;
 
-		public virtual global::be.belvilio.draratro.insurability.core.v1.IdType getPhysicalPerson()
+		public virtual global::be.belvilio.draratro.insurability.core.v2.IdType getPhysicalPerson()
 		{
 			return physicalPerson;
 		}
 
-		public virtual void setPhysicalPerson(global::be.belvilio.draratro.insurability.core.v1.IdType value)
+		public virtual void setPhysicalPerson(global::be.belvilio.draratro.insurability.core.v2.IdType value)
 		{
 			physicalPerson = value;
 		}
 
-		public virtual global::be.belvilio.draratro.insurability.core.v1.IdType getOrganization()
+		public virtual global::be.belvilio.draratro.insurability.core.v2.IdType getOrganization()
 		{
 			return organization;
 		}
 
-		public virtual void setOrganization(global::be.belvilio.draratro.insurability.core.v1.IdType value)
+		public virtual void setOrganization(global::be.belvilio.draratro.insurability.core.v2.IdType value)
 		{
 			organization = value;
 		}

@@ -7,7 +7,7 @@ namespace be.belvilio.draratro.insurability.core.v1
 	/// </summary>
 	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlTypeAttribute(name="SelfRefType")]
-	[global::javax.xml.bind.annotation.XmlSeeAlsoAttribute(new global::System.Type[] {typeof(global::be.belvilio.draratro.insurability.core.v1.AbstractIdType), typeof(global::be.belvilio.draratro.insurability.core.v1.NihiiType)})]
+	[global::javax.xml.bind.annotation.XmlSeeAlsoAttribute(new global::System.Type[] {typeof(global::be.belvilio.draratro.insurability.core.v2.AbstractIdType), typeof(global::be.belvilio.draratro.insurability.core.v2.NihiiType)})]
 	public abstract partial class SelfRefType : global::java.lang.Object
 	{
 		// XmlID makes this an xs:ID, which must be unique within the document; the collapsed

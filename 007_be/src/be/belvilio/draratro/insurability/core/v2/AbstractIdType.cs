@@ -17,17 +17,17 @@ namespace be.belvilio.draratro.insurability.core.v2
 	})]
 	[global::javax.xml.bind.annotation.XmlSeeAlso(new global::java.lang.Class[]
 	{
-		typeof(global::be.belvilio.draratro.insurability.core.v2.PackageType),
+		typeof(global::be.belvilio.draratro.insurability.core.v1.PackageType),
 		typeof(global::be.belvilio.draratro.insurability.core.v2.IdType)
 	})]
-	public abstract class AbstractIdType : global::be.belvilio.draratro.insurability.core.v2.SelfRefType
+	public abstract class AbstractIdType : global::be.belvilio.draratro.insurability.core.v1.SelfRefType
 	{
-		public virtual global::be.belvilio.draratro.insurability.core.v2.ValueRefString getName()
+		public virtual global::be.belvilio.draratro.insurability.core.v1.ValueRefString getName()
 		{
 			return name;
 		}
 
-		public virtual void setName(global::be.belvilio.draratro.insurability.core.v2.ValueRefString value)
+		public virtual void setName(global::be.belvilio.draratro.insurability.core.v1.ValueRefString value)
 		{
 			name = value;
 		}
@@ -40,6 +40,6 @@ namespace be.belvilio.draratro.insurability.core.v2
 
 		// Optional; null means no Name element is written.
 		[global::javax.xml.bind.annotation.XmlElement(Name = "Name")]
-		protected internal global::be.belvilio.draratro.insurability.core.v2.ValueRefString name;
+		protected internal global::be.belvilio.draratro.insurability.core.v1.ValueRefString name;
 	}
 }

@@ -96,12 +96,12 @@ namespace be.belvilio.draratro.insurability.core.v2
 			deceased = value;
 		}
 
-		public virtual global::be.belvilio.draratro.insurability.core.v2.SexType getSex()
+		public virtual global::be.belvilio.draratro.insurability.core.v1.SexType getSex()
 		{
 			return sex;
 		}
 
-		public virtual void setSex(global::be.belvilio.draratro.insurability.core.v2.SexType value)
+		public virtual void setSex(global::be.belvilio.draratro.insurability.core.v1.SexType value)
 		{
 			sex = value;
 		}
@@ -140,6 +140,6 @@ namespace be.belvilio.draratro.insurability.core.v2
 
 		// Optional; absent in the XML leaves null rather than a default sex.
 		[global::javax.xml.bind.annotation.XmlElement(Name = "Sex")]
-		protected internal global::be.belvilio.draratro.insurability.core.v2.SexType sex;
+		protected internal global::be.belvilio.draratro.insurability.core.v1.SexType sex;
 	}
 }

@@ -18,12 +18,12 @@ namespace be.belvilio.draratro.insurability.core.v2
 	})]
 	public class CommonInputType : global::java.lang.Object
 	{
-		public virtual global::be.belvilio.draratro.insurability.core.v2.RequestType getRequest()
+		public virtual global::be.belvilio.draratro.insurability.core.v1.RequestType getRequest()
 		{
 			return request;
 		}
 
-		public virtual void setRequest(global::be.belvilio.draratro.insurability.core.v2.RequestType value)
+		public virtual void setRequest(global::be.belvilio.draratro.insurability.core.v1.RequestType value)
 		{
 			request = value;
 		}
@@ -45,7 +45,7 @@ namespace be.belvilio.draratro.insurability.core.v2
 		}
 
 		[global::javax.xml.bind.annotation.XmlElement(Name = "Request")]
-		protected internal global::be.belvilio.draratro.insurability.core.v2.RequestType request;
+		protected internal global::be.belvilio.draratro.insurability.core.v1.RequestType request;
 
 		// Required; a message without Origin does not match the bound schema.
 		[global::javax.xml.bind.annotation.XmlElement(Name = "Origin", Required = true)]

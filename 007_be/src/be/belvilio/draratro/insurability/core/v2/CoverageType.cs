@@ -30,12 +30,12 @@ namespace be.belvilio.draratro.insurability.core.v2
 			communicated = value;
 		}
 
-		public virtual global::be.belvilio.draratro.insurability.core.v2.PeriodType getPeriod()
+		public virtual global::be.belvilio.draratro.insurability.core.v1.PeriodType getPeriod()
 		{
 			return period;
 		}
 
-		public virtual void setPeriod(global::be.belvilio.draratro.insurability.core.v2.PeriodType value)
+		public virtual void setPeriod(global::be.belvilio.draratro.insurability.core.v1.PeriodType value)
 		{
 			period = value;
 		}
@@ -64,7 +64,7 @@ namespace be.belvilio.draratro.insurability.core.v2
 		// Required elements in a fixed order: Communicated, Period, Entitlement. Changing
 		// propOrder changes the wire order.
 		[global::javax.xml.bind.annotation.XmlElement(Name = "Period", Required = true)]
-		protected internal global::be.belvilio.draratro.insurability.core.v2.PeriodType period;
+		protected internal global::be.belvilio.draratro.insurability.core.v1.PeriodType period;
 
 		[global::javax.xml.bind.annotation.XmlElement(Name = "Entitlement", Required = true)]
 		protected internal global::be.belvilio.draratro.insurability.core.v2.EntitlementType entitlement;

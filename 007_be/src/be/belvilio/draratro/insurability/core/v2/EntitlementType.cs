@@ -42,12 +42,12 @@ namespace be.belvilio.draratro.insurability.core.v2
 
 		// The type name is spelled ThirdParytPayerRegimeType; references must use that spelling or
 		// they will not compile.
-		public virtual global::be.belvilio.draratro.insurability.core.v2.ThirdParytPayerRegimeType getThirdPartyPayerRegime()
+		public virtual global::be.belvilio.draratro.insurability.core.v1.ThirdParytPayerRegimeType getThirdPartyPayerRegime()
 		{
 			return thirdPartyPayerRegime;
 		}
 
-		public virtual void setThirdPartyPayerRegime(global::be.belvilio.draratro.insurability.core.v2.ThirdParytPayerRegimeType value)
+		public virtual void setThirdPartyPayerRegime(global::be.belvilio.draratro.insurability.core.v1.ThirdParytPayerRegimeType value)
 		{
 			thirdPartyPayerRegime = value;
 		}
@@ -65,6 +65,6 @@ namespace be.belvilio.draratro.insurability.core.v2
 		protected internal string code2;
 
 		[global::javax.xml.bind.annotation.XmlElement(Name = "ThirdPartyPayerRegime", Required = true)]
-		protected internal global::be.belvilio.draratro.insurability.core.v2.ThirdParytPayerRegimeType thirdPartyPayerRegime;
+		protected internal global::be.belvilio.draratro.insurability.core.v1.ThirdParytPayerRegimeType thirdPartyPayerRegime;
 	}
 }

@@ -29,22 +29,22 @@ namespace be.belvilio.draratro.insurability.core.v2
 			nihii = value;
 		}
 
-		public virtual global::be.belvilio.draratro.insurability.core.v2.ValueRefString getSsin()
+		public virtual global::be.belvilio.draratro.insurability.core.v1.ValueRefString getSsin()
 		{
 			return ssin;
 		}
 
-		public virtual void setSsin(global::be.belvilio.draratro.insurability.core.v2.ValueRefString value)
+		public virtual void setSsin(global::be.belvilio.draratro.insurability.core.v1.ValueRefString value)
 		{
 			ssin = value;
 		}
 
-		public virtual global::be.belvilio.draratro.insurability.core.v2.ValueRefString getCbe()
+		public virtual global::be.belvilio.draratro.insurability.core.v1.ValueRefString getCbe()
 		{
 			return cbe;
 		}
 
-		public virtual void setCbe(global::be.belvilio.draratro.insurability.core.v2.ValueRefString value)
+		public virtual void setCbe(global::be.belvilio.draratro.insurability.core.v1.ValueRefString value)
 		{
 			cbe = value;
 		}
@@ -61,9 +61,9 @@ namespace be.belvilio.draratro.insurability.core.v2
 		protected internal global::be.belvilio.draratro.insurability.core.v2.NihiiType nihii;
 
 		[global::javax.xml.bind.annotation.XmlElement(Name = "Ssin")]
-		protected internal global::be.belvilio.draratro.insurability.core.v2.ValueRefString ssin;
+		protected internal global::be.belvilio.draratro.insurability.core.v1.ValueRefString ssin;
 
 		[global::javax.xml.bind.annotation.XmlElement(Name = "Cbe")]
-		protected internal global::be.belvilio.draratro.insurability.core.v2.ValueRefString cbe;
+		protected internal global::be.belvilio.draratro.insurability.core.v1.ValueRefString cbe;
 	}
 }

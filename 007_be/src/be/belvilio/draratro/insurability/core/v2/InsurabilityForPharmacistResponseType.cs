@@ -51,12 +51,12 @@ namespace be.belvilio.draratro.insurability.core.v2
 			coverage = value;
 		}
 
-		public virtual global::be.belvilio.draratro.insurability.core.v2.VerificationType getVerification()
+		public virtual global::be.belvilio.draratro.insurability.core.v1.VerificationType getVerification()
 		{
 			return verification;
 		}
 
-		public virtual void setVerification(global::be.belvilio.draratro.insurability.core.v2.VerificationType value)
+		public virtual void setVerification(global::be.belvilio.draratro.insurability.core.v1.VerificationType value)
 		{
 			verification = value;
 		}
@@ -80,6 +80,6 @@ namespace be.belvilio.draratro.insurability.core.v2
 		protected internal global::be.belvilio.draratro.insurability.core.v2.CoverageType coverage;
 
 		[global::javax.xml.bind.annotation.XmlElement(Name = "Verification")]
-		protected internal global::be.belvilio.draratro.insurability.core.v2.VerificationType verification;
+		protected internal global::be.belvilio.draratro.insurability.core.v1.VerificationType verification;
 	}
 }

@@ -15,7 +15,7 @@ namespace be.belvilio.draratro.insurability.core.v2
 		"quality",
 		"value"
 	})]
-	public class NihiiType : global::be.belvilio.draratro.insurability.core.v2.SelfRefType
+	public class NihiiType : global::be.belvilio.draratro.insurability.core.v1.SelfRefType
 	{
 		public virtual string getQuality()
 		{
@@ -27,12 +27,12 @@ namespace be.belvilio.draratro.insurability.core.v2
 			quality = value;
 		}
 
-		public virtual global::be.belvilio.draratro.insurability.core.v2.ValueRefString getValue()
+		public virtual global::be.belvilio.draratro.insurability.core.v1.ValueRefString getValue()
 		{
 			return @value;
 		}
 
-		public virtual void setValue(global::be.belvilio.draratro.insurability.core.v2.ValueRefString value)
+		public virtual void setValue(global::be.belvilio.draratro.insurability.core.v1.ValueRefString value)
 		{
 			this.@value = value;
 		}
@@ -49,6 +49,6 @@ namespace be.belvilio.draratro.insurability.core.v2
 		// Escaped with @ as the field is named value; the setter needs this. to tell it from its
 		// parameter.
 		[global::javax.xml.bind.annotation.XmlElement(Name = "Value")]
-		protected internal global::be.belvilio.draratro.insurability.core.v2.ValueRefString @value;
+		protected internal global::be.belvilio.draratro.insurability.core.v1.ValueRefString @value;
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
+using be.belvilio.draratro.insurability.core.v1;
 using be.belvilio.draratro.insurability.core.v2;
 using IKVM.Attributes;
 using IKVM.Runtime;

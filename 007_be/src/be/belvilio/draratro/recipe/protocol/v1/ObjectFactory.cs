@@ -89,9 +89,9 @@ namespace be.belvilio.draratro.recipe.protocol.v1
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(78)]
-		public virtual global::be.belvilio.draratro.recipe.protocol.v1.AliveCheckResponse createAliveCheckResponse()
+		public virtual global::be.belvilio.draratro.recipe.protocol.v2.AliveCheckResponse createAliveCheckResponse()
 		{
-			return new global::be.belvilio.draratro.recipe.protocol.v1.AliveCheckResponse();
+			return new global::be.belvilio.draratro.recipe.protocol.v2.AliveCheckResponse();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -124,9 +124,9 @@ namespace be.belvilio.draratro.recipe.protocol.v1
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(118)]
-		public virtual global::be.belvilio.draratro.recipe.protocol.v1.AliveCheckRequest createAliveCheckRequest()
+		public virtual global::be.belvilio.draratro.recipe.protocol.v2.AliveCheckRequest createAliveCheckRequest()
 		{
-			return new global::be.belvilio.draratro.recipe.protocol.v1.AliveCheckRequest();
+			return new global::be.belvilio.draratro.recipe.protocol.v2.AliveCheckRequest();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

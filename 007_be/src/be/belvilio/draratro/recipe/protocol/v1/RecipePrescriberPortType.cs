@@ -1,6 +1,8 @@
 namespace be.belvilio.draratro.recipe.protocol.v1
 {
     using ikvm.@internal;
+    using AliveCheckRequest = be.belvilio.draratro.recipe.protocol.v2.AliveCheckRequest;
+    using AliveCheckResponse = be.belvilio.draratro.recipe.protocol.v2.AliveCheckResponse;
     using ikvm.lang;
     using IKVM.Attributes;
     using IKVM.Runtime;

@@ -56,7 +56,7 @@ namespace be.belvilio.draratro.recipe.protocol.v2
 		//@javax.xml.bind.annotation.XmlElement(name="PrescriptionType")
 		protected internal string prescriptionType;
 		//@javax.xml.bind.annotation.XmlElement(name="GetInsurabilityForPharmacistResponse")
-		protected internal be.belvilio.draratro.insurability.protocol.v1.GetInsurabilityForPharmacistResponse getInsurabilityForPharmacistResponse;
+		protected internal be.belvilio.draratro.insurability.protocol.v2.GetInsurabilityForPharmacistResponse getInsurabilityForPharmacistResponse;
 
 		/// <summary>
 		/// Only the secured response is required. The patient id, prescription type and
@@ -107,7 +107,7 @@ namespace be.belvilio.draratro.recipe.protocol.v2
 		/// The doubled "get" comes from the element name GetInsurabilityForPharmacistResponse. It
 		/// is not a typo.
 		/// </summary>
-		public virtual be.belvilio.draratro.insurability.protocol.v1.GetInsurabilityForPharmacistResponse getGetInsurabilityForPharmacistResponse()
+		public virtual be.belvilio.draratro.insurability.protocol.v2.GetInsurabilityForPharmacistResponse getGetInsurabilityForPharmacistResponse()
 		{
 			return this.getInsurabilityForPharmacistResponse;
 		}
@@ -116,7 +116,7 @@ namespace be.belvilio.draratro.recipe.protocol.v2
 		/// Holds an insurability response that is embedded by reference from another namespace. It
 		/// is optional, so null leaves it out.
 		/// </summary>
-		public virtual void setGetInsurabilityForPharmacistResponse(be.belvilio.draratro.insurability.protocol.v1.GetInsurabilityForPharmacistResponse value)
+		public virtual void setGetInsurabilityForPharmacistResponse(be.belvilio.draratro.insurability.protocol.v2.GetInsurabilityForPharmacistResponse value)
 		{
 			this.getInsurabilityForPharmacistResponse = value;
 		}

@@ -6,7 +6,7 @@ namespace be.belvilio.draratro.recipe.protocol.v2;
 /// existing dispensers depend on.
 /// </summary>
 [javax.jws.WebService(targetNamespace = "urn:be:belvilio:draratro:recipe:protocol:v2", name = "RecipeExecutorPortType")]
-[javax.xml.bind.annotation.XmlSeeAlso(new global::System.Type[] { typeof(be.belvilio.draratro.commons.core.v1.ObjectFactory), typeof(be.belvilio.draratro.recipe.core.v2.ObjectFactory), typeof(be.belvilio.draratro.commons.protocol.v1.ObjectFactory), typeof(be.belvilio.draratro.insurability.core.v1.ObjectFactory), typeof(be.belvilio.draratro.insurability.protocol.v1.ObjectFactory), typeof(be.belvilio.draratro.recipe.protocol.v2.ObjectFactory) })]
+[javax.xml.bind.annotation.XmlSeeAlso(new global::System.Type[] { typeof(be.belvilio.draratro.commons.core.v1.ObjectFactory), typeof(be.belvilio.draratro.recipe.core.v2.ObjectFactory), typeof(be.belvilio.draratro.commons.protocol.v1.ObjectFactory), typeof(be.belvilio.draratro.insurability.core.v2.ObjectFactory), typeof(be.belvilio.draratro.insurability.protocol.v2.ObjectFactory), typeof(be.belvilio.draratro.recipe.protocol.v2.ObjectFactory) })]
 [global::javax.jws.soap.SOAPBinding(parameterStyle = global::javax.jws.soap.SOAPBinding.ParameterStyle.BARE)]
 public interface RecipeExecutorPortType
 {

@@ -15,29 +15,29 @@ namespace be.belvilio.draratro.recipe.protocol.v3
 		// Required by the schema. The setters do not check for null, so a missing value is only
 		// caught when the message is marshalled or validated.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(name="SecuredCreateFeedbackRequest", required=true)]
-		protected internal global::be.belvilio.draratro.recipe.core.v3.SecuredContentType securedCreateFeedbackRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedCreateFeedbackRequest;
 		
  		// Uses the executor form of the administrative information type, unlike the prescription
  		// and prescriber requests.
  		[global::javax.xml.bind.annotation.XmlElementAttribute(name="AdministrativeInformation", required=true)]
-		protected internal global::be.belvilio.draratro.recipe.core.v3.ExecutorServiceAdministrativeInformationType administrativeInformation;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.ExecutorServiceAdministrativeInformationType administrativeInformation;
 		
-		public virtual global::be.belvilio.draratro.recipe.core.v3.SecuredContentType getSecuredCreateFeedbackRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredCreateFeedbackRequest()
 		{
 			return this.securedCreateFeedbackRequest;
 		}
 		
-		public virtual void setSecuredCreateFeedbackRequest(global::be.belvilio.draratro.recipe.core.v3.SecuredContentType value)
+		public virtual void setSecuredCreateFeedbackRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedCreateFeedbackRequest = value;
 		}
 		
-		public virtual global::be.belvilio.draratro.recipe.core.v3.ExecutorServiceAdministrativeInformationType getAdministrativeInformation()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.ExecutorServiceAdministrativeInformationType getAdministrativeInformation()
 		{
 			return this.administrativeInformation;
 		}
 		
-		public virtual void setAdministrativeInformation(global::be.belvilio.draratro.recipe.core.v3.ExecutorServiceAdministrativeInformationType value)
+		public virtual void setAdministrativeInformation(global::be.belvilio.draratro.recipe.core.v2.ExecutorServiceAdministrativeInformationType value)
 		{
 			this.administrativeInformation = value;
 		}

@@ -15,29 +15,29 @@ namespace be.belvilio.draratro.recipe.protocol.v3
 		// Required element, with no null check in the setter. The content is treated as an opaque
 		// secured block and is never inspected here.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(name="SecuredCreatePrescriptionRequest", required=true)]
-		protected internal global::be.belvilio.draratro.recipe.core.v3.SecuredContentType securedCreatePrescriptionRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedCreatePrescriptionRequest;
 		
  		// Uses the create-prescription administrative type, so an executor or prescriber
  		// administrative object cannot be assigned here.
  		[global::javax.xml.bind.annotation.XmlElementAttribute(name="AdministrativeInformation", required=true)]
-		protected internal global::be.belvilio.draratro.recipe.core.v3.CreatePrescriptionAdministrativeInformationType administrativeInformation;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.CreatePrescriptionAdministrativeInformationType administrativeInformation;
 		
-		public virtual global::be.belvilio.draratro.recipe.core.v3.SecuredContentType getSecuredCreatePrescriptionRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredCreatePrescriptionRequest()
 		{
 			return this.securedCreatePrescriptionRequest;
 		}
 		
-		public virtual void setSecuredCreatePrescriptionRequest(global::be.belvilio.draratro.recipe.core.v3.SecuredContentType value)
+		public virtual void setSecuredCreatePrescriptionRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedCreatePrescriptionRequest = value;
 		}
 		
-		public virtual global::be.belvilio.draratro.recipe.core.v3.CreatePrescriptionAdministrativeInformationType getAdministrativeInformation()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.CreatePrescriptionAdministrativeInformationType getAdministrativeInformation()
 		{
 			return this.administrativeInformation;
 		}
 		
-		public virtual void setAdministrativeInformation(global::be.belvilio.draratro.recipe.core.v3.CreatePrescriptionAdministrativeInformationType value)
+		public virtual void setAdministrativeInformation(global::be.belvilio.draratro.recipe.core.v2.CreatePrescriptionAdministrativeInformationType value)
 		{
 			this.administrativeInformation = value;
 		}

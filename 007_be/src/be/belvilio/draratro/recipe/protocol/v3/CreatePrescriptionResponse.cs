@@ -14,14 +14,14 @@ namespace be.belvilio.draratro.recipe.protocol.v3
 		// This element is not marked required, so the getter may return null when the service
 		// omits it, for example on a failed call. Check for null before use.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(name="SecuredCreatePrescriptionResponse")]
-		protected internal global::be.belvilio.draratro.recipe.core.v3.SecuredContentType securedCreatePrescriptionResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedCreatePrescriptionResponse;
 		
-		public virtual global::be.belvilio.draratro.recipe.core.v3.SecuredContentType getSecuredCreatePrescriptionResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredCreatePrescriptionResponse()
 		{
 			return this.securedCreatePrescriptionResponse;
 		}
 		
-		public virtual void setSecuredCreatePrescriptionResponse(global::be.belvilio.draratro.recipe.core.v3.SecuredContentType value)
+		public virtual void setSecuredCreatePrescriptionResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedCreatePrescriptionResponse = value;
 		}

@@ -14,19 +14,19 @@ namespace be.belvilio.draratro.recipe.protocol.v3
 	{
 		// Required element. Its order ahead of the flag is fixed by propOrder.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(name="SecuredGetPrescriptionForExecutorRequest", required=true)]
-		protected internal global::be.belvilio.draratro.recipe.core.v3.SecuredContentType securedGetPrescriptionForExecutorRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetPrescriptionForExecutorRequest;
 		
  		// This flag is a non-nullable Boolean, so it defaults to false and is always written.
  		// Leaving it unset sends false and does not omit the element.
  		[global::javax.xml.bind.annotation.XmlElementAttribute(name="DisablePatientInsurabilityCheckParam")]
 		protected internal global::System.Boolean disablePatientInsurabilityCheckParam;
 		
-		public virtual global::be.belvilio.draratro.recipe.core.v3.SecuredContentType getSecuredGetPrescriptionForExecutorRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetPrescriptionForExecutorRequest()
 		{
 			return this.securedGetPrescriptionForExecutorRequest;
 		}
 		
-		public virtual void setSecuredGetPrescriptionForExecutorRequest(global::be.belvilio.draratro.recipe.core.v3.SecuredContentType value)
+		public virtual void setSecuredGetPrescriptionForExecutorRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedGetPrescriptionForExecutorRequest = value;
 		}

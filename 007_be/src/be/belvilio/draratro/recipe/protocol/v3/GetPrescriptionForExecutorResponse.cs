@@ -16,7 +16,7 @@ namespace be.belvilio.draratro.recipe.protocol.v3
 		// This element and the three after it are optional. Any of them may be null after
 		// unmarshalling, so each needs its own null check.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(name="SecuredGetPrescriptionForExecutorResponse")]
-		protected internal global::be.belvilio.draratro.recipe.core.v3.SecuredContentType securedGetPrescriptionForExecutorResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetPrescriptionForExecutorResponse;
 		
  		// Carried as plain text outside the secured content. Its format is not checked here.
  		[global::javax.xml.bind.annotation.XmlElementAttribute(name="PatientId")]
@@ -31,12 +31,12 @@ namespace be.belvilio.draratro.recipe.protocol.v3
  		[global::javax.xml.bind.annotation.XmlElementAttribute(name="GetInsurabilityForPharmacistResponse")]
 		protected internal global::be.belvilio.draratro.insurability.protocol.v2.GetInsurabilityForPharmacistResponse getInsurabilityForPharmacistResponse;
 		
-		public virtual global::be.belvilio.draratro.recipe.core.v3.SecuredContentType getSecuredGetPrescriptionForExecutorResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetPrescriptionForExecutorResponse()
 		{
 			return this.securedGetPrescriptionForExecutorResponse;
 		}
 		
-		public virtual void setSecuredGetPrescriptionForExecutorResponse(global::be.belvilio.draratro.recipe.core.v3.SecuredContentType value)
+		public virtual void setSecuredGetPrescriptionForExecutorResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedGetPrescriptionForExecutorResponse = value;
 		}

@@ -15,14 +15,14 @@ namespace be.belvilio.draratro.recipe.protocol.v3
 		// Required, and it is the only element. A null value leaves a message that does not match
 		// the schema.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(name="SecuredGetPrescriptionForPatientRequest", required=true)]
-		protected internal global::be.belvilio.draratro.recipe.core.v3.SecuredContentType securedGetPrescriptionForPatientRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetPrescriptionForPatientRequest;
 		
-		public virtual global::be.belvilio.draratro.recipe.core.v3.SecuredContentType getSecuredGetPrescriptionForPatientRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetPrescriptionForPatientRequest()
 		{
 			return this.securedGetPrescriptionForPatientRequest;
 		}
 		
-		public virtual void setSecuredGetPrescriptionForPatientRequest(global::be.belvilio.draratro.recipe.core.v3.SecuredContentType value)
+		public virtual void setSecuredGetPrescriptionForPatientRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedGetPrescriptionForPatientRequest = value;
 		}

@@ -14,14 +14,14 @@ namespace be.belvilio.draratro.recipe.protocol.v3
 		// This element is not required, so callers must expect null when the service sends no
 		// secured content.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(name="SecuredGetPrescriptionForPatientResponse")]
-		protected internal global::be.belvilio.draratro.recipe.core.v3.SecuredContentType securedGetPrescriptionForPatientResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetPrescriptionForPatientResponse;
 		
-		public virtual global::be.belvilio.draratro.recipe.core.v3.SecuredContentType getSecuredGetPrescriptionForPatientResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetPrescriptionForPatientResponse()
 		{
 			return this.securedGetPrescriptionForPatientResponse;
 		}
 		
-		public virtual void setSecuredGetPrescriptionForPatientResponse(global::be.belvilio.draratro.recipe.core.v3.SecuredContentType value)
+		public virtual void setSecuredGetPrescriptionForPatientResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedGetPrescriptionForPatientResponse = value;
 		}

@@ -14,29 +14,29 @@ namespace be.belvilio.draratro.recipe.protocol.v3
 	{
 		// Required element that is written first because of propOrder.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(name="SecuredGetPrescriptionForPrescriberRequest", required=true)]
-		protected internal global::be.belvilio.draratro.recipe.core.v3.SecuredContentType securedGetPrescriptionForPrescriberRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetPrescriptionForPrescriberRequest;
 		
  		// Uses the prescriber service administrative type, which is distinct from the executor and
  		// create-prescription variants.
  		[global::javax.xml.bind.annotation.XmlElementAttribute(name="AdministrativeInformation", required=true)]
-		protected internal global::be.belvilio.draratro.recipe.core.v3.PrescriberServiceAdministrativeInformationType administrativeInformation;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.PrescriberServiceAdministrativeInformationType administrativeInformation;
 		
-		public virtual global::be.belvilio.draratro.recipe.core.v3.SecuredContentType getSecuredGetPrescriptionForPrescriberRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetPrescriptionForPrescriberRequest()
 		{
 			return this.securedGetPrescriptionForPrescriberRequest;
 		}
 		
-		public virtual void setSecuredGetPrescriptionForPrescriberRequest(global::be.belvilio.draratro.recipe.core.v3.SecuredContentType value)
+		public virtual void setSecuredGetPrescriptionForPrescriberRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedGetPrescriptionForPrescriberRequest = value;
 		}
 		
-		public virtual global::be.belvilio.draratro.recipe.core.v3.PrescriberServiceAdministrativeInformationType getAdministrativeInformation()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.PrescriberServiceAdministrativeInformationType getAdministrativeInformation()
 		{
 			return this.administrativeInformation;
 		}
 		
-		public virtual void setAdministrativeInformation(global::be.belvilio.draratro.recipe.core.v3.PrescriberServiceAdministrativeInformationType value)
+		public virtual void setAdministrativeInformation(global::be.belvilio.draratro.recipe.core.v2.PrescriberServiceAdministrativeInformationType value)
 		{
 			this.administrativeInformation = value;
 		}

@@ -14,14 +14,14 @@ namespace be.belvilio.draratro.recipe.protocol.v3
 		// This element is optional, so the getter can return null. Handle that case before
 		// decrypting the content.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(name="SecuredGetPrescriptionForPrescriberResponse")]
-		protected internal global::be.belvilio.draratro.recipe.core.v3.SecuredContentType securedGetPrescriptionForPrescriberResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetPrescriptionForPrescriberResponse;
 		
-		public virtual global::be.belvilio.draratro.recipe.core.v3.SecuredContentType getSecuredGetPrescriptionForPrescriberResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetPrescriptionForPrescriberResponse()
 		{
 			return this.securedGetPrescriptionForPrescriberResponse;
 		}
 		
-		public virtual void setSecuredGetPrescriptionForPrescriberResponse(global::be.belvilio.draratro.recipe.core.v3.SecuredContentType value)
+		public virtual void setSecuredGetPrescriptionForPrescriberResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedGetPrescriptionForPrescriberResponse = value;
 		}

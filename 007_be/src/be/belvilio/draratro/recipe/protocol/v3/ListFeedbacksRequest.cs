@@ -14,14 +14,14 @@ namespace be.belvilio.draratro.recipe.protocol.v3
 	{
 		// Required, and it is the only element. The setter performs no null check.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(name="SecuredListFeedbacksRequest", required=true)]
-		protected internal global::be.belvilio.draratro.recipe.core.v3.SecuredContentType securedListFeedbacksRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListFeedbacksRequest;
 		
-		public virtual global::be.belvilio.draratro.recipe.core.v3.SecuredContentType getSecuredListFeedbacksRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListFeedbacksRequest()
 		{
 			return this.securedListFeedbacksRequest;
 		}
 		
-		public virtual void setSecuredListFeedbacksRequest(global::be.belvilio.draratro.recipe.core.v3.SecuredContentType value)
+		public virtual void setSecuredListFeedbacksRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedListFeedbacksRequest = value;
 		}

@@ -14,14 +14,14 @@ namespace be.belvilio.draratro.recipe.protocol.v3
 		// This element is not required, so it may be null when the service returns nothing to
 		// decrypt.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(name="SecuredListFeedbacksResponse")]
-		protected internal global::be.belvilio.draratro.recipe.core.v3.SecuredContentType securedListFeedbacksResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListFeedbacksResponse;
 		
-		public virtual global::be.belvilio.draratro.recipe.core.v3.SecuredContentType getSecuredListFeedbacksResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListFeedbacksResponse()
 		{
 			return this.securedListFeedbacksResponse;
 		}
 		
-		public virtual void setSecuredListFeedbacksResponse(global::be.belvilio.draratro.recipe.core.v3.SecuredContentType value)
+		public virtual void setSecuredListFeedbacksResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedListFeedbacksResponse = value;
 		}

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using IKVM.Attributes;
 using be.belvilio.draratro.commons.protocol.v1;
-using be.belvilio.draratro.recipe.core.v3;
+using be.belvilio.draratro.recipe.core.v2;
 using javax.xml.bind.annotation;
 
 namespace be.belvilio.draratro.recipe.protocol.v3;

@@ -7,6 +7,7 @@ using javax.xml.bind.annotation;
 using javax.xml.datatype;
 using javax.xml.@namespace;
 using ikvm.@internal;
+using be.belvilio.draratro.recipe.protocol.v2;
 
 namespace be.belvilio.draratro.recipe.protocol.v3
 {

@@ -6,7 +6,7 @@ namespace be.belvilio.draratro.recipe.protocol.v3;
 /// leave those elements unknown to JAXB.
 /// </summary>
 [javax.jws.WebService(targetNamespace = "urn:be:belvilio:draratro:recipe:protocol:v3", name = "RecipeExecutorPortType")]
-[javax.xml.bind.annotation.XmlSeeAlso(new global::System.Type[] { typeof(be.belvilio.draratro.recipe.core.v3.ObjectFactory), typeof(be.belvilio.draratro.commons.core.v1.ObjectFactory), typeof(org.w3._2000._09.xmldsig.ObjectFactory), typeof(be.belvilio.draratro.commons.protocol.v1.ObjectFactory), typeof(org.w3._2001._04.xmlenc.ObjectFactory), typeof(be.belvilio.draratro.insurability.protocol.v2.ObjectFactory), typeof(oasis.names.tc.saml._2_0.assertion.ObjectFactory), typeof(be.belvilio.draratro.recipe.protocol.v3.ObjectFactory), typeof(be.belvilio.draratro.insurability.core.v2.ObjectFactory) })]
+[javax.xml.bind.annotation.XmlSeeAlso(new global::System.Type[] { typeof(be.belvilio.draratro.recipe.core.v2.ObjectFactory), typeof(be.belvilio.draratro.commons.core.v1.ObjectFactory), typeof(org.w3._2000._09.xmldsig.ObjectFactory), typeof(be.belvilio.draratro.commons.protocol.v1.ObjectFactory), typeof(org.w3._2001._04.xmlenc.ObjectFactory), typeof(be.belvilio.draratro.insurability.protocol.v2.ObjectFactory), typeof(oasis.names.tc.saml._2_0.assertion.ObjectFactory), typeof(be.belvilio.draratro.recipe.protocol.v3.ObjectFactory), typeof(be.belvilio.draratro.insurability.core.v2.ObjectFactory) })]
 [global::javax.jws.soap.SOAPBinding(parameterStyle = global::javax.jws.soap.SOAPBinding.ParameterStyle.BARE)]
 public interface RecipeExecutorPortType
 {
@@ -38,9 +38,9 @@ public interface RecipeExecutorPortType
     // on the wire; the parameter name rpfer is not.
     [global::javax.jws.WebMethod(action = "urn:be:belvilio:draratro:recipe:protocol:v1:RevokePrescriptionForExecutor")]
     [global::javax.jws.WebResult(name = "RevokePrescriptionForExecutorResponse", targetNamespace = "urn:be:belvilio:draratro:recipe:protocol:v3", partName = "body")]
-    global::be.belvilio.draratro.recipe.protocol.v3.RevokePrescriptionForExecutorResponse revokePrescriptionForExecutor(
+    global::be.belvilio.draratro.recipe.protocol.v2.RevokePrescriptionForExecutorResponse revokePrescriptionForExecutor(
         [global::javax.jws.WebParam(partName = "body", name = "RevokePrescriptionForExecutorRequest", targetNamespace = "urn:be:belvilio:draratro:recipe:protocol:v3")]
-        global::be.belvilio.draratro.recipe.protocol.v3.RevokePrescriptionForExecutorRequest rpfer);
+        global::be.belvilio.draratro.recipe.protocol.v2.RevokePrescriptionForExecutorRequest rpfer);
 
     // The capital D in UnDelivered has to match the schema element exactly, because XML names are
     // case-sensitive.

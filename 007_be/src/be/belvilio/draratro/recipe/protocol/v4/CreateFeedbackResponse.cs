@@ -20,7 +20,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// No required flag, so this element may be absent and the getter then returns null, e.g.
 		// when the inherited status reports an error.
 		[XmlElement(name = "SecuredCreateFeedbackResponse")]
-		protected internal be.belvilio.draratro.recipe.core.v4.SecuredContentType securedCreateFeedbackResponse;
+		protected internal be.belvilio.draratro.recipe.core.v2.SecuredContentType securedCreateFeedbackResponse;
 
 		// Public no-argument constructor is needed by JAXB to instantiate the type during
 		// unmarshalling.
@@ -30,12 +30,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		{
 		}
 
-		public virtual be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredCreateFeedbackResponse()
+		public virtual be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredCreateFeedbackResponse()
 		{
 			return this.securedCreateFeedbackResponse;
 		}
 
-		public virtual void setSecuredCreateFeedbackResponse(be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredCreateFeedbackResponse(be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedCreateFeedbackResponse = value;
 		}

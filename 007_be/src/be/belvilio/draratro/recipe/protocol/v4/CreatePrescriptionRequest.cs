@@ -24,12 +24,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// Marked required, so the schema expects it present. JAXB does not reject a null here on
 		// its own.
 		[XmlElement(name = "SecuredCreatePrescriptionRequest", required = true)]
-		protected internal be.belvilio.draratro.recipe.core.v4.SecuredContentType securedCreatePrescriptionRequest;
+		protected internal be.belvilio.draratro.recipe.core.v2.SecuredContentType securedCreatePrescriptionRequest;
 
 		// Also required, and carried beside the secured payload rather than inside it, so it is
 		// readable without decrypting.
 		[XmlElement(name = "AdministrativeInformation", required = true)]
-		protected internal be.belvilio.draratro.recipe.core.v4.CreatePrescriptionAdministrativeInformationType administrativeInformation;
+		protected internal be.belvilio.draratro.recipe.core.v2.CreatePrescriptionAdministrativeInformationType administrativeInformation;
 
 		// Needed by JAXB to create the instance before fields are populated.
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -38,22 +38,22 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		{
 		}
 
-		public virtual be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredCreatePrescriptionRequest()
+		public virtual be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredCreatePrescriptionRequest()
 		{
 			return this.securedCreatePrescriptionRequest;
 		}
 
-		public virtual void setSecuredCreatePrescriptionRequest(be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredCreatePrescriptionRequest(be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedCreatePrescriptionRequest = value;
 		}
 
-		public virtual be.belvilio.draratro.recipe.core.v4.CreatePrescriptionAdministrativeInformationType getAdministrativeInformation()
+		public virtual be.belvilio.draratro.recipe.core.v2.CreatePrescriptionAdministrativeInformationType getAdministrativeInformation()
 		{
 			return this.administrativeInformation;
 		}
 
-		public virtual void setAdministrativeInformation(be.belvilio.draratro.recipe.core.v4.CreatePrescriptionAdministrativeInformationType value)
+		public virtual void setAdministrativeInformation(be.belvilio.draratro.recipe.core.v2.CreatePrescriptionAdministrativeInformationType value)
 		{
 			this.administrativeInformation = value;
 		}

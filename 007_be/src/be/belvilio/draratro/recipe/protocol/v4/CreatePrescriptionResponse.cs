@@ -20,7 +20,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// May be null when the response carries no secured content, so callers should check the
 		// inherited status before using it.
 		[XmlElement(name = "SecuredCreatePrescriptionResponse")]
-		protected internal be.belvilio.draratro.recipe.core.v4.SecuredContentType securedCreatePrescriptionResponse;
+		protected internal be.belvilio.draratro.recipe.core.v2.SecuredContentType securedCreatePrescriptionResponse;
 
 		// Parameterless constructor used by JAXB when unmarshalling.
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -29,12 +29,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		{
 		}
 
-		public virtual be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredCreatePrescriptionResponse()
+		public virtual be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredCreatePrescriptionResponse()
 		{
 			return this.securedCreatePrescriptionResponse;
 		}
 
-		public virtual void setSecuredCreatePrescriptionResponse(be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredCreatePrescriptionResponse(be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedCreatePrescriptionResponse = value;
 		}

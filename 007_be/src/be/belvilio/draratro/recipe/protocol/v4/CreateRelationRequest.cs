@@ -19,7 +19,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 	{
 		// Required by the schema. Leaving it null yields a message the schema does not accept.
 		[XmlElement(name = "SecuredCreateRelationRequest", required = true)]
-		protected internal be.belvilio.draratro.recipe.core.v4.SecuredContentType securedCreateRelationRequest;
+		protected internal be.belvilio.draratro.recipe.core.v2.SecuredContentType securedCreateRelationRequest;
 
 		// Required by JAXB to instantiate the message.
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -28,12 +28,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		{
 		}
 
-		public virtual be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredCreateRelationRequest()
+		public virtual be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredCreateRelationRequest()
 		{
 			return this.securedCreateRelationRequest;
 		}
 
-		public virtual void setSecuredCreateRelationRequest(be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredCreateRelationRequest(be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedCreateRelationRequest = value;
 		}

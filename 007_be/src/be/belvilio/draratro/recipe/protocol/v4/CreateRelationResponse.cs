@@ -20,7 +20,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// Optional element, so the getter can return null and callers should check the inherited
 		// status first.
 		[XmlElement(name = "SecuredCreateRelationResponse")]
-		protected internal be.belvilio.draratro.recipe.core.v4.SecuredContentType securedCreateRelationResponse;
+		protected internal be.belvilio.draratro.recipe.core.v2.SecuredContentType securedCreateRelationResponse;
 
 		// JAXB needs this constructor to unmarshal the reply.
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -29,12 +29,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		{
 		}
 
-		public virtual be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredCreateRelationResponse()
+		public virtual be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredCreateRelationResponse()
 		{
 			return this.securedCreateRelationResponse;
 		}
 
-		public virtual void setSecuredCreateRelationResponse(be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredCreateRelationResponse(be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedCreateRelationResponse = value;
 		}

@@ -19,7 +19,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// Required: the schema expects the secured payload in every reservation request, and a
 		// null breaks schema validity.
 		[XmlElement(name = "SecuredCreateReservationRequest", required = true)]
-		protected internal be.belvilio.draratro.recipe.core.v4.SecuredContentType securedCreateReservationRequest;
+		protected internal be.belvilio.draratro.recipe.core.v2.SecuredContentType securedCreateReservationRequest;
 
 		// No-argument constructor needed by JAXB for unmarshalling.
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -28,12 +28,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		{
 		}
 
-		public virtual be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredCreateReservationRequest()
+		public virtual be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredCreateReservationRequest()
 		{
 			return this.securedCreateReservationRequest;
 		}
 
-		public virtual void setSecuredCreateReservationRequest(be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredCreateReservationRequest(be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedCreateReservationRequest = value;
 		}

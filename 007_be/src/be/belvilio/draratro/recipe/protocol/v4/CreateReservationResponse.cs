@@ -18,7 +18,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 	{
 		// No required flag, so a reply may omit it, typically alongside a non-success status.
 		[XmlElement(name = "SecuredCreateReservationResponse")]
-		protected internal be.belvilio.draratro.recipe.core.v4.SecuredContentType securedCreateReservationResponse;
+		protected internal be.belvilio.draratro.recipe.core.v2.SecuredContentType securedCreateReservationResponse;
 
 		// Used by JAXB to construct the object before binding fields.
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -27,12 +27,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		{
 		}
 
-		public virtual be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredCreateReservationResponse()
+		public virtual be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredCreateReservationResponse()
 		{
 			return this.securedCreateReservationResponse;
 		}
 
-		public virtual void setSecuredCreateReservationResponse(be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredCreateReservationResponse(be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedCreateReservationResponse = value;
 		}

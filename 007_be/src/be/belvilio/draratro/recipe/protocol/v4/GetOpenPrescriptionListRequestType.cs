@@ -18,7 +18,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 	{
 		// Required secured payload for the open-prescription list query.
 		[XmlElement(name = "SecuredGetOpenPrescriptionListRequest", required = true)]
-		protected internal be.belvilio.draratro.recipe.core.v4.SecuredContentType securedGetOpenPrescriptionListRequest;
+		protected internal be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetOpenPrescriptionListRequest;
 
 		// Required by JAXB when unmarshalling.
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -27,12 +27,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		{
 		}
 
-		public virtual be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredGetOpenPrescriptionListRequest()
+		public virtual be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetOpenPrescriptionListRequest()
 		{
 			return this.securedGetOpenPrescriptionListRequest;
 		}
 
-		public virtual void setSecuredGetOpenPrescriptionListRequest(be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredGetOpenPrescriptionListRequest(be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedGetOpenPrescriptionListRequest = value;
 		}

@@ -18,7 +18,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 	{
 		// Optional; null when the response carries only a status.
 		[XmlElement(name = "SecuredGetOpenPrescriptionListResponse")]
-		protected internal be.belvilio.draratro.recipe.core.v4.SecuredContentType securedGetOpenPrescriptionListResponse;
+		protected internal be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetOpenPrescriptionListResponse;
 
 		// Parameterless constructor for JAXB.
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -27,12 +27,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		{
 		}
 
-		public virtual be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredGetOpenPrescriptionListResponse()
+		public virtual be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetOpenPrescriptionListResponse()
 		{
 			return this.securedGetOpenPrescriptionListResponse;
 		}
 
-		public virtual void setSecuredGetOpenPrescriptionListResponse(be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredGetOpenPrescriptionListResponse(be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedGetOpenPrescriptionListResponse = value;
 		}

@@ -19,7 +19,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 	{
 		// Required secured payload identifying the prescription to fetch.
 		[XmlElement(name = "SecuredGetPrescriptionForExecutorRequest", required = true)]
-		protected internal be.belvilio.draratro.recipe.core.v4.SecuredContentType securedGetPrescriptionForExecutorRequest;
+		protected internal be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetPrescriptionForExecutorRequest;
 
 		// A primitive bool, so it cannot represent absence. An omitted element reads as false,
 		// which leaves the check enabled, and marshalling always writes the element.
@@ -33,12 +33,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		{
 		}
 
-		public virtual be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredGetPrescriptionForExecutorRequest()
+		public virtual be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetPrescriptionForExecutorRequest()
 		{
 			return this.securedGetPrescriptionForExecutorRequest;
 		}
 
-		public virtual void setSecuredGetPrescriptionForExecutorRequest(be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredGetPrescriptionForExecutorRequest(be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedGetPrescriptionForExecutorRequest = value;
 		}

@@ -24,7 +24,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 	{
 		// Optional secured payload, which may be null alongside an error status.
 		[XmlElement(name = "SecuredGetPrescriptionForExecutorResponse")]
-		protected internal be.belvilio.draratro.recipe.core.v4.SecuredContentType securedGetPrescriptionForExecutorResponse;
+		protected internal be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetPrescriptionForExecutorResponse;
 
 		// Kept as a plain string outside the secured content, so it is readable without
 		// decryption. May be null when omitted.
@@ -43,12 +43,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		{
 		}
 
-		public virtual be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredGetPrescriptionForExecutorResponse()
+		public virtual be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetPrescriptionForExecutorResponse()
 		{
 			return this.securedGetPrescriptionForExecutorResponse;
 		}
 
-		public virtual void setSecuredGetPrescriptionForExecutorResponse(be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredGetPrescriptionForExecutorResponse(be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedGetPrescriptionForExecutorResponse = value;
 		}

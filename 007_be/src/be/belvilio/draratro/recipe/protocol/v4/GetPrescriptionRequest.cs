@@ -18,7 +18,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 	{
 		// Required by the schema; a null value yields a message the schema does not accept.
 		[XmlElement(name = "SecuredGetPrescriptionRequest", required = true)]
-		protected internal be.belvilio.draratro.recipe.core.v4.SecuredContentType securedGetPrescriptionRequest;
+		protected internal be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetPrescriptionRequest;
 
 		// JAXB constructs the message through this constructor.
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -27,12 +27,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		{
 		}
 
-		public virtual be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredGetPrescriptionRequest()
+		public virtual be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetPrescriptionRequest()
 		{
 			return this.securedGetPrescriptionRequest;
 		}
 
-		public virtual void setSecuredGetPrescriptionRequest(be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredGetPrescriptionRequest(be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedGetPrescriptionRequest = value;
 		}

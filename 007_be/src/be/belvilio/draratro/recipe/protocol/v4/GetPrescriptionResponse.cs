@@ -18,7 +18,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 	{
 		// Optional element; callers should expect null and consult the inherited status first.
 		[XmlElement(name = "SecuredGetPrescriptionResponse")]
-		protected internal be.belvilio.draratro.recipe.core.v4.SecuredContentType securedGetPrescriptionResponse;
+		protected internal be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetPrescriptionResponse;
 
 		// Parameterless constructor for JAXB unmarshalling.
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -27,12 +27,12 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		{
 		}
 
-		public virtual be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredGetPrescriptionResponse()
+		public virtual be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetPrescriptionResponse()
 		{
 			return this.securedGetPrescriptionResponse;
 		}
 
-		public virtual void setSecuredGetPrescriptionResponse(be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredGetPrescriptionResponse(be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			this.securedGetPrescriptionResponse = value;
 		}

@@ -19,7 +19,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		public GetPrescriptionStatusRequest() : base() {}
 		
 		// Returns the stored reference as is. It is null until it is set or unmarshalled.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredGetPrescriptionStatusRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetPrescriptionStatusRequest()
 		{
 			return securedGetPrescriptionStatusRequest;
 		}
@@ -27,7 +27,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		
 		// Stores the given reference without checking it. Null is accepted here, but the element
 		// is required when marshalled.
-		public virtual void setSecuredGetPrescriptionStatusRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredGetPrescriptionStatusRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedGetPrescriptionStatusRequest = value;
 		}
@@ -40,6 +40,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// required=true: the schema demands this element, so a request without it does not match
 		// the schema.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SecuredGetPrescriptionStatusRequest", "required", true })]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedGetPrescriptionStatusRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetPrescriptionStatusRequest;
 	}
 }

@@ -20,14 +20,14 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		
 		// This may return null, because the element is optional in responses and can be absent
 		// from the received XML.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredGetPrescriptionStatusResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetPrescriptionStatusResponse()
 		{
 			return securedGetPrescriptionStatusResponse;
 		}
 		
 		
 		// Stores the reference as given; null is allowed and leaves the element out of the XML.
-		public virtual void setSecuredGetPrescriptionStatusResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredGetPrescriptionStatusResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedGetPrescriptionStatusResponse = value;
 		}
@@ -39,6 +39,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// There is no required flag, unlike the request: a response may carry only its status and
 		// no secured payload.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SecuredGetPrescriptionStatusResponse" })]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedGetPrescriptionStatusResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetPrescriptionStatusResponse;
 	}
 }

@@ -19,7 +19,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		public GetValidationPropertiesRequest() : base() {}
 		
 		// Returns the stored reference, or null until it is set or unmarshalled.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredGetValidationPropertiesRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetValidationPropertiesRequest()
 		{
 			return securedGetValidationPropertiesRequest;
 		}
@@ -27,7 +27,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		
 		// Assigns the reference unchecked. A null value passes here, although the element is
 		// required by the schema.
-		public virtual void setSecuredGetValidationPropertiesRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredGetValidationPropertiesRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedGetValidationPropertiesRequest = value;
 		}
@@ -40,6 +40,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// required=true: a GetValidationPropertiesRequest without this element does not match the
 		// schema.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SecuredGetValidationPropertiesRequest", "required", true })]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedGetValidationPropertiesRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetValidationPropertiesRequest;
 	}
 }

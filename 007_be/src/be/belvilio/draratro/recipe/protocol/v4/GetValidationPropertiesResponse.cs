@@ -19,14 +19,14 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		public GetValidationPropertiesResponse() : base() {}
 		
 		// This can return null when the response carried only a status and no payload.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredGetValidationPropertiesResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetValidationPropertiesResponse()
 		{
 			return securedGetValidationPropertiesResponse;
 		}
 		
 		
 		// Stores the reference as given; null omits the element from the XML.
-		public virtual void setSecuredGetValidationPropertiesResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredGetValidationPropertiesResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedGetValidationPropertiesResponse = value;
 		}
@@ -38,6 +38,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// This element is optional, unlike in the matching request, so a response without it is
 		// still valid.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SecuredGetValidationPropertiesResponse" })]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedGetValidationPropertiesResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetValidationPropertiesResponse;
 	}
 }

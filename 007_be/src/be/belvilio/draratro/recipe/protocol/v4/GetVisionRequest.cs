@@ -18,14 +18,14 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		public GetVisionRequest() : base() {}
 		
 		// Returns null until a value is set or unmarshalled.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredGetVisionRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetVisionRequest()
 		{
 			return securedGetVisionRequest;
 		}
 		
 		
 		// Stores the reference with no check. Null is accepted, though the element is required.
-		public virtual void setSecuredGetVisionRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredGetVisionRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedGetVisionRequest = value;
 		}
@@ -36,6 +36,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		
 		// required=true: a request without this element does not match the schema.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SecuredGetVisionRequest", "required", true })]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedGetVisionRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetVisionRequest;
 	}
 }

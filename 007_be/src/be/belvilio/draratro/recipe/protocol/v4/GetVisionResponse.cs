@@ -18,14 +18,14 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		public GetVisionResponse() : base() {}
 		
 		// This may return null if the response carried only a status.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredGetVisionResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredGetVisionResponse()
 		{
 			return securedGetVisionResponse;
 		}
 		
 		
 		// Stores the reference as given; null leaves the element out.
-		public virtual void setSecuredGetVisionResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredGetVisionResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedGetVisionResponse = value;
 		}
@@ -37,6 +37,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// This element is not required, so responses that carry only a status still match the
 		// schema.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SecuredGetVisionResponse" })]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedGetVisionResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedGetVisionResponse;
 	}
 }

@@ -18,7 +18,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		public ListFeedbacksRequest() : base() {}
 		
 		// Returns the stored reference, which is null until it is set or unmarshalled.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListFeedbacksRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListFeedbacksRequest()
 		{
 			return securedListFeedbacksRequest;
 		}
@@ -26,7 +26,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		
 		// Assigns the reference with no check. Null is accepted even though the schema requires
 		// the element.
-		public virtual void setSecuredListFeedbacksRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListFeedbacksRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListFeedbacksRequest = value;
 		}
@@ -37,6 +37,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		
 		// required=true: a ListFeedbacksRequest without this element does not match the schema.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SecuredListFeedbacksRequest", "required", true })]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListFeedbacksRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListFeedbacksRequest;
 	}
 }

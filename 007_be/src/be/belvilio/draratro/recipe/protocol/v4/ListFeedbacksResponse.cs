@@ -19,14 +19,14 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		public ListFeedbacksResponse() : base() {}
 		
 		// This may return null when no payload was sent with the status.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListFeedbacksResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListFeedbacksResponse()
 		{
 			return securedListFeedbacksResponse;
 		}
 		
 		
 		// Stores the reference as given; null omits the element.
-		public virtual void setSecuredListFeedbacksResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListFeedbacksResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListFeedbacksResponse = value;
 		}
@@ -37,6 +37,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		
 		// This element is optional, so a response that carries only a status is still valid.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SecuredListFeedbacksResponse" })]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListFeedbacksResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListFeedbacksResponse;
 	}
 }

@@ -18,14 +18,14 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		public ListMandatesRequest() : base() {}
 		
 		// Returns the stored reference, which is null until it is set or unmarshalled.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListMandatesRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListMandatesRequest()
 		{
 			return securedListMandatesRequest;
 		}
 		
 		
 		// Assigns the reference unchecked. Null passes here, despite the required element.
-		public virtual void setSecuredListMandatesRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListMandatesRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListMandatesRequest = value;
 		}
@@ -37,6 +37,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		
 		// required=true: a request lacking this element does not match the schema.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SecuredListMandatesRequest", "required", true })]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListMandatesRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListMandatesRequest;
 	}
 }

@@ -18,14 +18,14 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		public ListMandatesResponse() : base() {}
 		
 		// This may return null if the response held only a status.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListMandatesResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListMandatesResponse()
 		{
 			return securedListMandatesResponse;
 		}
 		
 		
 		// Stores the reference as given; null leaves the element out of the XML.
-		public virtual void setSecuredListMandatesResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListMandatesResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListMandatesResponse = value;
 		}
@@ -37,6 +37,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// This element has no required flag, unlike the request, so it can be absent from a valid
 		// response.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SecuredListMandatesResponse" })]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListMandatesResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListMandatesResponse;
 	}
 }

@@ -18,7 +18,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		public ListNotificationsRequest() : base() {}
 		
 		// Returns the stored reference, or null until it is set or unmarshalled.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListNotificationsRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListNotificationsRequest()
 		{
 			return securedListNotificationsRequest;
 		}
@@ -26,7 +26,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		
 		// Assigns the reference with no check. Null is accepted although the schema requires the
 		// element.
-		public virtual void setSecuredListNotificationsRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListNotificationsRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListNotificationsRequest = value;
 		}
@@ -38,6 +38,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// required=true: a ListNotificationsRequest missing this element does not match the
 		// schema.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SecuredListNotificationsRequest", "required", true })]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListNotificationsRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListNotificationsRequest;
 	}
 }

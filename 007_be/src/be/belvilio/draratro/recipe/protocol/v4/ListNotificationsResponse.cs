@@ -19,14 +19,14 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		public ListNotificationsResponse() : base() {}
 		
 		// This may return null when the response carried a status but no payload.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListNotificationsResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListNotificationsResponse()
 		{
 			return securedListNotificationsResponse;
 		}
 		
 		
 		// Stores the reference as given; a null value omits the element.
-		public virtual void setSecuredListNotificationsResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListNotificationsResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListNotificationsResponse = value;
 		}
@@ -38,6 +38,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// This element is optional, so a response that carries only a status still matches the
 		// schema.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SecuredListNotificationsResponse" })]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListNotificationsResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListNotificationsResponse;
 	}
 }

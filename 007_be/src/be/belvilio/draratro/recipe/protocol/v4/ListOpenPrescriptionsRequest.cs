@@ -19,7 +19,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		public ListOpenPrescriptionsRequest() : base() {}
 		
 		// Returns the stored reference, which is null until it is set or unmarshalled.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListOpenPrescriptionsRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListOpenPrescriptionsRequest()
 		{
 			return securedListOpenPrescriptionsRequest;
 		}
@@ -27,7 +27,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		
 		// Assigns the reference with no check. Null is accepted here, although the element is
 		// required when marshalled.
-		public virtual void setSecuredListOpenPrescriptionsRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListOpenPrescriptionsRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListOpenPrescriptionsRequest = value;
 		}
@@ -39,6 +39,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		
 		// required=true: a request without this element does not match the schema.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SecuredListOpenPrescriptionsRequest", "required", true })]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListOpenPrescriptionsRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListOpenPrescriptionsRequest;
 	}
 }

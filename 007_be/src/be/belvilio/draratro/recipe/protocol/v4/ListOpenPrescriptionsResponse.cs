@@ -19,14 +19,14 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		public ListOpenPrescriptionsResponse() : base() {}
 		
 		// This may return null if the response held only a status and no payload.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListOpenPrescriptionsResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListOpenPrescriptionsResponse()
 		{
 			return securedListOpenPrescriptionsResponse;
 		}
 		
 		
 		// Stores the reference as given; null leaves the element out of the XML.
-		public virtual void setSecuredListOpenPrescriptionsResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListOpenPrescriptionsResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListOpenPrescriptionsResponse = value;
 		}
@@ -38,6 +38,6 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// This element is not required, unlike in the request, so a status-only response is still
 		// valid.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SecuredListOpenPrescriptionsResponse" })]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListOpenPrescriptionsResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListOpenPrescriptionsResponse;
 	}
 }

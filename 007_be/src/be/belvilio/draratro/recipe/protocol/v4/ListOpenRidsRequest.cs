@@ -19,20 +19,20 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// a request without the secured payload element. The XML name is capitalised while the
 		// field is not, and propOrder lists the field name.
 		[global::javax.xml.bind.annotation.XmlElement(name = "SecuredListOpenRidsRequest", required = true)]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListOpenRidsRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListOpenRidsRequest;
 
 		public ListOpenRidsRequest()
 		{
 		}
 
 		// Returns the field as stored, with no copy or null check; null until set or unmarshalled.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListOpenRidsRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListOpenRidsRequest()
 		{
 			return securedListOpenRidsRequest;
 		}
 
 		// Plain assignment that replaces any earlier payload; null is accepted and clears it.
-		public virtual void setSecuredListOpenRidsRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListOpenRidsRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListOpenRidsRequest = value;
 		}

@@ -18,7 +18,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// Not required, so a response may omit the payload, for example when the status in the
 		// base type reports an error. Callers should check for null before decrypting.
 		[global::javax.xml.bind.annotation.XmlElement(name = "SecuredListOpenRidsResponse")]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListOpenRidsResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListOpenRidsResponse;
 
 		public ListOpenRidsResponse()
 		{
@@ -26,14 +26,14 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 
 		// May return null when the service sent only a status. The field holds the same object,
 		// with no copy made.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListOpenRidsResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListOpenRidsResponse()
 		{
 			return securedListOpenRidsResponse;
 		}
 
 		// Replaces the payload outright; passing null leaves only the inherited status to be
 		// written.
-		public virtual void setSecuredListOpenRidsResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListOpenRidsResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListOpenRidsResponse = value;
 		}

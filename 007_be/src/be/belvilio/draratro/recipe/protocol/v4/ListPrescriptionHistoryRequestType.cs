@@ -17,7 +17,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// This type has no XmlRootElement, so it can only be written as a typed element of another
 		// structure, not as a standalone document root. The element is required on the wire.
 		[global::javax.xml.bind.annotation.XmlElement(name = "SecuredListPrescriptionHistoryRequest", required = true)]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListPrescriptionHistoryRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListPrescriptionHistoryRequest;
 
 		public ListPrescriptionHistoryRequestType()
 		{
@@ -25,14 +25,14 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 
 		// Returns the stored reference unchanged; it is null until a setter or the unmarshaller
 		// fills it.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListPrescriptionHistoryRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListPrescriptionHistoryRequest()
 		{
 			return securedListPrescriptionHistoryRequest;
 		}
 
 		// Assigns directly without validation; a null value removes the required element from the
 		// output.
-		public virtual void setSecuredListPrescriptionHistoryRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListPrescriptionHistoryRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListPrescriptionHistoryRequest = value;
 		}

@@ -17,7 +17,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// Optional element with no root annotation on this type, so it is read only when nested in
 		// another element. Null means the response carried a status alone.
 		[global::javax.xml.bind.annotation.XmlElement(name = "SecuredListPrescriptionHistoryResponse")]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListPrescriptionHistoryResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListPrescriptionHistoryResponse;
 
 		public ListPrescriptionHistoryResponseType()
 		{
@@ -25,14 +25,14 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 
 		// Null-able result; check it before use, because the inherited status may be the only
 		// content.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListPrescriptionHistoryResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListPrescriptionHistoryResponse()
 		{
 			return securedListPrescriptionHistoryResponse;
 		}
 
 		// Plain assignment with no copy; the caller keeps sharing the same SecuredContentType
 		// instance.
-		public virtual void setSecuredListPrescriptionHistoryResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListPrescriptionHistoryResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListPrescriptionHistoryResponse = value;
 		}

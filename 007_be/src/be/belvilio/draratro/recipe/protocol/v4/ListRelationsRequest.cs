@@ -18,20 +18,20 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// Required by the schema mapping, so every relations request must carry this encrypted
 		// payload. The field name must stay in step with propOrder.
 		[global::javax.xml.bind.annotation.XmlElement(name = "SecuredListRelationsRequest", required = true)]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListRelationsRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListRelationsRequest;
 
 		public ListRelationsRequest()
 		{
 		}
 
 		// Gives back the stored reference directly, or null if nothing has been set yet.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListRelationsRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListRelationsRequest()
 		{
 			return securedListRelationsRequest;
 		}
 
 		// Overwrites any previous payload; null is stored as given and drops the required element.
-		public virtual void setSecuredListRelationsRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListRelationsRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListRelationsRequest = value;
 		}

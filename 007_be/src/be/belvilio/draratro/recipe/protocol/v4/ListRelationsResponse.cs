@@ -18,7 +18,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// Optional, so the service can answer with only the inherited status; consumers must
 		// handle a missing payload.
 		[global::javax.xml.bind.annotation.XmlElement(name = "SecuredListRelationsResponse")]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListRelationsResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListRelationsResponse;
 
 		public ListRelationsResponse()
 		{
@@ -26,13 +26,13 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 
 		// Returns null whenever the response held no secured content, for example on a failed
 		// status.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListRelationsResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListRelationsResponse()
 		{
 			return securedListRelationsResponse;
 		}
 
 		// Stores the reference as given; a later change to that object shows up here as well.
-		public virtual void setSecuredListRelationsResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListRelationsResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListRelationsResponse = value;
 		}

@@ -18,20 +18,20 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// Required element; a reservations request without this payload falls short of the
 		// declared schema. The propOrder entry must match this field name exactly.
 		[global::javax.xml.bind.annotation.XmlElement(name = "SecuredListReservationsRequest", required = true)]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListReservationsRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListReservationsRequest;
 
 		public ListReservationsRequest()
 		{
 		}
 
 		// Returns the same instance that was set or unmarshalled, or null before that.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListReservationsRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListReservationsRequest()
 		{
 			return securedListReservationsRequest;
 		}
 
 		// No null check and no copy; the last value set is the one serialised.
-		public virtual void setSecuredListReservationsRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListReservationsRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListReservationsRequest = value;
 		}

@@ -18,20 +18,20 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// Not required, unlike the request side; the status in StatusResponseType can stand alone
 		// when this element is absent.
 		[global::javax.xml.bind.annotation.XmlElement(name = "SecuredListReservationsResponse")]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListReservationsResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListReservationsResponse;
 
 		public ListReservationsResponse()
 		{
 		}
 
 		// Expect null when the service returned only a status, and test for it before decrypting.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListReservationsResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListReservationsResponse()
 		{
 			return securedListReservationsResponse;
 		}
 
 		// Direct assignment; null is allowed and leaves the element out of the written XML.
-		public virtual void setSecuredListReservationsResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListReservationsResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListReservationsResponse = value;
 		}

@@ -18,20 +18,20 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// Required payload for the history request; JAXB maps it by field access, so renaming the
 		// field also means changing propOrder.
 		[global::javax.xml.bind.annotation.XmlElement(name = "SecuredListRidsHistoryRequest", required = true)]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListRidsHistoryRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListRidsHistoryRequest;
 
 		public ListRidsHistoryRequest()
 		{
 		}
 
 		// Returns the field as is, with no defensive copy; null until assigned.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListRidsHistoryRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListRidsHistoryRequest()
 		{
 			return securedListRidsHistoryRequest;
 		}
 
 		// Replaces the stored payload; setting null removes the element that the schema requires.
-		public virtual void setSecuredListRidsHistoryRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListRidsHistoryRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListRidsHistoryRequest = value;
 		}

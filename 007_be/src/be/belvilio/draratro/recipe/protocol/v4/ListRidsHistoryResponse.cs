@@ -18,21 +18,21 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// Optional element, because the response may carry only the inherited status. Null here is
 		// therefore a normal case, not an error.
 		[global::javax.xml.bind.annotation.XmlElement(name = "SecuredListRidsHistoryResponse")]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListRidsHistoryResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListRidsHistoryResponse;
 
 		public ListRidsHistoryResponse()
 		{
 		}
 
 		// Can return null; callers should read the status first and then this payload.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListRidsHistoryResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListRidsHistoryResponse()
 		{
 			return securedListRidsHistoryResponse;
 		}
 
 		// Keeps the caller's reference directly, so that object should not be changed after it is
 		// set.
-		public virtual void setSecuredListRidsHistoryResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListRidsHistoryResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListRidsHistoryResponse = value;
 		}

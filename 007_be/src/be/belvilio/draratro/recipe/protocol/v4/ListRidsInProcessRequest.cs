@@ -18,21 +18,21 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// Required encrypted payload for the in-process listing. Field access means JAXB reads
 		// this field, not the accessors, and propOrder names it.
 		[global::javax.xml.bind.annotation.XmlElement(name = "SecuredListRidsInProcessRequest", required = true)]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListRidsInProcessRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListRidsInProcessRequest;
 
 		public ListRidsInProcessRequest()
 		{
 		}
 
 		// Returns the stored reference, or null when nothing has been set or unmarshalled.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListRidsInProcessRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListRidsInProcessRequest()
 		{
 			return securedListRidsInProcessRequest;
 		}
 
 		// Plain assignment with no validation; null results in a request without the required
 		// element.
-		public virtual void setSecuredListRidsInProcessRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListRidsInProcessRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListRidsInProcessRequest = value;
 		}

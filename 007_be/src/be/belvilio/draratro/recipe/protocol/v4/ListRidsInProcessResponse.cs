@@ -18,20 +18,20 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// Optional on the response side; an absent element leaves this null while the inherited
 		// status is still filled in.
 		[global::javax.xml.bind.annotation.XmlElement(name = "SecuredListRidsInProcessResponse")]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedListRidsInProcessResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedListRidsInProcessResponse;
 
 		public ListRidsInProcessResponse()
 		{
 		}
 
 		// May return null; guard before use, since the status alone may be present.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredListRidsInProcessResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredListRidsInProcessResponse()
 		{
 			return securedListRidsInProcessResponse;
 		}
 
 		// Overwrites the payload reference; passing null removes it from the serialised output.
-		public virtual void setSecuredListRidsInProcessResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredListRidsInProcessResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedListRidsInProcessResponse = value;
 		}

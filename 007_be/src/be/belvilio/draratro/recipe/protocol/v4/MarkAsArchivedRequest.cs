@@ -18,20 +18,20 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// Required: the archive marking goes inside this encrypted payload, so a request without
 		// it is incomplete. The name must stay listed in propOrder.
 		[global::javax.xml.bind.annotation.XmlElement(name = "SecuredMarkAsArchivedRequest", required = true)]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedMarkAsArchivedRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedMarkAsArchivedRequest;
 
 		public MarkAsArchivedRequest()
 		{
 		}
 
 		// Returns the field directly; null until a payload is assigned.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredMarkAsArchivedRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredMarkAsArchivedRequest()
 		{
 			return securedMarkAsArchivedRequest;
 		}
 
 		// Stores the given reference without a copy; null clears the required payload.
-		public virtual void setSecuredMarkAsArchivedRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredMarkAsArchivedRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedMarkAsArchivedRequest = value;
 		}

@@ -18,20 +18,20 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// Optional, so the acknowledgement may consist only of the inherited status. A null value
 		// here is valid.
 		[global::javax.xml.bind.annotation.XmlElement(name = "SecuredMarkAsArchivedResponse")]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedMarkAsArchivedResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedMarkAsArchivedResponse;
 
 		public MarkAsArchivedResponse()
 		{
 		}
 
 		// Null when no secured content came back; in that case rely on the status.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredMarkAsArchivedResponse()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredMarkAsArchivedResponse()
 		{
 			return securedMarkAsArchivedResponse;
 		}
 
 		// Direct assignment; the same object stays shared with the caller.
-		public virtual void setSecuredMarkAsArchivedResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredMarkAsArchivedResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedMarkAsArchivedResponse = value;
 		}

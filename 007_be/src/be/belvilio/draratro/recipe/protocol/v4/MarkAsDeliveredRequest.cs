@@ -18,21 +18,21 @@ namespace be.belvilio.draratro.recipe.protocol.v4
 		// Required payload carrying the delivery marking; it must be present for the request to
 		// match the schema. JAXB uses field access, so keep the field name aligned with propOrder.
 		[global::javax.xml.bind.annotation.XmlElement(name = "SecuredMarkAsDeliveredRequest", required = true)]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedMarkAsDeliveredRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedMarkAsDeliveredRequest;
 
 		public MarkAsDeliveredRequest()
 		{
 		}
 
 		// Returns the stored reference with no copy, or null before it is set.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredMarkAsDeliveredRequest()
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredMarkAsDeliveredRequest()
 		{
 			return securedMarkAsDeliveredRequest;
 		}
 
 		// Replaces any earlier value; null is accepted here but drops the required element on
 		// output.
-		public virtual void setSecuredMarkAsDeliveredRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value)
+		public virtual void setSecuredMarkAsDeliveredRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value)
 		{
 			securedMarkAsDeliveredRequest = value;
 		}

@@ -34,7 +34,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4 {
 			"Ljavax/xml/bind/annotation/XmlElement;", 
 			"name", 
 			"SecuredPutFeedbackFlagResponse"})]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedPutFeedbackFlagResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedPutFeedbackFlagResponse;
 		
 		// JAXB needs a public no-argument constructor to create the instance before filling fields
 		// directly, as the FIELD access type requires.
@@ -45,11 +45,11 @@ namespace be.belvilio.draratro.recipe.protocol.v4 {
 		
 		// Returns null when the response carried no secured payload; callers check the inherited
 		// status before decrypting.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredPutFeedbackFlagResponse() {
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredPutFeedbackFlagResponse() {
 			return securedPutFeedbackFlagResponse;
 		}
 		
-		public virtual void setSecuredPutFeedbackFlagResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value) {
+		public virtual void setSecuredPutFeedbackFlagResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value) {
 			securedPutFeedbackFlagResponse = value;
 		}
 		

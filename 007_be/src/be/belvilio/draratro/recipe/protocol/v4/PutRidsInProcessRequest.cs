@@ -36,7 +36,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4 {
 			"SecuredPutRidsInProcessRequest", 
 			"required", 
 			true})]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedPutRidsInProcessRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedPutRidsInProcessRequest;
 		
 		// JAXB builds the object through this constructor and then writes the field directly,
 		// skipping the setter.
@@ -47,11 +47,11 @@ namespace be.belvilio.draratro.recipe.protocol.v4 {
 		
 		// Holds the encrypted content that names the prescriptions to mark as in process; this
 		// class never reads it in plain form.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredPutRidsInProcessRequest() {
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredPutRidsInProcessRequest() {
 			return securedPutRidsInProcessRequest;
 		}
 		
-		public virtual void setSecuredPutRidsInProcessRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value) {
+		public virtual void setSecuredPutRidsInProcessRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value) {
 			securedPutRidsInProcessRequest = value;
 		}
 		

@@ -33,7 +33,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4 {
 			"Ljavax/xml/bind/annotation/XmlElement;", 
 			"name", 
 			"SecuredPutRidsInProcessResponse"})]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedPutRidsInProcessResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedPutRidsInProcessResponse;
 		
 		// Needed by JAXB, which creates the instance here before filling the field directly.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -42,11 +42,11 @@ namespace be.belvilio.draratro.recipe.protocol.v4 {
 		}
 		
 		// Can be null when the service sent no secured payload; check the inherited status first.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredPutRidsInProcessResponse() {
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredPutRidsInProcessResponse() {
 			return securedPutRidsInProcessResponse;
 		}
 		
-		public virtual void setSecuredPutRidsInProcessResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value) {
+		public virtual void setSecuredPutRidsInProcessResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value) {
 			securedPutRidsInProcessResponse = value;
 		}
 		

@@ -36,7 +36,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4 {
 			"SecuredPutVisionForPatientRequest", 
 			"required", 
 			true})]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedPutVisionForPatientRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedPutVisionForPatientRequest;
 		
 		// Public no-argument constructor that JAXB uses before setting fields directly, as the
 		// FIELD access type needs.
@@ -47,11 +47,11 @@ namespace be.belvilio.draratro.recipe.protocol.v4 {
 		
 		// Returns the encrypted visibility request content exactly as it was set; no decryption
 		// happens here.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredPutVisionForPatientRequest() {
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredPutVisionForPatientRequest() {
 			return securedPutVisionForPatientRequest;
 		}
 		
-		public virtual void setSecuredPutVisionForPatientRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value) {
+		public virtual void setSecuredPutVisionForPatientRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value) {
 			securedPutVisionForPatientRequest = value;
 		}
 		

@@ -34,7 +34,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4 {
 			"Ljavax/xml/bind/annotation/XmlElement;", 
 			"name", 
 			"SecuredPutVisionForPatientResponse"})]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedPutVisionForPatientResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedPutVisionForPatientResponse;
 		
 		// JAXB instantiates through this constructor and writes the field directly, not through
 		// the setter.
@@ -45,11 +45,11 @@ namespace be.belvilio.draratro.recipe.protocol.v4 {
 		
 		// May return null; read the inherited status before treating the secured content as
 		// present.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredPutVisionForPatientResponse() {
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredPutVisionForPatientResponse() {
 			return securedPutVisionForPatientResponse;
 		}
 		
-		public virtual void setSecuredPutVisionForPatientResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value) {
+		public virtual void setSecuredPutVisionForPatientResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value) {
 			securedPutVisionForPatientResponse = value;
 		}
 		

@@ -37,7 +37,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4 {
 			"SecuredPutVisionForPrescriberRequest", 
 			"required", 
 			true})]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedPutVisionForPrescriberRequest;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedPutVisionForPrescriberRequest;
 		
 		// Unencrypted companion data sent beside the secured content; it is also required, so both
 		// fields must be set before sending.
@@ -57,11 +57,11 @@ namespace be.belvilio.draratro.recipe.protocol.v4 {
 		}
 		
 		// Returns the encrypted part only; the administrative part has its own accessor.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredPutVisionForPrescriberRequest() {
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredPutVisionForPrescriberRequest() {
 			return securedPutVisionForPrescriberRequest;
 		}
 		
-		public virtual void setSecuredPutVisionForPrescriberRequest(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value) {
+		public virtual void setSecuredPutVisionForPrescriberRequest(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value) {
 			securedPutVisionForPrescriberRequest = value;
 		}
 		

@@ -33,7 +33,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4 {
 			"Ljavax/xml/bind/annotation/XmlElement;", 
 			"name", 
 			"SecuredPutVisionForPrescriberResponse"})]
-		protected internal global::be.belvilio.draratro.recipe.core.v4.SecuredContentType securedPutVisionForPrescriberResponse;
+		protected internal global::be.belvilio.draratro.recipe.core.v2.SecuredContentType securedPutVisionForPrescriberResponse;
 		
 		// Public no-argument constructor that JAXB calls before filling the field directly.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -42,11 +42,11 @@ namespace be.belvilio.draratro.recipe.protocol.v4 {
 		}
 		
 		// May be null; check the inherited status before using the secured content.
-		public virtual global::be.belvilio.draratro.recipe.core.v4.SecuredContentType getSecuredPutVisionForPrescriberResponse() {
+		public virtual global::be.belvilio.draratro.recipe.core.v2.SecuredContentType getSecuredPutVisionForPrescriberResponse() {
 			return securedPutVisionForPrescriberResponse;
 		}
 		
-		public virtual void setSecuredPutVisionForPrescriberResponse(global::be.belvilio.draratro.recipe.core.v4.SecuredContentType value) {
+		public virtual void setSecuredPutVisionForPrescriberResponse(global::be.belvilio.draratro.recipe.core.v2.SecuredContentType value) {
 			securedPutVisionForPrescriberResponse = value;
 		}
 		

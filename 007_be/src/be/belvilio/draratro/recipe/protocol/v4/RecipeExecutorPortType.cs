@@ -13,7 +13,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     [javax.jws.WebServiceAttribute(Name="RecipeExecutorPortType", TargetNamespace="urn:be:belvilio:draratro:recipe:protocol:v4")]
     [javax.xml.bind.annotation.XmlSeeAlsoAttribute(new Type[] {
     typeof(be.belvilio.draratro.commons.protocol.v2.ObjectFactory),
-    typeof(be.belvilio.draratro.recipe.core.v4.ObjectFactory),
+    typeof(be.belvilio.draratro.recipe.core.v2.ObjectFactory),
     typeof(be.belvilio.draratro.commons.core.v1.ObjectFactory),
     typeof(be.belvilio.draratro.commons.core.v2.ObjectFactory),
     typeof(org.w3._2000._09.xmldsig.ObjectFactory),

@@ -12,7 +12,7 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     /// </summary>
     [javax.jws.WebServiceAttribute(Name="RecipePatientPortType", TargetNamespace="urn:be:belvilio:draratro:recipe:protocol:v4")]
     [javax.xml.bind.annotation.XmlSeeAlsoAttribute(new Type[] {
-    typeof(be.belvilio.draratro.recipe.core.v4.ObjectFactory),
+    typeof(be.belvilio.draratro.recipe.core.v2.ObjectFactory),
     typeof(be.belvilio.draratro.commons.protocol.v2.ObjectFactory),
     typeof(be.belvilio.draratro.commons.core.v1.ObjectFactory),
     typeof(be.belvilio.draratro.commons.core.v2.ObjectFactory),

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
-using be.belvilio.draratro.recipe.core.v4;
+using be.belvilio.draratro.recipe.core.v2;
 using javax.xml.bind.annotation;
 using IKVM.Attributes;
 using ikvm.@internal;
