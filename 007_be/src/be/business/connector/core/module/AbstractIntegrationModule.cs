@@ -131,7 +131,7 @@ namespace be.business.connector.core.module
 				// Unsealing happens before decompression. The decompressed bytes are both archived
 				// and returned, so archiving sees the same KMEHR the caller gets.
 				byte[] bytes2 = this.unsealPrescriptionForUnknown(key, bytes);
-				bytes2 = IOUtils.decompress(bytes2);
+				bytes2 = CommonIOUtils.decompress(bytes2);
 				// Archiving runs before the return, so an IOException or XPathExpressionException
 				// raised while reading the prescriber or writing the file makes this method fail,
 				// even though unsealing succeeded.
@@ -874,7 +874,7 @@ namespace be.business.connector.core.module
 					}
 				}
 				java.io.InputStream content = ((UnsealedData)cryptoResult.getData()).getContent();
-				byte[] bytes = IOUtils.getBytes(content);
+				byte[] bytes = CommonIOUtils.getBytes(content);
 				return bytes;
 			}
 			return null;

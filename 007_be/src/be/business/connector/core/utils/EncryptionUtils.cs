@@ -18,6 +18,7 @@ using org.bouncycastle.jce.provider;
 using System;
 using StringBuilder = java.lang.StringBuilder;
 using StringBuffer = java.lang.StringBuffer;
+using be.cyrevia.drariren.common.utils;
 namespace be.business.connector.core.utils
 {
 	public class EncryptionUtils : java.lang.Object
@@ -109,7 +110,7 @@ namespace be.business.connector.core.utils
 				{
 					LOG.debug(new StringBuilder().append("from author: ").append(((UnsealedData)rslt.getData()).getAuthenticationCert().getSubjectDN()).toString());
 					inputStream = ((UnsealedData)rslt.getData()).getContent();
-					array = IOUtils.getBytes(inputStream);
+					array = CommonIOUtils.getBytes(inputStream);
 					LOG.debug(new StringBuilder().append("unsealed data: ").append(java.lang.String.newhelper(array)).toString());
 				}
 				else
@@ -131,7 +132,7 @@ namespace be.business.connector.core.utils
 						LOG.fatal(new StringBuilder().append("Fatal: ").append(rslt.getFatal().getErrorMessage()).toString());
 					}
 					inputStream = ((UnsealedData)rslt.getData()).getContent();
-					array = IOUtils.getBytes(inputStream);
+					array = CommonIOUtils.getBytes(inputStream);
 					LOG.debug(new StringBuilder().append("unsealed data: ").append(java.lang.String.newhelper(array)).toString());
 					if (!rslt.getErrors().contains(NotificationError.INNER_CERTIFICATE_EXPECTED_BUT_NOT_PRESENT))
 					{
@@ -148,7 +149,7 @@ namespace be.business.connector.core.utils
 		
 		private InputStream getSystemKeystoreStream()
 		{
-			return IOUtils.getResourceAsStream(getSystemKeystorePath());
+			return CommonIOUtils.getResourceAsStream(getSystemKeystorePath());
 		}
 		
 		public virtual string getSystemKeystorePassword()
@@ -197,7 +198,7 @@ namespace be.business.connector.core.utils
 			{
 				filePath = new StringBuilder().append(property).append("/").append(property2).toString();
 			}
-			InputStream resourceAsStream = IOUtils.getResourceAsStream(filePath);
+			InputStream resourceAsStream = CommonIOUtils.getResourceAsStream(filePath);
 			return resourceAsStream;
 		}
 		
@@ -211,7 +212,7 @@ namespace be.business.connector.core.utils
 			{
 				string property = propertyHandler.getProperty("KEYSTORE_DIR");
 				string property2 = propertyHandler.getProperty("PROP_KEYSTORE_RIZIV_KBO");
-				List p12FileList = IOUtils.getP12FileList(property, property2);
+				List p12FileList = CommonIOUtils.getP12FileList(property, property2);
 				string result = (string)p12FileList.get(0);
 				return result;
 			}
@@ -237,7 +238,7 @@ namespace be.business.connector.core.utils
 		private InputStream getOldSystemKeystoreStream()
 		{
 			string oldSystemKeystorePath = getOldSystemKeystorePath();
-			return !StringUtils.isBlank(oldSystemKeystorePath) ? IOUtils.getResourceAsStream(oldSystemKeystorePath) : null;
+			return !StringUtils.isBlank(oldSystemKeystorePath) ? CommonIOUtils.getResourceAsStream(oldSystemKeystorePath) : null;
 		}
 		
 		public virtual string getOldSystemKeystorePassword()
@@ -255,7 +256,7 @@ namespace be.business.connector.core.utils
 			{
 				string property = propertyHandler.getProperty("KEYSTORE_AUTH_OLD_P12_FOLDER");
 				string property2 = propertyHandler.getProperty("PROP_OLD_KEYSTORE_RIZIV_KBO");
-				List p12FileList = IOUtils.getP12FileList(property, property2);
+				List p12FileList = CommonIOUtils.getP12FileList(property, property2);
 				return (string)p12FileList.get(0);
 			}
 			if (propertyHandler.hasProperty("OLD_KEYSTORE_FILE"))
@@ -422,7 +423,7 @@ namespace be.business.connector.core.utils
 		{
 			try
 			{
-				return IOUtils.getResourceAsStream(getCaCertificateKeystoreLocation());
+				return CommonIOUtils.getResourceAsStream(getCaCertificateKeystoreLocation());
 			}
 			catch (java.io.IOException ex)
 			{
@@ -511,7 +512,7 @@ namespace be.business.connector.core.utils
 					InputStream inputStream;
 					if (propertyHandler.hasProperty("KEYSTORE_FILE_MANDATE_ORGANISATION"))
 					{
-						inputStream = IOUtils.getResourceAsStream(propertyHandler.getProperty("KEYSTORE_FILE_MANDATE_ORGANISATION"));
+						inputStream = CommonIOUtils.getResourceAsStream(propertyHandler.getProperty("KEYSTORE_FILE_MANDATE_ORGANISATION"));
 					}
 					else
 					{
@@ -721,7 +722,7 @@ namespace be.business.connector.core.utils
 					string label2 = I18nHelper.getLabel("error.property.not.found.personal.keystore");
 					throw new IntegrationModuleException(label2);
 				}
-				List p12FileList = IOUtils.getP12FileList(propertyHandler.getProperty("KEYSTORE_DIR"), niss);
+				List p12FileList = CommonIOUtils.getP12FileList(propertyHandler.getProperty("KEYSTORE_DIR"), niss);
 				if (p12FileList.size() == 0)
 				{
 					LOG.error(new StringBuilder().append("No P12 file found marching pattern '*").append(niss).append("*.p12' in folder ").append(propertyHandler.getProperty("KEYSTORE_DIR")).toString());
@@ -738,7 +739,7 @@ namespace be.business.connector.core.utils
 			}
 			try
 			{
-				InputStream resourceAsStream = IOUtils.getResourceAsStream(text);
+				InputStream resourceAsStream = CommonIOUtils.getResourceAsStream(text);
 				KeyStore personalKeyStore = KeyManager.getKeyStore(resourceAsStream, "PKCS12", pwd.ToCharArray());
 				X509Certificate x509Certificate = (X509Certificate)personalKeyStore.getCertificate("authentication");
 				if (x509Certificate == null)

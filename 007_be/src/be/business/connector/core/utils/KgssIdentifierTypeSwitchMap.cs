@@ -35,28 +35,28 @@ namespace be.business.connector.core.utils
 			{
 				// NoSuchFieldError is swallowed so a missing constant leaves its slot 0 instead of
 				// failing class initialization.
-				switchMap[global::be.business.connector.core.domain.KgssIdentifierType.bgh.ordinal()] = 1;
+				switchMap[global::be.business.connector.core.domain.KgssIdentifierType.cbe.ordinal()] = 1;
 			}
 			catch (global::java.lang.NoSuchFieldError)
 			{
 			}
 			try
 			{
-				switchMap[global::be.business.connector.core.domain.KgssIdentifierType.bgi.ordinal()] = 2;
+				switchMap[global::be.business.connector.core.domain.KgssIdentifierType.ssin.ordinal()] = 2;
 			}
 			catch (global::java.lang.NoSuchFieldError)
 			{
 			}
 			try
 			{
-				switchMap[global::be.business.connector.core.domain.KgssIdentifierType.bgk.ordinal()] = 3;
+				switchMap[global::be.business.connector.core.domain.KgssIdentifierType.nihii.ordinal()] = 3;
 			}
 			catch (global::java.lang.NoSuchFieldError)
 			{
 			}
 			try
 			{
-				switchMap[global::be.business.connector.core.domain.KgssIdentifierType.bgl.ordinal()] = 4;
+				switchMap[global::be.business.connector.core.domain.KgssIdentifierType.nihiiPharmacy.ordinal()] = 4;
 			}
 			catch (global::java.lang.NoSuchFieldError)
 			{

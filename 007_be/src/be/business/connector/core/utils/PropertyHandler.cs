@@ -10,6 +10,7 @@ using java.nio.file.spi;
 using java.util;
 using org.apache.commons.lang3;
 using org.apache.log4j;
+using be.cyrevia.drariren.common.utils;
 
 namespace be.business.connector.core.utils
 {
@@ -145,7 +146,7 @@ namespace be.business.connector.core.utils
 			{
 				properties = new Properties();
 				LOG.debug("Loading the default File");
-				properties.load(IOUtils.getResourceAsStream("/connector-default.properties"));
+				properties.load(CommonIOUtils.getResourceAsStream("/connector-default.properties"));
 				Path propertyPath = null;
 				Path validationPath = null;
 				if (!isBlank.booleanValue())

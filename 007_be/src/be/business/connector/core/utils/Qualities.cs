@@ -33,6 +33,12 @@ namespace be.business.connector.core.utils
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static Qualities hospital;
 
+		internal static Qualities executor;
+
+		internal static Qualities patient;
+
+		internal static Qualities prescriber;
+
 		[Modifiers(Modifiers.Private | Modifiers.Final)]
 		private string qualityValue;
 
@@ -49,7 +55,10 @@ namespace be.business.connector.core.utils
 			CITIZEN,
 			DENTIST,
 			PHARMACY,
-			HOSPITAL
+			HOSPITAL,
+			EXECUTOR,
+			PATIENT,
+			PRESCRIBER
 		}
 
 		[LineNumberTable(new byte[] { 159, 164, 106, 103 })]
@@ -81,9 +90,12 @@ namespace be.business.connector.core.utils
 			dentist = new Qualities("DENTIST", 4, "DENTIST");
 			pharmacy = new Qualities("PHARMACY", 5, "PHARMACY");
 			hospital = new Qualities("HOSPITAL", 6, "HOSPITAL");
+			executor = new Qualities("EXECUTOR", 7, "EXECUTOR");
+			patient = new Qualities("PATIENT", 8, "PATIENT");
+			prescriber = new Qualities("PRESCRIBER", 9, "PRESCRIBER");
 			// This array must list the constants in ordinal order, because values() and fromValue
 			// iterate over it.
-			allValues = new Qualities[] { doctor, nurse, midwife, citizen, dentist, pharmacy, hospital };
+			allValues = new Qualities[] { doctor, nurse, midwife, citizen, dentist, pharmacy, hospital, executor, patient, prescriber };
 		}
 
 		public string value()
@@ -183,6 +195,30 @@ namespace be.business.connector.core.utils
 			get
 			{
 				return hospital;
+			}
+		}
+
+		public static Qualities EXECUTOR
+		{
+			get
+			{
+				return executor;
+			}
+		}
+
+		public static Qualities PATIENT
+		{
+			get
+			{
+				return patient;
+			}
+		}
+
+		public static Qualities PRESCRIBER
+		{
+			get
+			{
+				return prescriber;
 			}
 		}
 	}

@@ -1,0 +1,7 @@
+namespace be.cyrevia.drariren.common.status
+{
+	public enum StatusCode
+	{
+		PARSING_E
+	}
+}
