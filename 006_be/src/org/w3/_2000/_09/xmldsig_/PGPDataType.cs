@@ -20,10 +20,14 @@ namespace org.w3._2000._09.xmldsig_
     {
         // Known PGP children come back wrapped in JAXBElement, other elements are kept as lax any
         // content.
-        [XmlElementRefs(new XmlElementRef[]
+        [XmlElementRefs(new object[]
         {
-            new XmlElementRef(Name = "PGPKeyID", Namespace = "http://www.w3.org/2000/09/xmldsig#", Type = typeof(JAXBElement), Required = false),
-            new XmlElementRef(Name = "PGPKeyPacket", Namespace = "http://www.w3.org/2000/09/xmldsig#", Type = typeof(JAXBElement), Required = false)
+            (byte)64, "Ljavax/xml/bind/annotation/XmlElementRefs;", "value", new object[]
+            {
+                (byte)91,
+                new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElementRef;", "name", "PGPKeyID", "namespace", "http://www.w3.org/2000/09/xmldsig#", "type", new object[] { (byte)99, "Ljavax/xml/bind/JAXBElement;" }, "required", false },
+                new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElementRef;", "name", "PGPKeyPacket", "namespace", "http://www.w3.org/2000/09/xmldsig#", "type", new object[] { (byte)99, "Ljavax/xml/bind/JAXBElement;" }, "required", false }
+            }
         })]
         [XmlAnyElement(Lax = true)]
         [Signature("Ljava/util/List<Ljava/lang/Object;>;")]

@@ -15,7 +15,7 @@ namespace org.w3._2001._04.xmlenc_
 		
 		// DataReference and KeyReference entries share one list so their document order is kept on
 		// a round trip; each entry's QName says which of the two it is.
-		[global::javax.xml.bind.annotation.XmlElementRefs(new object[] {new global::javax.xml.bind.annotation.XmlElementRef(@name = "KeyReference", @namespace = "http://www.w3.org/2001/04/xmlenc#", type = typeof(global::javax.xml.bind.JAXBElement), required = false), new global::javax.xml.bind.annotation.XmlElementRef(@name = "DataReference", @namespace = "http://www.w3.org/2001/04/xmlenc#", type = typeof(global::javax.xml.bind.JAXBElement), required = false)}), global::IKVM.Attributes.Signature("Ljava/util/List<Ljavax/xml/bind/JAXBElement<Lorg/w3/_2001/_04/xmlenc_/ReferenceType;>;>;")]
+		[global::javax.xml.bind.annotation.XmlElementRefs(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElementRefs;", "value", new object[] { (byte)91, new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElementRef;", "name", "KeyReference", "namespace", "http://www.w3.org/2001/04/xmlenc#", "type", new object[] { (byte)99, "Ljavax/xml/bind/JAXBElement;" }, "required", false }, new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElementRef;", "name", "DataReference", "namespace", "http://www.w3.org/2001/04/xmlenc#", "type", new object[] { (byte)99, "Ljavax/xml/bind/JAXBElement;" }, "required", false } } }), global::IKVM.Attributes.Signature("Ljava/util/List<Ljavax/xml/bind/JAXBElement<Lorg/w3/_2001/_04/xmlenc_/ReferenceType;>;>;")]
 		protected internal global::java.util.List dataReferenceOrKeyReference;
 		
 		[global::IKVM.Attributes.LineNumberTable(47)]

@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using javax.xml.bind.annotation;
+using javax.xml.bind.annotation.adapters;
 
 
 #pragma warning disable 1591
