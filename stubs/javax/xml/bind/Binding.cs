@@ -426,7 +426,7 @@ namespace javax.xml.bind
             {
                 string local = xsiType.Substring(xsiType.IndexOf(':') + 1);
                 lock (sync)
-                    if (types.TryGetValue(local, out var candidates) && candidates.FirstOrDefault(t.IsAssignableFrom) is Type sub)
+                    if (types.TryGetValue(local, out var candidates) && candidates.FirstOrDefault(c => t.IsAssignableFrom(c) || t == typeof(string)) is Type sub)
                         t = sub;
             }
             if (simple(t))

@@ -24,9 +24,9 @@ namespace javax.xml.bind.annotation
         // Nested values: (byte)91 array, (byte)99 class, (byte)101 enum constant, (byte)64 annotation.
         private static object decode(object v, Type target)
         {
-            if (!(v is object[] a) || a.Length == 0 || !(a[0] is byte tag))
+            if (!(v is object[] a) || a.Length == 0 || !(a[0] is byte || a[0] is int))
                 return v;
-            switch ((char)tag)
+            switch ((char)global::System.Convert.ToInt32(a[0]))
             {
                 case '[':
                     Type item = target.IsArray ? target.GetElementType() : typeof(object);
@@ -49,6 +49,8 @@ namespace javax.xml.bind.annotation
         {
             int end = d.IndexOfAny(new[] { ',', ';' });
             string name = d.Substring(1, end - 1).Replace('/', '.').Replace('$', '+');
+            if (name == "java.lang.String")
+                return typeof(string);
             foreach (var asm in global::System.AppDomain.CurrentDomain.GetAssemblies())
             {
                 Type t = asm.GetType(name);
