@@ -221,7 +221,10 @@ namespace javax.xml.bind
                 int end = inner.IndexOfAny(new[] { '<', ';' });
                 return JaxbAnnotation.typeFromDescriptor(inner.Substring(0, end) + ";") ?? typeof(object);
             }
-            // No signature left: a bound type of the declaring package named after the element.
+            // No signature left: a nested or package type named after the element.
+            foreach (Type nested in f.DeclaringType.GetNestedTypes())
+                if (string.Equals(nested.Name, element, StringComparison.OrdinalIgnoreCase))
+                    return nested;
             lock (sync)
                 foreach (var entry in types)
                     foreach (Type t in entry.Value)

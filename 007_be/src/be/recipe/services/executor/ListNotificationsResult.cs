@@ -16,6 +16,7 @@ namespace be.recipe.services.executor
 	[XmlType(name="ListNotificationsResult", propOrder=new String[]{"notifications"})]
 	public class ListNotificationsResult : global::be.recipe.services.core.ResponseType, global::org.jvnet.jaxb2_commons.lang.Equals, global::org.jvnet.jaxb2_commons.lang.HashCode, global::org.jvnet.jaxb2_commons.lang.ToString
 	{
+		[XmlElement(type = typeof(ListNotificationsItem))]
 		protected internal global::java.util.List notifications;
 		
 		public override global::java.lang.StringBuilder append(global::org.jvnet.jaxb2_commons.locator.ObjectLocator locator, global::java.lang.StringBuilder buffer, global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy) {

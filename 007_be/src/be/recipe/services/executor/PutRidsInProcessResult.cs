@@ -13,7 +13,7 @@ namespace be.recipe.services.executor
 	{
 		// Each entry is written as a repeated "item" element with no wrapper element. The list
 		// stays null until getItems is called or binding fills it.
-		[global::javax.xml.bind.annotation.XmlElement(name = "item")]
+		[global::javax.xml.bind.annotation.XmlElement(name = "item", type = typeof(PutRidsInProcessResultItem))]
 		protected internal global::java.util.List items;
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
