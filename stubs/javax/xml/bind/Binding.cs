@@ -31,7 +31,8 @@ namespace javax.xml.bind
             internal Kind kind;
             internal string name, ns;
             internal Type itemType;
-            internal bool list, mixed;
+            internal bool list, mixed, xmlList;
+            internal string wrapper;
             internal XmlAdapter adapter;
             internal XmlElementAttribute[] choices;
             internal XmlElementRefAttribute[] refs;
@@ -147,7 +148,10 @@ namespace javax.xml.bind
                 {
                     if (f.IsDefined(typeof(XmlTransientAttribute), false) || f.IsNotSerialized || f.Name.Contains("<"))
                         continue;
-                    var p = new Prop { field = f, list = typeof(java.util.List).IsAssignableFrom(f.FieldType), name = f.Name, ns = ns };
+                    var p = new Prop { field = f, list = typeof(java.util.List).IsAssignableFrom(f.FieldType), name = f.Name, ns = ns, xmlList = f.IsDefined(typeof(XmlListAttribute), false) };
+                    var wrapper = f.GetCustomAttribute<XmlElementWrapperAttribute>();
+                    if (wrapper != null)
+                        p.wrapper = JaxbAnnotation.isSet(wrapper.name) ? wrapper.name : f.Name;
                     var adapter = f.GetCustomAttribute<XmlJavaTypeAdapterAttribute>();
                     if (adapter != null)
                         p.adapter = (XmlAdapter)Activator.CreateInstance(adapter.value);
@@ -360,13 +364,24 @@ namespace javax.xml.bind
                 object v = p.field.GetValue(value);
                 if (v == null)
                     continue;
+                XElement parent = e;
+                if (p.wrapper != null)
+                    e.Add(parent = new XElement(XName.Get(p.wrapper, p.ns)));
                 if (!p.list)
-                    add(e, p, v);
+                    add(parent, p, v);
+                else if (p.xmlList)
+                    parent.Add(new XElement(XName.Get(p.name, p.ns), string.Join(" ", items((java.util.List)v).Select(print))));
                 else
-                    for (java.util.Iterator i = ((java.util.List)v).iterator(); i.hasNext();)
-                        add(e, p, i.next());
+                    foreach (object item in items((java.util.List)v))
+                        add(parent, p, item);
             }
             return e;
+        }
+
+        private static IEnumerable<object> items(java.util.List l)
+        {
+            for (java.util.Iterator i = l.iterator(); i.hasNext();)
+                yield return i.next();
         }
 
         private static object adapt(Prop p, object v) { return p.adapter != null && v != null ? p.adapter.marshal(v) : v; }
@@ -446,7 +461,7 @@ namespace javax.xml.bind
             }
             if (ti.value != null)
                 ti.value.field.SetValue(obj, unadapt(ti.value, e.Value, ti.value.field.FieldType));
-            foreach (XNode n in e.Nodes())
+            foreach (XNode n in e.Nodes().SelectMany(n => n is XElement w && ti.elements.Any(x => x.wrapper == w.Name.LocalName) ? w.Nodes() : new[] { n }))
             {
                 if (n is XText text && ti.any != null && ti.any.mixed)
                     list(obj, ti.any).add(text.Value);
@@ -471,7 +486,10 @@ namespace javax.xml.bind
                     item = p.adapter.unmarshal(read(c, p.itemType == p.field.FieldType ? typeof(string) : p.itemType));
                 else
                     item = read(c, p.itemType);
-                if (p.list)
+                if (p.xmlList)
+                    foreach (string token in c.Value.Split(new[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+                        list(obj, p).add(parse(token, p.itemType));
+                else if (p.list)
                     list(obj, p).add(item);
                 else
                     p.field.SetValue(obj, item);
