@@ -27,7 +27,7 @@ namespace __WorkaroundBaseClass__.com.sun.xml.ws.client.dispatch
         }
 
         [global::IKVM.Attributes.HideFromJavaAttribute]
-        protected internal override global::javax.xml.@namespace.QName getPortName()
+        protected override global::javax.xml.@namespace.QName getPortName()
         {
             // Reached only when a subclass does not override getPortName; it mirrors Java's
             // abstract-method contract, so every concrete dispatch type must supply its own port
@@ -351,7 +351,7 @@ namespace com.sun.xml.ws.wsdl.parser
     /// elements while a WSDL document is parsed. The QName fields have no initializer in this
     /// declaration.
     /// </summary>
-    public interface SOAPConstants
+    public static class SOAPConstants
     {
 
         /// <summary>
