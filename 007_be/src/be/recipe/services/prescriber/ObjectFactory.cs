@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using be.recipe.services.core;
-using com.sun.xml.bind;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using ikvm.@internal;

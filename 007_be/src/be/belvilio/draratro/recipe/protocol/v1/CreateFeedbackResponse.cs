@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using com.sun.xml.@internal.bind;
 using ikvm.@internal;
 using IKVM.Attributes;
 using java.io;

@@ -5,7 +5,6 @@ using System.IO;
 using java.util;
 using org.xml.sax;
 using javax.xml.parsers;
-using org.xml.sax.ext;
 using org.xml.sax.helpers;
 
 
