@@ -7,7 +7,6 @@ using java.util;
 using javax.xml.bind;
 using javax.xml.bind.annotation;
 using javax.xml.datatype;
-using javax.xml.validation;
 using javax.xml.xpath;
 using org.w3c.dom;
 using org.xml.sax;
