@@ -42,7 +42,8 @@ namespace java.util
                     continue;
                 foreach (string resource in assembly.GetManifestResourceNames())
                 {
-                    if (resource != name && !resource.EndsWith("/" + name))
+                    string path = resource.Replace('\\', '/');
+                    if (path != name && !path.EndsWith("/" + name))
                         continue;
                     var properties = new Properties();
                     properties.load(new java.io.InputStream(assembly.GetManifestResourceStream(resource)));
