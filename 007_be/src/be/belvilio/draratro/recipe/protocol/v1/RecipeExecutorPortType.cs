@@ -1,7 +1,8 @@
 namespace be.belvilio.draratro.recipe.protocol.v1
 {
     using ikvm.@internal;
-    using ikvm.lang;
+    using AliveCheckRequest = be.belvilio.draratro.recipe.protocol.v2.AliveCheckRequest;
+    using AliveCheckResponse = be.belvilio.draratro.recipe.protocol.v2.AliveCheckResponse;
     using IKVM.Attributes;
     using IKVM.Runtime;
     using javax.jws;
