@@ -14,7 +14,7 @@ namespace java.math
         private static global::System.Numerics.BigInteger ParseDecimal(string val)
         {
             if (!global::System.Numerics.BigInteger.TryParse(val, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out var v))
-                throw new global::System.FormatException("For input string: \"" + val + "\"");
+                throw new java.lang.NumberFormatException("For input string: \"" + val + "\"");
             return v;
         }
 
@@ -44,7 +44,7 @@ namespace java.math
         public BigDecimal(string val)
         {
             if (!decimal.TryParse(val, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out value))
-                throw new global::System.FormatException("For input string: \"" + val + "\"");
+                throw new java.lang.NumberFormatException("For input string: \"" + val + "\"");
         }
 
         public override string toString() { return value.ToString(CultureInfo.InvariantCulture); }

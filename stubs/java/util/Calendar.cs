@@ -39,7 +39,7 @@ namespace java.util
                 case MINUTE: return t.Minute;
                 case SECOND: return t.Second;
                 case MILLISECOND: return t.Millisecond;
-                default: throw new global::System.ArgumentException("field " + field);
+                default: throw new java.lang.IllegalArgumentException("field " + field);
             }
         }
 
@@ -64,7 +64,7 @@ namespace java.util
                 case MINUTE: t = t.AddMinutes(amount); break;
                 case SECOND: t = t.AddSeconds(amount); break;
                 case MILLISECOND: t = t.AddMilliseconds(amount); break;
-                default: throw new global::System.ArgumentException("field " + field);
+                default: throw new java.lang.IllegalArgumentException("field " + field);
             }
             setLocal(t);
         }

@@ -190,10 +190,10 @@ namespace java.util
     internal sealed class UnmodifiableList : AbstractList
     {
         internal UnmodifiableList(SCG.List<object> items) : base(items) { }
-        public override bool add(object o) { throw new global::System.NotSupportedException(); }
-        public override bool remove(object o) { throw new global::System.NotSupportedException(); }
-        public override object remove(int index) { throw new global::System.NotSupportedException(); }
-        public override object set(int index, object o) { throw new global::System.NotSupportedException(); }
+        public override bool add(object o) { throw new java.lang.UnsupportedOperationException(); }
+        public override bool remove(object o) { throw new java.lang.UnsupportedOperationException(); }
+        public override object remove(int index) { throw new java.lang.UnsupportedOperationException(); }
+        public override object set(int index, object o) { throw new java.lang.UnsupportedOperationException(); }
     }
 
     public class HashSet : AbstractCollection, Set
