@@ -15,6 +15,8 @@ namespace java.io
 
         public File(string pathname) { path = pathname; }
 
+        public File(File parent, string child) { path = SIO.Path.Combine(parent.path, child); }
+
         public virtual string getPath() { return path; }
 
         public virtual string getName() { return SIO.Path.GetFileName(path); }
@@ -34,6 +36,22 @@ namespace java.io
         public virtual bool isFile() { return SIO.File.Exists(path); }
 
         public virtual bool isDirectory() { return SIO.Directory.Exists(path); }
+
+        // False when the directory was there already or could not be made.
+        public virtual bool mkdirs()
+        {
+            if (exists())
+                return false;
+            try
+            {
+                SIO.Directory.CreateDirectory(path);
+                return true;
+            }
+            catch (global::System.Exception e) when (e is SIO.IOException || e is global::System.UnauthorizedAccessException)
+            {
+                return false;
+            }
+        }
 
         // Null when this is no directory, as in Java.
         public virtual File[] listFiles()
