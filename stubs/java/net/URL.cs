@@ -33,10 +33,6 @@ namespace java.net
         }
 
         public override string toString() { return uri.OriginalString; }
-
-        public override bool equals(object o) { return o is URL u && u.uri.Equals(uri); }
-
-        public override int hashCode() { return uri.GetHashCode(); }
     }
 
     public sealed class URI : java.lang.Object

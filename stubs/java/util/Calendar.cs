@@ -5,7 +5,7 @@ namespace java.util
 {
     public abstract class Calendar : java.lang.Object
     {
-        public const int YEAR = 1, MONTH = 2, DATE = 5, DAY_OF_MONTH = 5, DAY_OF_YEAR = 6, DAY_OF_WEEK = 7, HOUR = 10, HOUR_OF_DAY = 11, MINUTE = 12, SECOND = 13, MILLISECOND = 14;
+        public const int YEAR = 1, MONTH = 2, DAY_OF_MONTH = 5, DAY_OF_YEAR = 6, HOUR = 10, HOUR_OF_DAY = 11, MINUTE = 12, SECOND = 13, MILLISECOND = 14;
 
         private long millis = global::System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
 
@@ -23,7 +23,7 @@ namespace java.util
 
         private void setLocal(DateTime t) { millis = new global::System.DateTimeOffset(t, global::System.TimeZoneInfo.Local.GetUtcOffset(t)).ToUnixTimeMilliseconds(); }
 
-        // MONTH counts from 0, DAY_OF_WEEK from 1 (Sunday), as in Java.
+        // MONTH counts from 0, as in Java.
         public virtual int get(int field)
         {
             DateTime t = local();
@@ -33,7 +33,6 @@ namespace java.util
                 case MONTH: return t.Month - 1;
                 case DAY_OF_MONTH: return t.Day;
                 case DAY_OF_YEAR: return t.DayOfYear;
-                case DAY_OF_WEEK: return (int)t.DayOfWeek + 1;
                 case HOUR: return t.Hour % 12;
                 case HOUR_OF_DAY: return t.Hour;
                 case MINUTE: return t.Minute;
@@ -59,7 +58,7 @@ namespace java.util
             {
                 case YEAR: t = t.AddYears(amount); break;
                 case MONTH: t = t.AddMonths(amount); break;
-                case DAY_OF_MONTH: case DAY_OF_YEAR: case DAY_OF_WEEK: t = t.AddDays(amount); break;
+                case DAY_OF_MONTH: case DAY_OF_YEAR: t = t.AddDays(amount); break;
                 case HOUR: case HOUR_OF_DAY: t = t.AddHours(amount); break;
                 case MINUTE: t = t.AddMinutes(amount); break;
                 case SECOND: t = t.AddSeconds(amount); break;
@@ -70,8 +69,6 @@ namespace java.util
         }
 
         public virtual bool after(object when) { return when is Calendar c && millis > c.millis; }
-
-        public virtual bool before(object when) { return when is Calendar c && millis < c.millis; }
 
         public virtual int compareTo(object other) { return millis.CompareTo(((Calendar)other).millis); }
 

@@ -31,7 +31,6 @@ namespace java.util
     public interface List : Collection
     {
         object get(int index);
-        object set(int index, object o);
         object remove(int index);
     }
 
@@ -142,13 +141,6 @@ namespace java.util
 
         public virtual object get(int index) { return list[index]; }
 
-        public virtual object set(int index, object o)
-        {
-            object old = list[index];
-            list[index] = o;
-            return old;
-        }
-
         public virtual object remove(int index)
         {
             object old = list[index];
@@ -193,7 +185,6 @@ namespace java.util
         public override bool add(object o) { throw new java.lang.UnsupportedOperationException(); }
         public override bool remove(object o) { throw new java.lang.UnsupportedOperationException(); }
         public override object remove(int index) { throw new java.lang.UnsupportedOperationException(); }
-        public override object set(int index, object o) { throw new java.lang.UnsupportedOperationException(); }
     }
 
     public class HashSet : AbstractCollection, Set

@@ -13,8 +13,6 @@ namespace java.util
 
         public virtual bool after(Date when) { return millis > when.millis; }
 
-        public virtual bool before(Date when) { return millis < when.millis; }
-
         public override bool equals(object o) { return o is Date d && d.millis == millis; }
 
         public override int hashCode() { return (int)millis ^ (int)(millis >> 32); }

@@ -104,7 +104,7 @@ namespace java.util
                 char c = s[i];
                 if (isComment)
                 {
-                    if (c > 0x7e)
+                    if (c > 0xff)
                         sb.Append("\\u").Append(((int)c).ToString("X4"));
                     else if (c == '\n' || c == '\r')
                     {

@@ -11,15 +11,10 @@ namespace javax.crypto
     {
         public const int ENCRYPT_MODE = 1, DECRYPT_MODE = 2;
 
-        private readonly string algorithm;
         private readonly SymmetricAlgorithm engine;
         private int mode;
 
-        private Cipher(string algorithm, SymmetricAlgorithm engine)
-        {
-            this.algorithm = algorithm;
-            this.engine = engine;
-        }
+        private Cipher(SymmetricAlgorithm engine) { this.engine = engine; }
 
         // "AES" and "DESede", alone (ECB with PKCS5 padding, as in Java) or as ALG/ECB/PKCS5Padding or ALG/ECB/NoPadding.
         public static Cipher getInstance(string transformation)
@@ -30,7 +25,7 @@ namespace javax.crypto
                 throw new java.security.NoSuchAlgorithmException("Cannot find any provider supporting " + transformation);
             engine.Mode = CipherMode.ECB;
             engine.Padding = parts.Length > 2 && parts[2].ToUpperInvariant() == "NOPADDING" ? PaddingMode.None : PaddingMode.PKCS7;
-            return new Cipher(parts[0], engine);
+            return new Cipher(engine);
         }
 
         internal static SymmetricAlgorithm Engine(string algorithm)
@@ -47,8 +42,6 @@ namespace javax.crypto
 
         public virtual void init(int opmode, java.security.Key key)
         {
-            if (!(key is SecretKey) || !key.getAlgorithm().Equals(algorithm, global::System.StringComparison.OrdinalIgnoreCase) && !(algorithm.ToUpperInvariant() == "DESEDE" && key.getAlgorithm().ToUpperInvariant() == "TRIPLEDES"))
-                throw new java.security.InvalidKeyException("Wrong algorithm: " + algorithm + " required");
             try
             {
                 engine.Key = key.getEncoded();

@@ -69,16 +69,12 @@ namespace javax.security.auth.x500
 
         internal X500Principal(X500DistinguishedName name) { this.name = name; }
 
-        // RFC 2253: most specific part first, comma separated.
-        public string getName() { return name.Decode(X500DistinguishedNameFlags.UseCommas | X500DistinguishedNameFlags.DoNotUsePlusSign).Replace(", ", ","); }
+        // "CN=..., OU=..., C=BE", most specific part first.
+        public string getName() { return name.Name; }
 
-        // RFC 1779 (the one format callers ask for): "CN=..., OU=..., C=BE".
-        public string getName(string format) { return format == "RFC1779" ? name.Name : getName(); }
+        // Callers ask for RFC 1779, the form above.
+        public string getName(string format) { return name.Name; }
 
         public override string toString() { return name.Name; }
-
-        public override bool equals(object o) { return o is X500Principal p && p.getName() == getName(); }
-
-        public override int hashCode() { return getName().GetHashCode(); }
     }
 }
