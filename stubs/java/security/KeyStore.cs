@@ -41,9 +41,14 @@ namespace java.security
             {
                 bags = Pkcs12.Read(bytes.ToArray(), password ?? new char[0]);
             }
+            // A wrong password shows as a padding failure, which callers look for as the cause.
             catch (global::System.Security.Cryptography.CryptographicException e)
             {
-                throw new java.io.IOException("keystore password was incorrect", new UnrecoverableKeyException(e.Message));
+                throw new java.io.IOException("keystore password was incorrect", new javax.crypto.BadPaddingException(e.Message));
+            }
+            catch (global::System.Exception e) when (e is global::System.IndexOutOfRangeException || e is global::System.ArgumentException || e is global::System.OverflowException)
+            {
+                throw new java.io.IOException("not a PKCS#12 keystore", e);
             }
             string pwd = password == null ? null : new string(password);
             var certs = new X509Certificate2Collection();
