@@ -55,7 +55,16 @@ namespace java.security.cert
                 case "1.2.840.113549.1.1.13": hash = HashAlgorithmName.SHA512; break;
                 default: throw new NoSuchAlgorithmException("signature algorithm " + algorithmOid);
             }
-            if (!rsaKey.rsa.VerifyData(tbs, signature, hash, RSASignaturePadding.Pkcs1))
+            bool valid;
+            try
+            {
+                valid = rsaKey.rsa.VerifyData(tbs, signature, hash, RSASignaturePadding.Pkcs1);
+            }
+            catch (CryptographicException)
+            {
+                valid = false;
+            }
+            if (!valid)
                 throw new SignatureException("Signature does not match.");
         }
     }
