@@ -6,7 +6,6 @@ using java.lang;
 using java.net;
 using java.nio.file;
 using java.nio.file.attribute;
-using java.nio.file.spi;
 using java.util;
 using org.apache.commons.lang3;
 using org.apache.log4j;
