@@ -126,6 +126,8 @@ namespace javax.xml.bind
 
         public virtual object unmarshal(java.io.Reader reader) { return read(XmlReader.Create(reader.reader, settings())); }
 
+        public virtual object unmarshal(javax.xml.stream.XMLStreamReader reader) { return read(reader.reader); }
+
         private sealed class Event : java.lang.Object, ValidationEvent, ValidationEventLocator
         {
             private readonly int severity, line;
@@ -138,6 +140,7 @@ namespace javax.xml.bind
             public ValidationEventLocator getLocator() { return this; }
             public java.net.URL getURL() { return null; }
             public object getObject() { return null; }
+            public org.w3c.dom.Node getNode() { return null; }
             public int getLineNumber() { return line; }
         }
     }
@@ -158,6 +161,7 @@ namespace javax.xml.bind
     {
         java.net.URL getURL();
         object getObject();
+        org.w3c.dom.Node getNode();
         int getLineNumber();
     }
 

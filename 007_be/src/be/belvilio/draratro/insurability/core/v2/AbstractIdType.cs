@@ -15,7 +15,7 @@ namespace be.belvilio.draratro.insurability.core.v2
 	{
 		"name"
 	})]
-	[global::javax.xml.bind.annotation.XmlSeeAlso(new global::java.lang.Class[]
+	[global::javax.xml.bind.annotation.XmlSeeAlso(new global::System.Type[]
 	{
 		typeof(global::be.belvilio.draratro.insurability.core.v1.PackageType),
 		typeof(global::be.belvilio.draratro.insurability.core.v2.IdType)
