@@ -10,6 +10,7 @@ using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;
 using CultureInfo = System.Globalization.CultureInfo;
 using QName = javax.xml.@namespace.QName;
+using NodeImpl = com.sun.org.apache.xerces.@internal.dom.NodeImpl;
 
 namespace javax.xml.bind
 {
@@ -392,8 +393,8 @@ namespace javax.xml.bind
                 parent.Add(element(toXName(je.getName()), je.getValue(), je.getDeclaredType()));
             else if (p.kind == Kind.Any && item is string s)
                 parent.Add(new XText(s));
-            else if (p.kind == Kind.Any && item is XElement x)
-                parent.Add(x);
+            else if (p.kind == Kind.Any && item is org.w3c.dom.Element dom)
+                parent.Add(XElement.Load(new System.Xml.XmlNodeReader(NodeImpl.unwrap(dom))));
             else if (p.kind == Kind.Any || p.kind == Kind.Ref)
                 parent.Add(element(rootName(item.GetType()), item, item.GetType()));
             else if (p.kind == Kind.Choice)
@@ -505,7 +506,7 @@ namespace javax.xml.bind
                 return decls.Where(d => d.name == name && !string.IsNullOrEmpty(d.head)).Select(d => d.head).ToList();
         }
 
-        // An element in a reference or wildcard: a root class, a declared element (as a JAXBElement), or else kept as XML.
+        // An element in a reference or wildcard: a root class, a declared element (as a JAXBElement), or else a DOM element.
         private object anyItem(XElement c)
         {
             Type root;
@@ -519,7 +520,11 @@ namespace javax.xml.bind
                 return read(c, root);
             if (decl != null)
                 return new JAXBElement(new QName(c.Name.NamespaceName, c.Name.LocalName), decl.type, null, read(c, decl.type));
-            return c.HasElements ? (object)new XElement(c) : c.Value;
+            if (!c.HasElements && !c.HasAttributes)
+                return c.Value;
+            var doc = new System.Xml.XmlDocument();
+            doc.Load(c.CreateReader());
+            return NodeImpl.wrap(doc.DocumentElement);
         }
 
         private static java.util.List list(object obj, Prop p)
