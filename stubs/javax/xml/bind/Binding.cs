@@ -73,7 +73,7 @@ namespace javax.xml.bind
                         foreach (MethodInfo m in t.GetMethods())
                         {
                             var d = m.GetCustomAttribute<XmlElementDeclAttribute>();
-                            if (d == null || m.GetParameters().Length != 1)
+                            if (d == null || d.name == null || m.GetParameters().Length != 1)
                                 continue;
                             string ns = JaxbAnnotation.isSet(d.@namespace) ? d.@namespace : "";
                             decls.Add(new Decl { ns = ns, name = d.name, head = d.substitutionHeadName, type = m.GetParameters()[0].ParameterType });
@@ -121,7 +121,8 @@ namespace javax.xml.bind
                 foreach (Decl d in decls)
                     if (d.type == t)
                         return XName.Get(d.name, d.ns);
-            return XName.Get(typeName(t), typeNs(t));
+            string name = typeName(t);
+            return XName.Get(name.Length > 0 ? name : decapitalize(t.Name), typeNs(t));
         }
 
         // ---------------------------------------------------------------- class descriptions
@@ -147,7 +148,7 @@ namespace javax.xml.bind
                 var own = new List<Prop>();
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).OrderBy(f => f.MetadataToken))
                 {
-                    if (f.IsDefined(typeof(XmlTransientAttribute), false) || f.IsNotSerialized || f.Name.Contains("<"))
+                    if (f.IsDefined(typeof(XmlTransientAttribute), false) || f.IsDefined(typeof(XmlAnyAttributeAttribute), false) || f.IsNotSerialized || f.Name.Contains("<"))
                         continue;
                     var p = new Prop { field = f, list = typeof(java.util.List).IsAssignableFrom(f.FieldType), name = f.Name, ns = ns, xmlList = f.IsDefined(typeof(XmlListAttribute), false) };
                     var wrapper = f.GetCustomAttribute<XmlElementWrapperAttribute>();

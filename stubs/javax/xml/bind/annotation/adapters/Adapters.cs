@@ -12,7 +12,7 @@ namespace javax.xml.bind.annotation.adapters
 
     public sealed class XmlJavaTypeAdapterAttribute : JaxbAnnotation
     {
-        public XmlJavaTypeAdapterAttribute(params Type[] value) { this.value = value[0]; }
+        public XmlJavaTypeAdapterAttribute(params Type[] value) { this.value = value.Length > 0 ? value[0] : null; }
         public XmlJavaTypeAdapterAttribute(object[] definition) { define(definition); }
         public Type value { get; set; }
         public Type Value { get { return value; } set { this.value = value; } }
