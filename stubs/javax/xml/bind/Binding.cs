@@ -392,9 +392,9 @@ namespace javax.xml.bind
         {
             if (item is JAXBElement je)
                 parent.Add(element(toXName(je.getName()), je.getValue(), je.getDeclaredType()));
-            else if (p.kind == Kind.Any && item is string s)
+            else if (p.mixed && item is string s)
                 parent.Add(new XText(s));
-            else if (p.kind == Kind.Any && item is org.w3c.dom.Element dom)
+            else if (item is org.w3c.dom.Element dom)
                 parent.Add(XElement.Load(new System.Xml.XmlNodeReader(NodeImpl.unwrap(dom))));
             else if (p.kind == Kind.Any || p.kind == Kind.Ref)
                 parent.Add(element(rootName(item.GetType()), item, item.GetType()));
@@ -521,8 +521,6 @@ namespace javax.xml.bind
                 return read(c, root);
             if (decl != null)
                 return new JAXBElement(new QName(c.Name.NamespaceName, c.Name.LocalName), decl.type, null, read(c, decl.type));
-            if (!c.HasElements && !c.HasAttributes)
-                return c.Value;
             var doc = new System.Xml.XmlDocument();
             doc.Load(c.CreateReader());
             return NodeImpl.wrap(doc.DocumentElement);
