@@ -5,7 +5,6 @@ using be.recipe.services.patient;
 using IKVM.Attributes;
 using java.lang;
 using java.util;
-using javax.annotation;
 using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;
 using org.jvnet.jaxb2_commons.lang;
