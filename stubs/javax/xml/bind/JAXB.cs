@@ -110,7 +110,14 @@ namespace javax.xml.bind
                 report(ValidationEvent.__Fields.FATAL_ERROR, e.Message, e.LineNumber);
                 throw new JAXBException(e);
             }
-            return new Binding(this).readRoot(doc.Root, context.classes);
+            try
+            {
+                return new Binding(this).readRoot(doc.Root, context.classes);
+            }
+            catch (global::System.Exception e) when (!(e is JAXBException))
+            {
+                throw new JAXBException(e);
+            }
         }
 
         // Without a handler, errors are passed over as JAXB does by default; a handler returning false stops the read.
