@@ -6,7 +6,6 @@ namespace javax.xml.datatype
 {
     public class DatatypeConfigurationException : java.lang.Exception
     {
-        public DatatypeConfigurationException(string message) : base(message) { }
     }
 
     public class DatatypeFactory : java.lang.Object
