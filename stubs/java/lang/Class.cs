@@ -47,6 +47,48 @@ namespace java.lang
 
         public bool isEnum() { return type.IsEnum || type.BaseType == typeof(Enum); }
 
+        // Resources are the assembly's embedded files, named by their path ("a/b/x.xsd"); a name without a leading '/' is relative to the class's package.
+        private string resourceName(string name)
+        {
+            return name.StartsWith("/") ? name.Substring(1) : type.Namespace == null ? name : type.Namespace.Replace('.', '/') + "/" + name;
+        }
+
+        public java.io.InputStream getResourceAsStream(string name)
+        {
+            var s = type.Assembly.GetManifestResourceStream(resourceName(name));
+            return s == null ? null : new java.io.InputStream(s);
+        }
+
+        // A resource as a file URL: the assembly's embedded files are written once under the temp folder, so that references between them (XSD includes) resolve.
+        public java.net.URL getResource(string name)
+        {
+            string path = global::System.IO.Path.GetFullPath(global::System.IO.Path.Combine(resourceFolder(type.Assembly), resourceName(name)));
+            if (!global::System.IO.File.Exists(path) && !global::System.IO.Directory.Exists(path))
+                return null;
+            return new java.net.URL(new global::System.Uri(path).AbsoluteUri);
+        }
+
+        private static string resourceFolder(Assembly assembly)
+        {
+            string dir = global::System.IO.Path.Combine(global::System.IO.Path.GetTempPath(), "java-resources", assembly.GetName().Name + "-" + assembly.ManifestModule.ModuleVersionId);
+            lock (cache)
+            {
+                if (!global::System.IO.Directory.Exists(dir))
+                {
+                    foreach (string res in assembly.GetManifestResourceNames())
+                    {
+                        string file = global::System.IO.Path.Combine(dir, res);
+                        global::System.IO.Directory.CreateDirectory(global::System.IO.Path.GetDirectoryName(file));
+                        using (var input = assembly.GetManifestResourceStream(res))
+                        using (var output = global::System.IO.File.Create(file))
+                            input.CopyTo(output);
+                    }
+                    global::System.IO.Directory.CreateDirectory(dir);
+                }
+            }
+            return dir;
+        }
+
         public ClassLoader getClassLoader() { return new ClassLoader(type.Assembly); }
 
         public Package getPackage() { return new Package(type.Namespace); }

@@ -8,6 +8,8 @@ namespace java.lang
     {
         public static string newhelper(byte[] bytes) { return Encoding.UTF8.GetString(bytes); }
 
+        public static string newhelper(byte[] bytes, java.nio.charset.Charset charset) { return charset.encoding.GetString(bytes); }
+
         public static string valueOf(object o) { return o == null ? "null" : Object.instancehelper_toString(o); }
 
         // Java's Formatter conversions the callers use: %s, %d (with flags and width), %n and %%.
@@ -93,5 +95,9 @@ namespace java.lang
         }
 
         public static byte[] instancehelper_getBytes(string s) { return Encoding.UTF8.GetBytes(s); }
+
+        public static byte[] instancehelper_getBytes(string s, java.nio.charset.Charset charset) { return charset.encoding.GetBytes(s); }
+
+        public static byte[] instancehelper_getBytes(string s, string charsetName) { return java.nio.charset.Charset.forName(charsetName).encoding.GetBytes(s); }
     }
 }

@@ -1,10 +1,12 @@
-// Stand-in for java.lang.System: system properties in a dictionary seeded from the .NET environment, the clock.
+// Stand-in for java.lang.System: standard output, system properties in a dictionary seeded from the .NET environment, the clock.
 using global::System.Collections.Concurrent;
 
 namespace java.lang
 {
     public static class System
     {
+        public static readonly java.io.PrintStream @out = new java.io.PrintStream(global::System.Console.OpenStandardOutput());
+
         private static readonly ConcurrentDictionary<string, string> properties = new ConcurrentDictionary<string, string>
         {
             ["java.io.tmpdir"] = global::System.IO.Path.GetTempPath(),
