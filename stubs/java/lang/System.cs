@@ -10,18 +10,18 @@ namespace java.lang
         private static readonly ConcurrentDictionary<string, string> properties = new ConcurrentDictionary<string, string>
         {
             ["java.io.tmpdir"] = global::System.IO.Path.GetTempPath(),
-            ["user.home"] = global::System.Environment.GetFolderPath(global::System.Environment.SpecialFolder.UserProfile),
-            ["user.dir"] = global::System.Environment.CurrentDirectory,
-            ["user.name"] = global::System.Environment.UserName,
-            ["os.name"] = global::System.Environment.OSVersion.Platform.ToString(),
-            ["file.separator"] = global::System.IO.Path.DirectorySeparatorChar.ToString(),
-            ["line.separator"] = global::System.Environment.NewLine,
+            ["os.name"] = global::System.Environment.OSVersion.Platform == global::System.PlatformID.Win32NT ? "Windows" : "Linux",
         };
 
         public static string getProperty(string key)
         {
             string value;
             return properties.TryGetValue(key, out value) ? value : null;
+        }
+
+        public static string getProperty(string key, string def)
+        {
+            return getProperty(key) ?? def;
         }
 
         public static string setProperty(string key, string value)
