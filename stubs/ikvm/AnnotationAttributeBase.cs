@@ -15,28 +15,7 @@ namespace ikvm.@internal
         protected void setDefinition(object[] def)
         {
             for (int i = 2; i + 1 < def.Length; i += 2)
-                values[(string)def[i]] = Decode(def[i + 1]);
-        }
-
-        // Nested values: { 'e', "Ltype;", "NAME" } an enum constant, { 'c', "Ltype;" } a class, { '[', v1, v2, ... } an array, { '@', ... } an annotation.
-        private static object Decode(object v)
-        {
-            if (!(v is object[] a) || a.Length == 0 || !(a[0] is byte tag))
-                return v;
-            switch ((char)tag)
-            {
-                case 'e':
-                    return java.lang.Enum.valueOf(java.lang.Class.forDescriptor((string)a[1]), (string)a[2]);
-                case 'c':
-                    return java.lang.Class.forDescriptor((string)a[1]);
-                case '[':
-                    var items = new object[a.Length - 1];
-                    for (int i = 1; i < a.Length; i++)
-                        items[i - 1] = Decode(a[i]);
-                    return items;
-                default:
-                    return v;
-            }
+                values[(string)def[i]] = def[i + 1];
         }
 
         protected object getValue(string name)

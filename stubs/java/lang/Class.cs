@@ -24,17 +24,6 @@ namespace java.lang
             return t;
         }
 
-        // A class from a field descriptor such as "Ljava/lang/String;" (an assembly name may follow a comma).
-        internal static Class forDescriptor(string descriptor)
-        {
-            string name = descriptor.Substring(1, descriptor.Length - 2);
-            int comma = name.IndexOf(',');
-            if (comma >= 0)
-                name = name.Substring(0, comma);
-            name = name.Replace('/', '.');
-            return name == "java.lang.String" ? typeof(string) : name == "java.lang.Object" ? typeof(object) : forName(name);
-        }
-
         public string getName() { return type.FullName.Replace('+', '$'); }
 
         public string getSimpleName() { return type.Name; }

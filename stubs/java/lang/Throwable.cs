@@ -8,7 +8,8 @@ namespace java.lang
         public Throwable() { }
         public Throwable(string message) : base(message) { }
         public Throwable(string message, global::System.Exception cause) : base(message, cause) { }
-        public Throwable(global::System.Exception cause) : base(cause?.ToString(), cause) { }
+        // Java takes the cause's toString() (class name and message) as the message.
+        public Throwable(global::System.Exception cause) : base(cause == null ? null : cause is Throwable t ? t.toString() : cause.GetType().FullName + ": " + cause.Message, cause) { }
         protected Throwable(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
         public virtual string getMessage() { return base.Message; }
