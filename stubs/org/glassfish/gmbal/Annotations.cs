@@ -33,15 +33,11 @@ namespace org.glassfish.gmbal
         string[] value();
     }
 
-    // A Java enum: the connector reads only its ordinal.
-    public sealed class Impact : java.lang.Object
+    // A Java enum; the connector names no constant.
+    public sealed class Impact : java.lang.Enum
     {
         public enum __Enum { }
 
-        private readonly int ordinalValue;
-
-        private Impact(int ordinal) { ordinalValue = ordinal; }
-
-        public int ordinal() { return ordinalValue; }
+        private Impact(string name, int ordinal) : base(name, ordinal) { }
     }
 }

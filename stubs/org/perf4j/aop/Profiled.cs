@@ -1,7 +1,7 @@
 // Stand-in for perf4j's @Profiled annotation: the interface the timing aspect reads and the attribute woven methods carry.
 namespace org.perf4j.aop
 {
-    public interface Profiled
+    public interface Profiled : java.lang.annotation.Annotation
     {
         string tag();
         string logger();

@@ -7,15 +7,11 @@ namespace org.glassfish.external.arc
         string description();
     }
 
-    // A Java enum: the connector reads only its ordinal.
-    public sealed class Stability : java.lang.Object
+    // A Java enum; the connector names no constant.
+    public sealed class Stability : java.lang.Enum
     {
         public enum __Enum { }
 
-        private readonly int ordinalValue;
-
-        private Stability(int ordinal) { ordinalValue = ordinal; }
-
-        public int ordinal() { return ordinalValue; }
+        private Stability(string name, int ordinal) : base(name, ordinal) { }
     }
 }
