@@ -8,6 +8,7 @@ using be.business.connector.core.utils;
 using be.business.connector.mycarenet.domain;
 using be.business.connector.mycarenet.services;
 using be.belvilio.draratro.insurability.protocol.v2;
+using org.perf4j.aop;
 
 namespace be.business.connector.mycarenet
 {
