@@ -1,0 +1,21 @@
+// Stand-in for the platform's common message bases (commons protocol v1).
+using System.Runtime.Serialization;
+
+namespace be.belvilio.draratro.commons.protocol.v1
+{
+    public class RequestType : java.lang.Object
+    {
+        public RequestType() { }
+        protected RequestType(SerializationInfo info, StreamingContext context) { }
+    }
+
+    public class ResponseType : java.lang.Object
+    {
+        public ResponseType() { }
+        protected ResponseType(SerializationInfo info, StreamingContext context) { }
+    }
+
+    public class ObjectFactory : java.lang.Object
+    {
+    }
+}
