@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using com.sun.xml.@internal.bind;
 using ikvm.@internal;
 using IKVM.Attributes;
 using java.io;
@@ -8,7 +7,6 @@ using java.util;
 using javax.xml.bind;
 using javax.xml.bind.annotation;
 using javax.xml.datatype;
-using javax.xml.validation;
 using javax.xml.xpath;
 using org.w3c.dom;
 using org.xml.sax;
