@@ -18,8 +18,6 @@ namespace be.draratro.technicalconnector.config
 
         public string getProperty(string key) { return (string)properties.getProperty(key); }
 
-        public string getProperty(string key, string defaultValue) { return getProperty(key) ?? defaultValue; }
-
         public void setProperty(string key, string value)
         {
             if (value == null)
