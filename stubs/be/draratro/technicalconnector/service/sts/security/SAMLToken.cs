@@ -15,6 +15,6 @@ namespace be.draratro.technicalconnector.service.sts.security
     // A certificate with its private key; it signs the messages sent under a session.
     public abstract class Credential : java.lang.Object
     {
-        public abstract X509Certificate2 getCertificate2();
+        internal abstract X509Certificate2 getCertificate2();
     }
 }

@@ -44,7 +44,7 @@ namespace be.draratro.technicalconnector.service.sts.security.impl
             {
                 entries.Import(path, password, X509KeyStorageFlags.Exportable);
             }
-            catch (CryptographicException e)
+            catch (CryptographicException)
             {
                 throw new TechnicalConnectorException("could not open keystore", new TechnicalConnectorException("error.keystore.password", "wrong password for keystore (path=" + path + ")"));
             }
@@ -61,7 +61,7 @@ namespace be.draratro.technicalconnector.service.sts.security.impl
             }
         }
 
-        public override X509Certificate2 getCertificate2() { return certificate; }
+        internal override X509Certificate2 getCertificate2() { return certificate; }
     }
 
     // Keystore names in the configuration may be relative to KEYSTORE_DIR.
