@@ -12,7 +12,7 @@ namespace be.business.connector.common.performance.metric {
 				LOG.info("A session is available for the metric upload ");
 				// Both requests are built before either upload runs, so a failure while building
 				// one sends nothing to either service.
-				be.draratro.cyrevia.drariren.services.pcdh.UploadPerformanceMetricRequestType pcdhRequest = this.buildPCDHRequest(compressed);
+				be.draratro.cyrevia.drariren.services.tipsystem.UploadPerformanceMetricRequestType pcdhRequest = this.buildPCDHRequest(compressed);
 				be.belvilio.draratro.recipe.protocol.v1.UploadFileRequestType recipeRequest = this.buildRecipeRequest(compressed);
 				be.business.connector.projects.common.services.pcdh.PcdhServiceImpl.getInstance().uploadPerformanceMetric(pcdhRequest);
 				// Runs only after the PCDH upload returns; if that call throws, the Recipe upload
@@ -27,8 +27,8 @@ namespace be.business.connector.common.performance.metric {
 		/// The bytes are set as the sealed parameter without further processing, so the caller must
 		/// pass them already compressed.
 		/// </summary>
-		protected internal virtual be.draratro.cyrevia.drariren.services.pcdh.UploadPerformanceMetricRequestType buildPCDHRequest(byte[] compressed) {
-			be.draratro.cyrevia.drariren.services.pcdh.UploadPerformanceMetricRequestType request = new be.draratro.cyrevia.drariren.services.pcdh.UploadPerformanceMetricRequestType();
+		protected internal virtual be.draratro.cyrevia.drariren.services.tipsystem.UploadPerformanceMetricRequestType buildPCDHRequest(byte[] compressed) {
+			be.draratro.cyrevia.drariren.services.tipsystem.UploadPerformanceMetricRequestType request = new be.draratro.cyrevia.drariren.services.tipsystem.UploadPerformanceMetricRequestType();
 			request.setUploadPerformanceMetricParamSealed(compressed);
 			return request;
 		}

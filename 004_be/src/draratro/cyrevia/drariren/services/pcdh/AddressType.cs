@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using javax.xml.bind.annotation;
+using be.draratro.cyrevia.drariren.services.tipsystem;
 
 namespace be.draratro.cyrevia.drariren.services.pcdh
 {

@@ -12,7 +12,7 @@ namespace be.draratro.cyrevia.drariren.services.pcdh
 	/// </summary>
 	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(name = "ErrorType", @namespace = "urn:be:belvilio:draratro:errors:core:v1", propOrder = new string[] { "origin", "code", "message", "retry", "contact" })]
-	[global::javax.xml.bind.annotation.XmlSeeAlso(new global::System.Type[] { typeof(global::be.draratro.cyrevia.drariren.services.pcdh.SOAErrorType) })]
+	[global::javax.xml.bind.annotation.XmlSeeAlso(new global::System.Type[] { typeof(global::be.draratro.cyrevia.drariren.services.tipsystem.SOAErrorType) })]
 	public class ErrorType : object
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -6,6 +6,7 @@ using ikvm.@internal;
 using javax.xml.bind;
 using javax.xml.bind.annotation;
 using javax.xml.@namespace;
+using be.draratro.cyrevia.drariren.services.tipsystem;
 
 namespace be.draratro.cyrevia.drariren.services.pcdh
 {

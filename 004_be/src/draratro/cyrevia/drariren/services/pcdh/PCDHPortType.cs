@@ -5,6 +5,7 @@ using javax.jws.soap;
 using javax.xml.bind.annotation;
 using IKVM.Attributes;
 using IKVM.Runtime;
+using be.draratro.cyrevia.drariren.services.tipsystem;
 
 namespace be.draratro.cyrevia.drariren.services.pcdh
 {

@@ -12,7 +12,7 @@ namespace be.draratro.cyrevia.drariren.services.pcdh
 
         // Required. Subtypes add StatusType after it, so both appear in a response.
         [global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "Status", "required", true })]
-        protected internal global::be.draratro.cyrevia.drariren.services.pcdh.StatusType status;
+        protected internal global::be.draratro.cyrevia.drariren.services.tipsystem.StatusType status;
         // Written as an Id attribute, not an element, so it is not part of propOrder and may be
         // null.
         [global::javax.xml.bind.annotation.XmlAttributeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "Id" })]
@@ -25,12 +25,12 @@ namespace be.draratro.cyrevia.drariren.services.pcdh
         }
 
         // Null if the response had no Status element, though the schema requires one.
-        public virtual global::be.draratro.cyrevia.drariren.services.pcdh.StatusType getStatus()
+        public virtual global::be.draratro.cyrevia.drariren.services.tipsystem.StatusType getStatus()
         {
             return status;
         }
 
-        public virtual void setStatus(global::be.draratro.cyrevia.drariren.services.pcdh.StatusType st)
+        public virtual void setStatus(global::be.draratro.cyrevia.drariren.services.tipsystem.StatusType st)
         {
             status = st;
         }

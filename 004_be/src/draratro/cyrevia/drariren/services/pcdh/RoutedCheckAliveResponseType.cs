@@ -15,7 +15,7 @@ namespace be.draratro.cyrevia.drariren.services.pcdh
 
         // A separate required StatusTypeType element, not the same as the inherited status.
         [global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "StatusType", "required", true })]
-        protected internal global::be.draratro.cyrevia.drariren.services.pcdh.StatusTypeType statusType;
+        protected internal global::be.draratro.cyrevia.drariren.services.tipsystem.StatusTypeType statusType;
         // Optional; null when the reply carries no routing data.
         [global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "RoutingParameters" })]
         protected internal global::be.draratro.cyrevia.drariren.services.pcdh.RoutingParametersType routingParameters;
@@ -30,12 +30,12 @@ namespace be.draratro.cyrevia.drariren.services.pcdh
         }
 
         // Null only if the required element was missing.
-        public virtual global::be.draratro.cyrevia.drariren.services.pcdh.StatusTypeType getStatusType()
+        public virtual global::be.draratro.cyrevia.drariren.services.tipsystem.StatusTypeType getStatusType()
         {
             return statusType;
         }
 
-        public virtual void setStatusType(global::be.draratro.cyrevia.drariren.services.pcdh.StatusTypeType stt)
+        public virtual void setStatusType(global::be.draratro.cyrevia.drariren.services.tipsystem.StatusTypeType stt)
         {
             statusType = stt;
         }

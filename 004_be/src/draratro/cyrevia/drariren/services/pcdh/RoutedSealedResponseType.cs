@@ -14,7 +14,7 @@ namespace be.draratro.cyrevia.drariren.services.pcdh
 
         // Required, and separate from the inherited Status element.
         [global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "StatusType", "required", true })]
-        protected internal global::be.draratro.cyrevia.drariren.services.pcdh.StatusTypeType statusType;
+        protected internal global::be.draratro.cyrevia.drariren.services.tipsystem.StatusTypeType statusType;
         // Optional; it may be null in a valid reply.
         [global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "RoutingParameters" })]
         protected internal global::be.draratro.cyrevia.drariren.services.pcdh.RoutingParametersType routingParameters;
@@ -28,12 +28,12 @@ namespace be.draratro.cyrevia.drariren.services.pcdh
         {
         }
 
-        public virtual global::be.draratro.cyrevia.drariren.services.pcdh.StatusTypeType getStatusType()
+        public virtual global::be.draratro.cyrevia.drariren.services.tipsystem.StatusTypeType getStatusType()
         {
             return statusType;
         }
 
-        public virtual void setStatusType(global::be.draratro.cyrevia.drariren.services.pcdh.StatusTypeType stt)
+        public virtual void setStatusType(global::be.draratro.cyrevia.drariren.services.tipsystem.StatusTypeType stt)
         {
             statusType = stt;
         }

@@ -14,7 +14,7 @@ namespace be.draratro.cyrevia.drariren.services.pcdh
 
         // Required, and distinct from the inherited Status.
         [global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "StatusType", "required", true })]
-        protected internal global::be.draratro.cyrevia.drariren.services.pcdh.StatusTypeType statusType;
+        protected internal global::be.draratro.cyrevia.drariren.services.tipsystem.StatusTypeType statusType;
         // Required sealed bytes, base64-encoded on the wire.
         [global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SingleMessageSealed", "required", true })]
         protected internal byte[] singleMessageSealed;
@@ -25,12 +25,12 @@ namespace be.draratro.cyrevia.drariren.services.pcdh
         {
         }
 
-        public virtual global::be.draratro.cyrevia.drariren.services.pcdh.StatusTypeType getStatusType()
+        public virtual global::be.draratro.cyrevia.drariren.services.tipsystem.StatusTypeType getStatusType()
         {
             return statusType;
         }
 
-        public virtual void setStatusType(global::be.draratro.cyrevia.drariren.services.pcdh.StatusTypeType stt)
+        public virtual void setStatusType(global::be.draratro.cyrevia.drariren.services.tipsystem.StatusTypeType stt)
         {
             statusType = stt;
         }

@@ -1,6 +1,7 @@
 using IKVM.Attributes;
 using be.business.connector.core.exceptions;
 using be.draratro.cyrevia.drariren.services.pcdh;
+using UploadPerformanceMetricRequestType = be.draratro.cyrevia.drariren.services.tipsystem.UploadPerformanceMetricRequestType;
 
 namespace be.business.connector.projects.common.services.pcdh
 {

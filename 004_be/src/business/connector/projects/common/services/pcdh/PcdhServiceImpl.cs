@@ -132,13 +132,13 @@ namespace be.business.connector.projects.common.services.pcdh
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "be.business.connector.core.exceptions.IntegrationModuleException" })]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 18, 102, 136 })]
-        public virtual global::be.draratro.cyrevia.drariren.services.pcdh.ResponseType uploadPerformanceMetric(global::be.draratro.cyrevia.drariren.services.pcdh.UploadPerformanceMetricRequestType uploadPerformanceMetricRequestType)
+        public virtual global::be.draratro.cyrevia.drariren.services.pcdh.ResponseType uploadPerformanceMetric(global::be.draratro.cyrevia.drariren.services.tipsystem.UploadPerformanceMetricRequestType uploadPerformanceMetricRequestType)
         {
             global::be.draratro.cyrevia.drariren.services.pcdh.ObjectFactory objectFactory = new global::be.draratro.cyrevia.drariren.services.pcdh.ObjectFactory();
             // The element wraps the metric request type, so the request class given to the caller
             // below must name that same type.
             global::javax.xml.bind.JAXBElement jaxbElement = objectFactory.createUploadPerformanceMetricRequest(uploadPerformanceMetricRequestType);
-            return (global::be.draratro.cyrevia.drariren.services.pcdh.ResponseType)global::be.business.connector.core.services.GenericWebserviceCaller.callGenericWebservice(jaxbElement, global::ikvm.@internal.ClassLiteral<global::be.draratro.cyrevia.drariren.services.pcdh.UploadPerformanceMetricRequestType>.Value, global::ikvm.@internal.ClassLiteral<global::be.draratro.cyrevia.drariren.services.pcdh.SealedResponseType>.Value, global::be.business.connector.projects.common.utils.EndpointResolver.getEndpointUrlString(global::be.business.connector.projects.common.services.pcdh.PcdhServiceImpl.ENDPOINT_NAME), global::java.lang.Object.instancehelper_getClass(this).getName(), true, true, false, false);
+            return (global::be.draratro.cyrevia.drariren.services.pcdh.ResponseType)global::be.business.connector.core.services.GenericWebserviceCaller.callGenericWebservice(jaxbElement, global::ikvm.@internal.ClassLiteral<global::be.draratro.cyrevia.drariren.services.tipsystem.UploadPerformanceMetricRequestType>.Value, global::ikvm.@internal.ClassLiteral<global::be.draratro.cyrevia.drariren.services.pcdh.SealedResponseType>.Value, global::be.business.connector.projects.common.utils.EndpointResolver.getEndpointUrlString(global::be.business.connector.projects.common.services.pcdh.PcdhServiceImpl.ENDPOINT_NAME), global::java.lang.Object.instancehelper_getClass(this).getName(), true, true, false, false);
         }
 
         /// <summary>

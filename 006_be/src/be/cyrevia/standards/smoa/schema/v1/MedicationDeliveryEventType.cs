@@ -28,7 +28,7 @@ namespace be.cyrevia.standards.smoa.schema.v1
 		[global::IKVM.Attributes.Signature("Ljavax/xml/bind/JAXBElement<+Lbe/cyrevia/standards/smoa/schema/model/v1/AbstractPharmacyType;>;")]
 		protected internal javax.xml.bind.JAXBElement abstractPharmacy;
 		// Optional; it stays null when absent, and nothing here creates a default value.
-		protected internal global::be.cyrevia.standards.smoa.schema.model.v1.DeliveriesType deliveries;
+		protected internal global::be.cyrevia.standards.smoa.schema.v1.DeliveriesType deliveries;
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(45)]
@@ -48,12 +48,12 @@ namespace be.cyrevia.standards.smoa.schema.v1
 			abstractPharmacy = value;
 		}
 
-		public virtual global::be.cyrevia.standards.smoa.schema.model.v1.DeliveriesType getDeliveries()
+		public virtual global::be.cyrevia.standards.smoa.schema.v1.DeliveriesType getDeliveries()
 		{
 			return deliveries;
 		}
 
-		public virtual void setDeliveries(global::be.cyrevia.standards.smoa.schema.model.v1.DeliveriesType value)
+		public virtual void setDeliveries(global::be.cyrevia.standards.smoa.schema.v1.DeliveriesType value)
 		{
 			deliveries = value;
 		}
