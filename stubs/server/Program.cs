@@ -9,7 +9,7 @@ namespace StandInServer
 {
     public static class Program
     {
-        public const int DefaultPort = 8089;
+        private const int DefaultPort = 8089;
 
         // stubs/server: the settings, the keystores (keys/) and the starting data, three levels above bin/<configuration>/net48.
         public static readonly string Home = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", ".."));
