@@ -21,8 +21,6 @@ namespace java.lang
 
         public StringBuilder append(bool b) { sb.Append(b ? "true" : "false"); return this; }
 
-        public int length() { return sb.Length; }
-
         public override string toString() { return sb.ToString(); }
     }
 

@@ -10,8 +10,6 @@ namespace java.lang
 
         public static Thread currentThread() { return current ?? (current = new Thread()); }
 
-        public ClassLoader getContextClassLoader() { return contextClassLoader; }
-
         public void setContextClassLoader(ClassLoader loader) { contextClassLoader = loader; }
     }
 }
