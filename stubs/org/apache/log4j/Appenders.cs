@@ -15,13 +15,10 @@ namespace org.apache.log4j
     public class WriterAppender : java.lang.Object, Appender, OptionHandler
     {
         protected Layout layout = new PatternLayout();
-        protected Level threshold;
         protected bool closed;
         protected TextWriter qw;
 
         public void setLayout(Layout layout) { this.layout = layout; }
-
-        public void setThreshold(Level threshold) { this.threshold = threshold; }
 
         public virtual void activateOptions() { }
 
@@ -29,7 +26,7 @@ namespace org.apache.log4j
         {
             lock (this)
             {
-                if (closed || qw == null || (threshold != null && @event.level.toInt() < threshold.toInt())) return;
+                if (closed || qw == null) return;
                 qw.Write(layout.format(@event));
                 if (@event.throwable != null) qw.WriteLine(@event.throwable);
             }

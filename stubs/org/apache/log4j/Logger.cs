@@ -36,35 +36,29 @@ namespace org.apache.log4j
 
         internal Category(string name) { this.name = name; }
 
-        public string getName() { return name; }
-
         public void addAppender(Appender appender) { lock (appenders) appenders.Add(appender); }
 
-        public Level getEffectiveLevel()
+        private Level getEffectiveLevel()
         {
             for (Category c = this; c != null; c = LogManager.parentOf(c))
                 if (c.level != null) return c.level;
             return Level.DEBUG;
         }
 
-        public bool isEnabledFor(Level l) { return l.toInt() >= getEffectiveLevel().toInt(); }
+        private bool isEnabledFor(Level l) { return l.toInt() >= getEffectiveLevel().toInt(); }
 
         public bool isDebugEnabled() { return isEnabledFor(Level.DEBUG); }
-
-        public bool isInfoEnabled() { return isEnabledFor(Level.INFO); }
 
         public void debug(object message) { log(Level.DEBUG, message, null); }
         public void debug(object message, global::System.Exception t) { log(Level.DEBUG, message, t); }
         public void info(object message) { log(Level.INFO, message, null); }
-        public void info(object message, global::System.Exception t) { log(Level.INFO, message, t); }
         public void warn(object message) { log(Level.WARN, message, null); }
         public void warn(object message, global::System.Exception t) { log(Level.WARN, message, t); }
         public void error(object message) { log(Level.ERROR, message, null); }
         public void error(object message, global::System.Exception t) { log(Level.ERROR, message, t); }
         public void fatal(object message) { log(Level.FATAL, message, null); }
-        public void fatal(object message, global::System.Exception t) { log(Level.FATAL, message, t); }
 
-        public void log(Level l, object message, global::System.Exception t)
+        private void log(Level l, object message, global::System.Exception t)
         {
             if (!isEnabledFor(l)) return;
             LoggingEvent e = new LoggingEvent(name, l, message, t);
@@ -86,8 +80,6 @@ namespace org.apache.log4j
         public static Logger getLogger(string name) { return LogManager.getLogger(name); }
 
         public static Logger getLogger(java.lang.Class c) { return LogManager.getLogger(c.getName()); }
-
-        public static Logger getRootLogger() { return LogManager.getRootLogger(); }
     }
 
     public class LogManager : java.lang.Object

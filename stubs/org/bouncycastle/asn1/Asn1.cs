@@ -13,10 +13,6 @@ namespace org.bouncycastle.asn1
         public string getId() { return id; }
 
         public override string toString() { return id; }
-
-        public override bool equals(object o) { return o is ASN1ObjectIdentifier other && other.id == id; }
-
-        public override int hashCode() { return id.GetHashCode(); }
     }
 
     // One DER element: its tag, its whole encoding, its contents and, when constructed, its parts.

@@ -65,7 +65,7 @@ namespace org.apache.log4j.extras
             }
             Type type = setter.GetParameters()[0].ParameterType;
             if (value is string s)
-                value = type == typeof(bool) ? bool.Parse(s) : type == typeof(int) ? int.Parse(s) : type == typeof(long) ? long.Parse(s) : type == typeof(Level) ? Level.toLevel(s, null) : (object)s;
+                value = type == typeof(bool) ? bool.Parse(s) : type == typeof(int) ? int.Parse(s) : (object)s;
             setter.Invoke(o, new[] { value });
         }
     }

@@ -17,27 +17,14 @@ namespace org.apache.log4j.rolling
 
     public interface RolloverDescription
     {
-        string getActiveFileName();
-        bool getAppend();
         Action getSynchronous();
     }
 
     public sealed class RolloverDescriptionImpl : java.lang.Object, RolloverDescription
     {
-        private readonly string activeFileName;
-        private readonly bool append;
         private readonly Action synchronous;
 
-        public RolloverDescriptionImpl(string activeFileName, bool append, Action synchronous)
-        {
-            this.activeFileName = activeFileName;
-            this.append = append;
-            this.synchronous = synchronous;
-        }
-
-        public string getActiveFileName() { return activeFileName; }
-
-        public bool getAppend() { return append; }
+        public RolloverDescriptionImpl(Action synchronous) { this.synchronous = synchronous; }
 
         public Action getSynchronous() { return synchronous; }
     }
@@ -58,20 +45,17 @@ namespace org.apache.log4j.rolling
 
         public void activateOptions() { lastFileName = fileName(); }
 
-        // The active file is the ActiveFileName option, else the pattern's file for now.
-        public RolloverDescription initialize(string currentActiveFile, bool append)
-        {
-            return new RolloverDescriptionImpl(activeFileName ?? currentActiveFile ?? lastFileName, append, null);
-        }
+        public RolloverDescription initialize(string currentActiveFile, bool append) { return new RolloverDescriptionImpl(null); }
 
+        // When the date has moved on, a fixed active file is renamed to the finished period's name;
+        // without one, logging simply goes on in the new period's file.
         public RolloverDescription rollover(string currentActiveFile)
         {
             string next = fileName();
             if (next == lastFileName) return null;
             string finished = lastFileName;
             lastFileName = next;
-            if (activeFileName == null) return new RolloverDescriptionImpl(next, true, null);
-            return new RolloverDescriptionImpl(activeFileName, false, new FileRenameAction(new java.io.File(activeFileName), new java.io.File(finished), false));
+            return new RolloverDescriptionImpl(activeFileName == null ? null : new FileRenameAction(new java.io.File(activeFileName), new java.io.File(finished), false));
         }
 
         public bool isTriggeringEvent(Appender appender, LoggingEvent @event, string filename, long fileLength) { return fileName() != lastFileName; }
