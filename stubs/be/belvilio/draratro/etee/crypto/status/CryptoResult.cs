@@ -8,13 +8,13 @@ namespace be.belvilio.draratro.etee.crypto.status
         private readonly java.util.List warnings = new java.util.ArrayList();
         private readonly NotificationFatal fatal;
 
-        public CryptoResult(object data, java.util.List errors)
+        internal CryptoResult(object data, java.util.List errors)
         {
             this.data = data;
             this.errors = errors;
         }
 
-        public CryptoResult(NotificationFatal fatal) { this.fatal = fatal; }
+        internal CryptoResult(NotificationFatal fatal) { this.fatal = fatal; }
 
         public object getData()
         {
@@ -66,7 +66,7 @@ namespace be.belvilio.draratro.etee.crypto.status
     {
         private readonly string errorMessage;
 
-        public NotificationFatal(string errorMessage) { this.errorMessage = errorMessage; }
+        internal NotificationFatal(string errorMessage) { this.errorMessage = errorMessage; }
 
         public string getErrorMessage() { return errorMessage; }
 
