@@ -6,7 +6,7 @@ namespace be.belvilio.draratro.recipe.protocol.v3;
 /// leave those elements unknown to JAXB.
 /// </summary>
 [javax.jws.WebService(targetNamespace = "urn:be:belvilio:draratro:recipe:protocol:v3", name = "RecipeExecutorPortType")]
-[javax.xml.bind.annotation.XmlSeeAlso(new global::System.Type[] { typeof(be.belvilio.draratro.recipe.core.v2.ObjectFactory), typeof(be.belvilio.draratro.commons.core.v1.ObjectFactory), typeof(org.w3._2000._09.xmldsig.ObjectFactory), typeof(be.belvilio.draratro.commons.protocol.v1.ObjectFactory), typeof(org.w3._2001._04.xmlenc.ObjectFactory), typeof(be.belvilio.draratro.insurability.protocol.v2.ObjectFactory), typeof(oasis.names.tc.saml._2_0.assertion.ObjectFactory), typeof(be.belvilio.draratro.recipe.protocol.v3.ObjectFactory), typeof(be.belvilio.draratro.insurability.core.v2.ObjectFactory) })]
+[javax.xml.bind.annotation.XmlSeeAlso(new global::System.Type[] { typeof(be.belvilio.draratro.recipe.core.v2.ObjectFactory), typeof(be.belvilio.draratro.commons.core.v1.ObjectFactory), typeof(org.w3._2000._09.xmldsig_.ObjectFactory), typeof(be.belvilio.draratro.commons.protocol.v1.ObjectFactory), typeof(org.w3._2001._04.xmlenc_.ObjectFactory), typeof(be.belvilio.draratro.insurability.protocol.v2.ObjectFactory), typeof(oasis.names.tc.saml._2_0.assertion.ObjectFactory), typeof(be.belvilio.draratro.recipe.protocol.v3.ObjectFactory), typeof(be.belvilio.draratro.insurability.core.v2.ObjectFactory) })]
 [global::javax.jws.soap.SOAPBinding(parameterStyle = global::javax.jws.soap.SOAPBinding.ParameterStyle.BARE)]
 public interface RecipeExecutorPortType
 {

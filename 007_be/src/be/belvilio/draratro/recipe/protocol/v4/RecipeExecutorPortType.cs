@@ -16,10 +16,10 @@ namespace be.belvilio.draratro.recipe.protocol.v4
     typeof(be.belvilio.draratro.recipe.core.v2.ObjectFactory),
     typeof(be.belvilio.draratro.commons.core.v1.ObjectFactory),
     typeof(be.belvilio.draratro.commons.core.v2.ObjectFactory),
-    typeof(org.w3._2000._09.xmldsig.ObjectFactory),
+    typeof(org.w3._2000._09.xmldsig_.ObjectFactory),
     typeof(be.belvilio.draratro.commons.protocol.v1.ObjectFactory),
     typeof(be.belvilio.draratro.recipe.protocol.v4.ObjectFactory),
-    typeof(org.w3._2001._04.xmlenc.ObjectFactory),
+    typeof(org.w3._2001._04.xmlenc_.ObjectFactory),
     typeof(be.belvilio.draratro.insurability.protocol.v2.ObjectFactory),
     typeof(oasis.names.tc.saml._2_0.assertion.ObjectFactory),
     typeof(be.belvilio.draratro.insurability.core.v2.ObjectFactory)})]
