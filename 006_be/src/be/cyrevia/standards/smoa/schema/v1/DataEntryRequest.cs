@@ -1,0 +1,11 @@
+namespace be.cyrevia.standards.smoa.schema.v1
+{
+	/// <summary>
+	/// Data entry as sent; all its elements come from AbstractDataEntry.
+	/// </summary>
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name = "DataEntryRequest")]
+	public class DataEntryRequest : global::be.cyrevia.standards.smoa.schema.v1.AbstractDataEntry
+	{
+	}
+}
