@@ -22,6 +22,8 @@ identity() {
 }
 
 identity keys/pharmacy_20000001_20260101-000000.p12 "/CN=Local test pharmacy/OU=NIHII-PHARMACY=20000001"
+# The pharmacist's own keystore, for fallback sessions (found by the SSIN in its name).
+identity keys/pharmacist_85010100115.p12 "/CN=Local test pharmacist/serialNumber=85010100115"
 identity keys/server/kgss.p12 "/CN=Local key server/OU=CBE=0000000196"
 identity keys/server/recipe.p12 "/CN=Local prescription server/OU=CBE=0000000295"
 identity keys/server/tipsystem.p12 "/CN=Local TIP system/OU=CBE=0000000394"
