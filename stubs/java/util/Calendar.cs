@@ -68,6 +68,8 @@ namespace java.util
             setLocal(t);
         }
 
+        public virtual bool before(object when) { return when is Calendar c && millis < c.millis; }
+
         public virtual bool after(object when) { return when is Calendar c && millis > c.millis; }
 
         public virtual int compareTo(object other) { return millis.CompareTo(((Calendar)other).millis); }
