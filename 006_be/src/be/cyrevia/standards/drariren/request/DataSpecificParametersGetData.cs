@@ -2,20 +2,11 @@ using javax.xml.bind.annotation;
 namespace be.cyrevia.standards.drariren.request
 {
 	/// <summary>
-<<<<<<< HEAD
-	/// Parameters of a getData request: the date range asked for and whether the pharmacy's own
-	/// data is left out.
-	/// </summary>
-	[XmlType(
-		Name = "dataSpecificParametersGetData",
-		PropOrder = new string[] {"dateRange", "excludeOwnData"}
-=======
 	/// Parameters of a getData request: the period asked for, whether the requestor's own data is left out, and the requestor's local data.
 	/// </summary>
 	[XmlType(
 		Name = "dataSpecificParametersGetData",
 		PropOrder = new string[] {"dateRange", "excludeOwnData", "localData"}
->>>>>>> tippcdh
 	)]
 	[XmlAccessorType(XmlAccessType.FIELD)]
 	public class DataSpecificParametersGetData : java.lang.Object
@@ -24,13 +15,7 @@ namespace be.cyrevia.standards.drariren.request
 
 		protected internal bool excludeOwnData;
 
-<<<<<<< HEAD
-		public DataSpecificParametersGetData()
-		{
-		}
-=======
 		protected internal byte[] localData;
->>>>>>> tippcdh
 
 		public virtual string getDateRange()
 		{
@@ -51,8 +36,6 @@ namespace be.cyrevia.standards.drariren.request
 		{
 			excludeOwnData = value;
 		}
-<<<<<<< HEAD
-=======
 
 		public virtual byte[] getLocalData()
 		{
@@ -63,7 +46,5 @@ namespace be.cyrevia.standards.drariren.request
 		{
 			localData = value;
 		}
-
->>>>>>> tippcdh
 	}
 }

@@ -2,24 +2,15 @@ using javax.xml.bind.annotation;
 namespace be.cyrevia.standards.drariren.request
 {
 	/// <summary>
-<<<<<<< HEAD
-	/// Parameters specific to a getStatus request; it has none besides the common ones.
-	/// </summary>
-	[XmlType(
-		Name = "dataSpecificParametersGetStatus"
-=======
 	/// Parameters of a status-messages request: the session (sGuid) and event (dGuid) the messages belong to.
 	/// </summary>
 	[XmlType(
 		Name = "dataSpecificParametersGetStatus",
 		PropOrder = new string[] {"sGuid", "dGuid"}
->>>>>>> tippcdh
 	)]
 	[XmlAccessorType(XmlAccessType.FIELD)]
 	public class DataSpecificParametersGetStatus : java.lang.Object
 	{
-<<<<<<< HEAD
-=======
 		protected internal string sGuid;
 
 		protected internal string dGuid;
@@ -43,7 +34,5 @@ namespace be.cyrevia.standards.drariren.request
 		{
 			dGuid = value;
 		}
-
->>>>>>> tippcdh
 	}
 }

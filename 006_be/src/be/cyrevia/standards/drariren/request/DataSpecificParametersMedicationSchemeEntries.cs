@@ -2,24 +2,15 @@ using javax.xml.bind.annotation;
 namespace be.cyrevia.standards.drariren.request
 {
 	/// <summary>
-<<<<<<< HEAD
-	/// Parameters specific to a medication-scheme entries request; it has none besides the common ones.
-	/// </summary>
-	[XmlType(
-		Name = "dataSpecificParametersMedicationSchemeEntries"
-=======
 	/// Parameters of a medication-scheme entries request: the patient (subject id) and the scheme version the requestor already has.
 	/// </summary>
 	[XmlType(
 		Name = "dataSpecificParametersMedicationSchemeEntries",
 		PropOrder = new string[] {"subjectId", "version"}
->>>>>>> tippcdh
 	)]
 	[XmlAccessorType(XmlAccessType.FIELD)]
 	public class DataSpecificParametersMedicationSchemeEntries : java.lang.Object
 	{
-<<<<<<< HEAD
-=======
 		protected internal string subjectId;
 
 		protected internal int version;
@@ -43,7 +34,5 @@ namespace be.cyrevia.standards.drariren.request
 		{
 			version = value;
 		}
-
->>>>>>> tippcdh
 	}
 }

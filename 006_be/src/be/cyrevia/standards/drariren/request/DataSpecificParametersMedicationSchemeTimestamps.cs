@@ -2,24 +2,15 @@ using javax.xml.bind.annotation;
 namespace be.cyrevia.standards.drariren.request
 {
 	/// <summary>
-<<<<<<< HEAD
-	/// Parameters specific to a medication-scheme timestamps request; it has none besides the common ones.
-	/// </summary>
-	[XmlType(
-		Name = "dataSpecificParametersMedicationSchemeTimestamps"
-=======
 	/// Parameters of a medication-scheme timestamps request: the patients (subject ids) asked for.
 	/// </summary>
 	[XmlType(
 		Name = "dataSpecificParametersMedicationSchemeTimestamps",
 		PropOrder = new string[] {"subjectId"}
->>>>>>> tippcdh
 	)]
 	[XmlAccessorType(XmlAccessType.FIELD)]
 	public class DataSpecificParametersMedicationSchemeTimestamps : java.lang.Object
 	{
-<<<<<<< HEAD
-=======
 		protected internal java.util.List subjectId;
 
 		// Created on first use; callers add to the list returned.
@@ -31,6 +22,5 @@ namespace be.cyrevia.standards.drariren.request
 			}
 			return subjectId;
 		}
->>>>>>> tippcdh
 	}
 }
