@@ -5,7 +5,6 @@ using System.Text;
 using IKVM.Attributes;
 using ikvm.@internal;
 using ikvm.runtime;
-using java.beans;
 using java.io;
 using java.lang;
 using java.util;

@@ -6,7 +6,6 @@ using be.recipe.services.core;
 using IKVM.Attributes;
 using ikvm.@internal;
 using ikvm.runtime;
-using java.beans;
 using java.io;
 using java.lang;
 using java.util;

@@ -7,7 +7,6 @@ using ikvm.@internal;
 using java.io;
 using java.lang;
 using java.math;
-using java.time;
 using java.util;
 using javax.xml.bind;
 using javax.xml.bind.annotation;
