@@ -4,9 +4,9 @@ namespace java.util.regex
     public sealed class Pattern : java.lang.Object
     {
         // The whole input must match, as in Java.
-        public static bool matches(string regex, string input)
+        public static bool matches(string regex, java.lang.CharSequence input)
         {
-            return global::System.Text.RegularExpressions.Regex.IsMatch(input, "^(?:" + regex + ")\\z");
+            return global::System.Text.RegularExpressions.Regex.IsMatch(input.toString(), "^(?:" + regex + ")\\z");
         }
     }
 }
