@@ -32,7 +32,7 @@ namespace ExecutorTool
 			try
 			{
 				var emptyFolder = new be.belvilio.draratro.standards.kmehr.schema.v1.FolderType();
-				folder = (be.belvilio.draratro.standards.kmehr.schema.v1.FolderType)be.cyrevia.drariren.common.utils.JaxContextCentralizer.getInstance().toObject(emptyFolder.GetType(), be.business.connector.core.utils.IOUtils.toByte(xmlResourceString));
+				folder = (be.belvilio.draratro.standards.kmehr.schema.v1.FolderType)be.cyrevia.drariren.common.utils.JaxContextCentralizer.getInstance().toObject(emptyFolder.GetType(), be.cyrevia.drariren.common.utils.CommonIOUtils.toByte(xmlResourceString));
 			}
 			catch (System.Exception ex)
 			{
@@ -264,11 +264,11 @@ namespace ExecutorTool
 			{
 				btnDrariRenRevoke.Enabled = false;
 				if (rbtRevokePatientConsentYes.Checked)
-					GetTIPSystemModule().revokeData(be.business.connector.core.utils.IOUtils.toByte(txtRevokeSingleMessage.Text), txtRevokeTip.Text, chkRevokeRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.TRUE);
+					GetTIPSystemModule().revokeData(be.cyrevia.drariren.common.utils.CommonIOUtils.toByte(txtRevokeSingleMessage.Text), txtRevokeTip.Text, chkRevokeRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.TRUE);
 				if (rbtRevokePatientConsentNo.Checked)
-					GetTIPSystemModule().revokeData(be.business.connector.core.utils.IOUtils.toByte(txtRevokeSingleMessage.Text), txtRevokeTip.Text, chkRevokeRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.FALSE);
+					GetTIPSystemModule().revokeData(be.cyrevia.drariren.common.utils.CommonIOUtils.toByte(txtRevokeSingleMessage.Text), txtRevokeTip.Text, chkRevokeRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.FALSE);
 				if (rbtRevokePatientConsentUnknown.Checked)
-					GetTIPSystemModule().revokeData(be.business.connector.core.utils.IOUtils.toByte(txtRevokeSingleMessage.Text), txtRevokeTip.Text, chkRevokeRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.NULL);
+					GetTIPSystemModule().revokeData(be.cyrevia.drariren.common.utils.CommonIOUtils.toByte(txtRevokeSingleMessage.Text), txtRevokeTip.Text, chkRevokeRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.NULL);
 				MessageBox.Show("Data has been revoked!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				btnDrariRenRevoke.Enabled = true;
 			}
@@ -321,7 +321,7 @@ namespace ExecutorTool
 				GetPrescriptionDate.Text = result.getCreationDate().getTime().toString();
 				GetPrescriptionPrescriber.Text = result.getPrescriberId();
 				GetPrescriptionPatient.Text = result.getPatientId();
-				GetprescriptionContent.Text = be.business.connector.core.utils.IOUtils.strConvert(result.getPrescription());
+				GetprescriptionContent.Text = be.cyrevia.drariren.common.utils.CommonIOUtils.strConvert(result.getPrescription());
 
 				object format = "yyyy-MM-dd";
 				java.text.SimpleDateFormat formatter = new java.text.SimpleDateFormat((string)format);

@@ -397,7 +397,7 @@ namespace ExecutorTool
 				this.GetPrescriptionDate.Text = result.getCreationDate().getTime().toString();
 				this.GetPrescriptionPrescriber.Text = result.getPrescriberId();
 				this.GetPrescriptionPatient.Text = result.getPatientId();
-				this.GetprescriptionContent.Text = be.business.connector.core.utils.IOUtils.strConvert(result.getPrescription());
+				this.GetprescriptionContent.Text = be.cyrevia.drariren.common.utils.CommonIOUtils.strConvert(result.getPrescription());
 				string pattern = "yyyy-MM-dd";
 				SimpleDateFormat simpleDateFormat = new SimpleDateFormat(pattern);
 				string text = "";

@@ -404,9 +404,9 @@ namespace ExecutorTool
                         listNotificationsResult.Text = richTextBox.Text + "-------------------------------------------------\r\n";
                         listNotificationsResult = this.ListNotificationsResult;
                         richTextBox = listNotificationsResult;
-                        // Each notification's content is converted to text by IOUtils.strConvert
+                        // Each notification's content is converted to text by CommonIOUtils.strConvert
                         // and placed between two dashed separator lines.
-                        listNotificationsResult.Text = richTextBox.Text + ((be.business.connector.core.utils.IOUtils.strConvert(item.getContent()) ) + "\r\n");
+                        listNotificationsResult.Text = richTextBox.Text + ((be.cyrevia.drariren.common.utils.CommonIOUtils.strConvert(item.getContent()) ) + "\r\n");
                         listNotificationsResult = this.ListNotificationsResult;
                         richTextBox = listNotificationsResult;
                         listNotificationsResult.Text = richTextBox.Text + "-------------------------------------------------\r\n";
@@ -566,18 +566,18 @@ namespace ExecutorTool
                 // unchanged.
                 if (this.rbtRegisterPatientConsentYes.Checked)
                 {
-                    // The message text is turned into bytes by IOUtils.toByte before it is sent
+                    // The message text is turned into bytes by CommonIOUtils.toByte before it is sent
                     // with the TIP value.
-                    this.txtRegisterResponse.Text = this.GetTIPSystemModule().registerData(be.business.connector.core.utils.IOUtils.toByte(this.txtRegisterSingleMessage.Text), this.txtRegisterTip.Text,
+                    this.txtRegisterResponse.Text = this.GetTIPSystemModule().registerData(be.cyrevia.drariren.common.utils.CommonIOUtils.toByte(this.txtRegisterSingleMessage.Text), this.txtRegisterTip.Text,
                         this.chkRegisterRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.TRUE);
                 }
                 if (this.rbtRegisterDataPatientConsentNo.Checked)
                 {
-                    this.txtRegisterResponse.Text = this.GetTIPSystemModule().registerData(be.business.connector.core.utils.IOUtils.toByte(this.txtRegisterSingleMessage.Text), this.txtRegisterTip.Text, this.chkRegisterRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.FALSE);
+                    this.txtRegisterResponse.Text = this.GetTIPSystemModule().registerData(be.cyrevia.drariren.common.utils.CommonIOUtils.toByte(this.txtRegisterSingleMessage.Text), this.txtRegisterTip.Text, this.chkRegisterRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.FALSE);
                 }
                 if (this.rbtRegisterDataUnknown.Checked)
                 {
-                    this.txtRegisterResponse.Text = this.GetTIPSystemModule().registerData(be.business.connector.core.utils.IOUtils.toByte(this.txtRegisterSingleMessage.Text), this.txtRegisterTip.Text, this.chkRegisterRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.NULL);
+                    this.txtRegisterResponse.Text = this.GetTIPSystemModule().registerData(be.cyrevia.drariren.common.utils.CommonIOUtils.toByte(this.txtRegisterSingleMessage.Text), this.txtRegisterTip.Text, this.chkRegisterRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.NULL);
                 }
                 this.btnDrariRenRegisterData.Enabled = true;
             }
@@ -652,16 +652,16 @@ namespace ExecutorTool
                 if (this.rbtGetDataTherapeuticalRelationShipYes.Checked)
                 {
                     this.txtGetDataResponse.Text = this.GetPCDHModule().getData(this.txtGetDataPatientIdType.Text, this.txtGetDataPatientId.Text, this.txtGetDataDataType.Text,
-                        this.txtGetDataDateRange.Text, this.chkExcludeOwnData.Checked, be.business.connector.core.utils.IOUtils.toByte(this.txtGetDataLocalData.Text), this.chkGetDataRequestPatientSignature.Checked,
+                        this.txtGetDataDateRange.Text, this.chkExcludeOwnData.Checked, be.cyrevia.drariren.common.utils.CommonIOUtils.toByte(this.txtGetDataLocalData.Text), this.chkGetDataRequestPatientSignature.Checked,
                         be.business.connector.drariren.domain.ThreeStateBoolean.TRUE);
                 }
                 if (this.rbtGetDataTherapeuticalRelationShipNo.Checked)
                 {
-                    this.txtGetDataResponse.Text = this.GetPCDHModule().getData(this.txtGetDataPatientIdType.Text, this.txtGetDataPatientId.Text, this.txtGetDataDataType.Text, this.txtGetDataDateRange.Text, this.chkExcludeOwnData.Checked, be.business.connector.core.utils.IOUtils.toByte(this.txtGetDataLocalData.Text), this.chkGetDataRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.FALSE);
+                    this.txtGetDataResponse.Text = this.GetPCDHModule().getData(this.txtGetDataPatientIdType.Text, this.txtGetDataPatientId.Text, this.txtGetDataDataType.Text, this.txtGetDataDateRange.Text, this.chkExcludeOwnData.Checked, be.cyrevia.drariren.common.utils.CommonIOUtils.toByte(this.txtGetDataLocalData.Text), this.chkGetDataRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.FALSE);
                 }
                 if (this.rbtGetDataTherapeuticalRelationShipUnknown.Checked)
                 {
-                    this.txtGetDataResponse.Text = this.GetPCDHModule().getData(this.txtGetDataPatientIdType.Text, this.txtGetDataPatientId.Text, this.txtGetDataDataType.Text, this.txtGetDataDateRange.Text, this.chkExcludeOwnData.Checked, be.business.connector.core.utils.IOUtils.toByte(this.txtGetDataLocalData.Text), this.chkGetDataRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.NULL);
+                    this.txtGetDataResponse.Text = this.GetPCDHModule().getData(this.txtGetDataPatientIdType.Text, this.txtGetDataPatientId.Text, this.txtGetDataDataType.Text, this.txtGetDataDateRange.Text, this.chkExcludeOwnData.Checked, be.cyrevia.drariren.common.utils.CommonIOUtils.toByte(this.txtGetDataLocalData.Text), this.chkGetDataRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.NULL);
                 }
                 this.btnGetData.Enabled = true;
             }
@@ -684,15 +684,15 @@ namespace ExecutorTool
                 // TIP value and signature flag come from the update tab's controls.
                 if (this.rbtRegisterPatientConsentYes.Checked)
                 {
-                    this.txtUpdateDataResponse.Text = this.GetTIPSystemModule().updateData(be.business.connector.core.utils.IOUtils.toByte(this.txtUpdateSingleMessage.Text), this.txtUpdateTip.Text, this.chkUpdateRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.TRUE);
+                    this.txtUpdateDataResponse.Text = this.GetTIPSystemModule().updateData(be.cyrevia.drariren.common.utils.CommonIOUtils.toByte(this.txtUpdateSingleMessage.Text), this.txtUpdateTip.Text, this.chkUpdateRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.TRUE);
                 }
                 if (this.rbtRegisterDataPatientConsentNo.Checked)
                 {
-                    this.txtUpdateDataResponse.Text = this.GetTIPSystemModule().updateData(be.business.connector.core.utils.IOUtils.toByte(this.txtUpdateSingleMessage.Text), this.txtUpdateTip.Text, this.chkUpdateRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.FALSE);
+                    this.txtUpdateDataResponse.Text = this.GetTIPSystemModule().updateData(be.cyrevia.drariren.common.utils.CommonIOUtils.toByte(this.txtUpdateSingleMessage.Text), this.txtUpdateTip.Text, this.chkUpdateRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.FALSE);
                 }
                 if (this.rbtRegisterDataUnknown.Checked)
                 {
-                    this.txtUpdateDataResponse.Text = this.GetTIPSystemModule().updateData(be.business.connector.core.utils.IOUtils.toByte(this.txtUpdateSingleMessage.Text), this.txtUpdateTip.Text, this.chkUpdateRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.NULL);
+                    this.txtUpdateDataResponse.Text = this.GetTIPSystemModule().updateData(be.cyrevia.drariren.common.utils.CommonIOUtils.toByte(this.txtUpdateSingleMessage.Text), this.txtUpdateTip.Text, this.chkUpdateRequestPatientSignature.Checked, be.business.connector.drariren.domain.ThreeStateBoolean.NULL);
                 }
                 this.cmdUpdate.Enabled = true;
             }
