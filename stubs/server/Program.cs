@@ -20,6 +20,8 @@ namespace StandInServer
             { "/sts", TokenService.Answer },
             { "/etkdepot", KeyDepot.Answer },
             { "/kgss", KeyServer.Answer },
+            { "/tip", TipService.Answer },
+            { "/pcdh", PcdhService.Answer },
         };
 
         public static void Main(string[] args)
