@@ -22,6 +22,7 @@ namespace StandInServer
             { "/kgss", KeyServer.Answer },
             { "/tip", TipService.Answer },
             { "/pcdh", PcdhService.Answer },
+            { "/consent", ConsentService.Answer },
         };
 
         public static void Main(string[] args)

@@ -1,29 +1,30 @@
 using javax.xml.bind.annotation;
+using javax.xml.datatype;
 namespace be.cyrevia.standards.drariren.request.configuration
 {
 	/// <summary>
-	/// Asks the TIP system for a configuration document (product filter, system services) newer
-	/// than the version the pharmacy has; version is null when it has none.
+	/// Root element of a configuration request: the requesting pharmacy and the version it
+	/// already holds.
 	/// </summary>
-	[XmlRootElement(Name = "getConfigurationRequestParameters")]
-	[XmlType(Name = "", PropOrder = new string[] {"version", "nihiiPharmacyNumber"})]
+	[XmlRootElement(
+		Name = "getConfigurationRequestParameters"
+	)]
+	[XmlType(
+		Name = "",
+		PropOrder = new string[] {"nihiiPharmacyNumber", "version"}
+	)]
 	[XmlAccessorType(XmlAccessType.FIELD)]
 	public class GetConfigurationRequestParameters : java.lang.Object
 	{
-		protected internal javax.xml.datatype.XMLGregorianCalendar version;
-
-		[XmlElement(Required = true)]
+		[XmlElement(
+			Required = true
+		)]
 		protected internal string nihiiPharmacyNumber;
 
-		public virtual javax.xml.datatype.XMLGregorianCalendar getVersion()
-		{
-			return version;
-		}
-
-		public virtual void setVersion(javax.xml.datatype.XMLGregorianCalendar value)
-		{
-			version = value;
-		}
+		[XmlSchemaType(
+			Name = "dateTime"
+		)]
+		protected internal XMLGregorianCalendar version;
 
 		public virtual string getNihiiPharmacyNumber()
 		{
@@ -33,6 +34,16 @@ namespace be.cyrevia.standards.drariren.request.configuration
 		public virtual void setNihiiPharmacyNumber(string value)
 		{
 			nihiiPharmacyNumber = value;
+		}
+
+		public virtual XMLGregorianCalendar getVersion()
+		{
+			return version;
+		}
+
+		public virtual void setVersion(XMLGregorianCalendar value)
+		{
+			version = value;
 		}
 	}
 }
