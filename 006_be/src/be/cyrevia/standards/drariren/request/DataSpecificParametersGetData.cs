@@ -46,6 +46,5 @@ namespace be.cyrevia.standards.drariren.request
 		{
 			localData = value;
 		}
-
 	}
 }

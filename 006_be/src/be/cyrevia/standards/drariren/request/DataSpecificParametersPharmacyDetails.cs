@@ -34,6 +34,5 @@ namespace be.cyrevia.standards.drariren.request
 		{
 			motivation = value;
 		}
-
 	}
 }
