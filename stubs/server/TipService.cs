@@ -1,5 +1,6 @@
 // Stand-in for the TIP system and its TIP: single messages registered, updated and revoked per event (dGuid), their
-// status messages, and the medication schemes the TIP system keeps (the PCDH stand-in reads the same state).
+// status messages, the medication schemes the TIP system keeps (the PCDH stand-in reads the same state), and the
+// configuration documents (product filter, system services) it hands out.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -45,6 +46,10 @@ namespace StandInServer
                     return Store(call, operation.Replace("Request", "Response"));
                 case "RetrieveStatusMessagesRequest":
                     return RetrieveStatusMessages(call);
+                case "GetProductFilterRequest":
+                    return Configuration(call, Data.Root.Element("tip").Elements("product-filter"), "GetProductFilterResponse");
+                case "GetSystemServicesRequest":
+                    return Configuration(call, System.IO.Directory.GetFiles(System.IO.Path.Combine(Program.Home, "systemservices"), "*.xml").Select(f => XElement.Load(f)), "GetSystemServicesResponse");
                 default:
                     throw new SoapFault("unknown operation " + call.Payload.Name);
             }
@@ -132,6 +137,25 @@ namespace StandInServer
             XElement messages = new XElement("statusMessages", statusMessages.Where(m => (string)m.Attribute("dGuid") == dGuid && (sGuid == null || (string)m.Attribute("sGuid") == sGuid)));
             byte[] sealedMessages = Identities.TipSystem.Seal(Requestor(parameters).Etk, Encoding.UTF8.GetBytes(messages.ToString(SaveOptions.DisableFormatting)));
             return new XElement(Protocol + "RetrieveStatusMessagesResponse", Status("200", "OK"), new XElement(Protocol + "SingleMessageSealed", Convert.ToBase64String(sealedMessages)));
+        }
+
+        // The newest of the documents (product filter from the starting data, system services from the settings' bootstrap
+        // folder) when it is newer than the version the pharmacy has, sealed for it; otherwise no document.
+        private static XElement Configuration(SoapCall call, IEnumerable<XElement> documents, string reply)
+        {
+            XElement parameters = XElement.Parse(Encoding.UTF8.GetString(Identities.TipSystem.Unseal(Convert.FromBase64String(Value(call.Payload, "RequestParametersSealed")))));
+            string nihii = (string)parameters.Element("nihiiPharmacyNumber");
+            Identity pharmacy = Identities.All.FirstOrDefault(i => i.Value == nihii);
+            if (pharmacy == null)
+            {
+                throw new SoapFault("unknown pharmacy " + nihii);
+            }
+            string had = (string)parameters.Element("version");
+            XElement newest = documents.OrderBy(d => DateTime.Parse((string)d.Element("version"))).LastOrDefault();
+            XElement document = newest != null && (had == null || DateTime.Parse((string)newest.Element("version")) > DateTime.Parse(had)) ? newest : null;
+            return new XElement(Protocol + reply, Status("200", document == null ? "up to date" : "OK"),
+                new XElement(Protocol + "StatusType", new XElement(Core + "Type", "OK")),
+                document == null ? null : new XElement(Protocol + "SingleMessageSealed", Convert.ToBase64String(Identities.TipSystem.Seal(pharmacy.Etk, Encoding.UTF8.GetBytes(document.ToString(SaveOptions.DisableFormatting))))));
         }
 
         // The identity named as requestor in a request's parameters, to seal the answer for.
