@@ -1,37 +1,22 @@
-using be.cyrevia.drariren.common.exceptions;
 using be.cyrevia.drariren.common.utils;
 using be.cyrevia.drariren.productfilter;
-using ikvm.@internal;
-using org.apache.log4j;
 
 namespace be.cyrevia.drariren.common.productfilter
 {
 	/// <summary>
-	/// Answers from one product-filter document whether a medicine or a preparation (by product
-	/// id) is on its black list (listed or inside one of its ranges) or on its white list.
+	/// Answers whether a product is on the white or black list of a product-filter file. A black
+	/// list also holds ranges of product ids (medicinesRanges, preparationsRanges), bounds included.
 	/// </summary>
 	public class ProductFilterEngine : java.lang.Object
 	{
-		private static Logger LOG = Logger.getLogger(ClassLiteral<ProductFilterEngine>.Value);
-
-		private readonly ProductFilter productFilter;
-
+		private ProductFilter productFilter;
 		private string precedence;
 
-		public ProductFilterEngine(string directory, string fileName)
+		public ProductFilterEngine(string folder, string fileName)
 		{
-			byte[] xml;
-			try
-			{
-				xml = org.apache.commons.io.FileUtils.readFileToByteArray(new java.io.File(directory + "/" + fileName));
-			}
-			catch (java.io.IOException e)
-			{
-				throw new DRARIRENException(e.getMessage());
-			}
-			productFilter = (ProductFilter)JaxContextCentralizer.getInstance().toObject(ClassLiteral<ProductFilter>.Value, xml);
+			byte[] xml = java.nio.file.Files.readAllBytes(java.nio.file.Paths.get(folder, new string[] { fileName }));
+			productFilter = (ProductFilter)JaxContextCentralizer.getInstance().toObject(ikvm.@internal.ClassLiteral<ProductFilter>.Value, xml);
 			precedence = productFilter.getPrecedence();
-			LOG.debug("Product filter of version " + productFilter.getVersion() + " loaded.");
 		}
 
 		public virtual string getPrecedence()
@@ -46,85 +31,78 @@ namespace be.cyrevia.drariren.common.productfilter
 
 		public virtual bool isBlacklistedMedicine(string id)
 		{
-			ProductList.BlackList list = productFilter.getProductList() == null ? null : productFilter.getProductList().getBlackList();
-			return list != null && (containsMedicine(list.getMedicines(), id) || inRanges(list.getRanges(), ClassLiteral<MedicinesRanges>.Value, id));
+			ProductList.BlackList list = productFilter.getProductList()?.getBlackList();
+			return list != null && (contains(list.getMedicines(), id) || inRanges(list.getRanges(), "medicinesRanges", id));
 		}
 
 		public virtual bool isWhitelistedMedicine(string id)
 		{
-			ProductList.WhiteList list = productFilter.getProductList() == null ? null : productFilter.getProductList().getWhiteList();
-			return list != null && containsMedicine(list.getMedicines(), id);
+			ProductList.WhiteList list = productFilter.getProductList()?.getWhiteList();
+			return list != null && contains(list.getMedicines(), id);
 		}
 
 		public virtual bool isBlacklistedPreparation(string id)
 		{
-			ProductList.BlackList list = productFilter.getProductList() == null ? null : productFilter.getProductList().getBlackList();
-			return list != null && (containsPreparation(list.getPreparations(), id) || inRanges(list.getRanges(), ClassLiteral<PreparationsRanges>.Value, id));
+			ProductList.BlackList list = productFilter.getProductList()?.getBlackList();
+			return list != null && (contains(list.getPreparations(), id) || inRanges(list.getRanges(), "preparationsRanges", id));
 		}
 
 		public virtual bool isWhitelistedPreparation(string id)
 		{
-			ProductList.WhiteList list = productFilter.getProductList() == null ? null : productFilter.getProductList().getWhiteList();
-			return list != null && containsPreparation(list.getPreparations(), id);
+			ProductList.WhiteList list = productFilter.getProductList()?.getWhiteList();
+			return list != null && contains(list.getPreparations(), id);
 		}
 
-		private static bool containsMedicine(Medicines medicines, string id)
+		private static bool contains(Medicines medicines, string id)
 		{
-			if (medicines != null)
+			for (int i = 0; medicines != null && i < medicines.getMedicine().size(); i++)
 			{
-				for (int i = 0; i < medicines.getMedicine().size(); i++)
+				if (id == ((Medicine)medicines.getMedicine().get(i)).getProductId())
 				{
-					if (java.lang.String.instancehelper_equals(id, ((Medicine)medicines.getMedicine().get(i)).getProductId()))
-					{
-						return true;
-					}
+					return true;
 				}
 			}
 			return false;
 		}
 
-		private static bool containsPreparation(Preparations preparations, string id)
+		private static bool contains(Preparations preparations, string id)
 		{
-			if (preparations != null)
+			for (int i = 0; preparations != null && i < preparations.getPreparation().size(); i++)
 			{
-				for (int i = 0; i < preparations.getPreparation().size(); i++)
+				if (id == ((Preparation)preparations.getPreparation().get(i)).getProductId())
 				{
-					if (java.lang.String.instancehelper_equals(id, ((Preparation)preparations.getPreparation().get(i)).getProductId()))
-					{
-						return true;
-					}
+					return true;
 				}
 			}
 			return false;
 		}
 
-		/// <summary>
-		/// Product ids are numbers; a range holds the ids from its start to its end, both included.
-		/// </summary>
-		private static bool inRanges(Ranges ranges, java.lang.Class kind, string id)
+		private static bool inRanges(Ranges ranges, string elementName, string id)
 		{
-			long value;
-			if (ranges == null || !long.TryParse(id, out value))
+			for (int i = 0; ranges != null && i < ranges.getAbstractRange().size(); i++)
 			{
-				return false;
-			}
-			for (int i = 0; i < ranges.getAbstractRange().size(); i++)
-			{
-				RangesType rangesType = (RangesType)((javax.xml.bind.JAXBElement)ranges.getAbstractRange().get(i)).getValue();
-				if (!kind.isInstance(rangesType))
+				javax.xml.bind.JAXBElement element = (javax.xml.bind.JAXBElement)ranges.getAbstractRange().get(i);
+				if (element.getName().getLocalPart() != elementName)
 				{
 					continue;
 				}
-				for (int j = 0; j < rangesType.getRange().size(); j++)
+				java.util.List range = ((RangesType)element.getValue()).getRange();
+				for (int j = 0; j < range.size(); j++)
 				{
-					Range range = (Range)rangesType.getRange().get(j);
-					if (long.Parse(range.getStart()) <= value && value <= long.Parse(range.getEnd()))
+					Range bounds = (Range)range.get(j);
+					if (compare(bounds.getStart(), id) <= 0 && compare(id, bounds.getEnd()) <= 0)
 					{
 						return true;
 					}
 				}
 			}
 			return false;
+		}
+
+		// Product ids are digit strings: a shorter one is the smaller number.
+		private static int compare(string a, string b)
+		{
+			return a.Length != b.Length ? a.Length - b.Length : string.CompareOrdinal(a, b);
 		}
 	}
 }
