@@ -24,6 +24,7 @@ namespace java.util
         bool add(object o);
         bool remove(object o);
         bool addAll(Collection c);
+        bool removeAll(Collection c);
         Iterator iterator();
         object[] toArray(object[] a);
     }
@@ -80,6 +81,19 @@ namespace java.util
             bool changed = false;
             for (Iterator it = c.iterator(); it.hasNext();)
                 changed |= add(it.next());
+            return changed;
+        }
+
+        // Every occurrence of each element of c.
+        public virtual bool removeAll(Collection c)
+        {
+            bool changed = false;
+            for (Iterator it = c.iterator(); it.hasNext();)
+            {
+                object o = it.next();
+                while (contains(o))
+                    changed |= remove(o);
+            }
             return changed;
         }
 

@@ -19,5 +19,14 @@ namespace be.recipe.common.util {
             }
             return new string('0', padding) + id;
         }
+
+        /// <summary>
+        /// A new globally unique id for what the seed names (a message of a sender, for instance),
+        /// the seed first: "M" + "NIHII-PHARMACY" + "20000001" gives "MNIHII-PHARMACY20000001-" and a
+        /// random UUID.
+        /// </summary>
+        public static string generateGUID(string seed) {
+            return seed + "-" + global::System.Guid.NewGuid().ToString();
+        }
     }
 }

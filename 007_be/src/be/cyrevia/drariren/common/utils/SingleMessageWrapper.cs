@@ -277,7 +277,7 @@ namespace be.cyrevia.drariren.common.utils {
             header.setMessageCreateDate(datatypeFactory.newXMLGregorianCalendar(((global::java.util.GregorianCalendar)(new global::java.util.GregorianCalendar()))));
             // The GUID seed is "M", then the enum text, then the id. For example, a type printing
             // as "ABC" with id "42" gives the seed "MABC42".
-            header.setMessageID(global::be.cyrevia.drariren.common.utils.Utils.generateGUID(new global::java.lang.StringBuilder().append("M").append(((global::java.lang.Enum)(type)).toString()).append(id).toString()));
+            header.setMessageID(global::be.recipe.common.util.Utils.generateGUID(new global::java.lang.StringBuilder().append("M").append(((global::java.lang.Enum)(type)).toString()).append(id).toString()));
             header.setVersion(global::be.cyrevia.drariren.common.utils.SingleMessageWrapper.getSMCVersion());
             header.setSender(this.createCareServiceSender(type, id));
             message.setHeader(header);
@@ -346,6 +346,26 @@ namespace be.cyrevia.drariren.common.utils {
             throw e;
         }
         
+        /// <summary>
+        /// The care service id of a sender that refers to a care service, else null.
+        /// </summary>
+        private global::be.cyrevia.standards.smoa.schema.id.v1.AbstractCareServiceIdType getCareServiceIdFromSender(global::be.cyrevia.standards.smoa.schema.v1.SenderType sender) {
+            if (sender.getAbstractCareService() == null || !(sender.getAbstractCareService().getValue() is global::be.cyrevia.standards.smoa.schema.model.v1.ReferenceCareServiceType)) {
+                return null;
+            }
+            return ((global::be.cyrevia.standards.smoa.schema.model.v1.ReferenceCareServiceType)sender.getAbstractCareService().getValue()).getCareServiceId();
+        }
+
+        /// <summary>
+        /// The pharmacy id of a sender that refers to a pharmacy, else null.
+        /// </summary>
+        private global::be.cyrevia.standards.smoa.schema.id.v1.AbstractPharmacyIdType getPharmacyIdFromSender(global::be.cyrevia.standards.smoa.schema.v1.SenderType sender) {
+            if (sender.getAbstractPharmacy() == null || !(sender.getAbstractPharmacy().getValue() is global::be.cyrevia.standards.smoa.schema.model.v1.ReferencePharmacyType)) {
+                return null;
+            }
+            return ((global::be.cyrevia.standards.smoa.schema.model.v1.ReferencePharmacyType)sender.getAbstractPharmacy().getValue()).getPharmacyId();
+        }
+
         public virtual global::java.util.Iterator createIteratorOverAllDispensedProducts() {
             return new DispensedProductsIterator(this);
         }
@@ -600,6 +620,31 @@ namespace be.cyrevia.drariren.common.utils {
         
         public virtual bool containEvents() {
             return !this.getEvents().isEmpty();
+        }
+    }
+
+    /// <summary>
+    /// Goes over the dispensed products of every care event of a single message, in the order of
+    /// SingleMessageWrapper.getAllDispensedProducts; the products are read when the iterator is made.
+    /// </summary>
+    public class DispensedProductsIterator : global::java.lang.Object, global::java.util.Iterator {
+
+        private readonly global::java.util.Iterator products;
+
+        public DispensedProductsIterator(SingleMessageWrapper wrapper) {
+            this.products = wrapper.getAllDispensedProducts().iterator();
+        }
+
+        public virtual bool hasNext() {
+            return this.products.hasNext();
+        }
+
+        public virtual object next() {
+            return this.products.next();
+        }
+
+        public virtual void remove() {
+            this.products.remove();
         }
     }
 }
