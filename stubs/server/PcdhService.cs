@@ -1,5 +1,5 @@
 // Stand-in for the PCDH: answers about a patient from what the TIP stand-in holds (registered single messages,
-// medication schemes), sealed for the requesting pharmacy.
+// medication schemes), sealed for the requesting pharmacy; keeps the performance metrics pharmacies upload.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,9 +10,17 @@ namespace StandInServer
 {
     public static class PcdhService
     {
+        // The performance-metric files pharmacies uploaded (compressed, not sealed).
+        public static readonly List<byte[]> Metrics = new List<byte[]>();
+
         internal static XElement Answer(SoapCall call)
         {
             string operation = call.Payload.Name.LocalName;
+            if (operation == "UploadPerformanceMetricRequest")
+            {
+                Metrics.Add(Convert.FromBase64String(TipService.Value(call.Payload, "UploadPerformanceMetricParamSealed")));
+                return new XElement(TipService.Protocol + "UploadPerformanceMetricResponse", TipService.Status("200", "OK"));
+            }
             if (operation != "GetDataRequest" && operation != "GetDataTypesRequest" && operation != "GetPharmacyDetailsRequest")
             {
                 throw new SoapFault("unknown operation " + call.Payload.Name);
