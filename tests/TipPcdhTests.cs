@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using be.business.connector.core.exceptions;
 using be.business.connector.drariren.domain.medicationscheme.protocol;
 using be.business.connector.drariren.pcdh;
@@ -37,9 +38,6 @@ namespace Tests
             free.Start();
             string port = ((IPEndPoint)free.LocalEndpoint).Port.ToString();
             free.Stop();
-            server = Process.Start(new ProcessStartInfo("mono", Path.Combine(home, "bin", "Debug", "net48", "StandInServer.exe") + " " + port) { UseShellExecute = false, RedirectStandardOutput = true });
-            server.StandardOutput.ReadLine();
-
             Directory.CreateDirectory(Path.Combine(dir, "systemservices"));
             Directory.CreateDirectory(Path.Combine(dir, "productfilter"));
             foreach (string file in Directory.GetFiles(Path.Combine(home, "systemservices")))
@@ -49,8 +47,21 @@ namespace Tests
             string config = Path.Combine(dir, "local.properties");
             File.WriteAllText(config, File.ReadAllText(Path.Combine(home, "local.properties")).Replace(":8089/", ":" + port + "/")
                 .Replace("%CONF%/systemservices", dir + "/systemservices").Replace("%CONF%/productfilter", dir + "/productfilter").Replace("%CONF%", home));
-            ApplicationConfig.getInstance().initialize(config, Path.Combine(home, "local-validation.properties"));
-            SessionUtil.createSession(SessionType.EID_SESSION, PropertyHandler.getInstance().getPropertiesCopy(), null, null);
+
+            server = Process.Start(new ProcessStartInfo("mono", Path.Combine(home, "bin", "Debug", "net48", "StandInServer.exe") + " " + port) { UseShellExecute = false, RedirectStandardOutput = true });
+            server.StandardOutput.ReadLine();
+            // The server logs every fault on its output; keep reading it so it never blocks.
+            new Thread(() => server.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
+            try
+            {
+                ApplicationConfig.getInstance().initialize(config, Path.Combine(home, "local-validation.properties"));
+                SessionUtil.createSession(SessionType.EID_SESSION, PropertyHandler.getInstance().getPropertiesCopy(), null, null);
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
         }
 
         public void Dispose()
