@@ -36,7 +36,7 @@ namespace be.draratro.technicalconnector.session
         // The identity is the holder-of-key keystore's, the user the one named by user.inss.
         public SessionItem createSession(string hokPassword, string encryptionPassword)
         {
-            Credential hok = new KeyStoreCredential(property("sessionmanager.holderofkey.keystore"), hokPassword);
+            Credential hok = new KeyStoreCredential(property("sessionmanager.holderofkey.keystore"), "authentication", hokPassword);
             return signIn(hok, hok);
         }
 
@@ -53,8 +53,8 @@ namespace be.draratro.technicalconnector.session
                 }
                 path = files[0];
             }
-            Credential identification = new KeyStoreCredential(path, identificationPassword);
-            Credential hok = new KeyStoreCredential(property("sessionmanager.holderofkey.keystore"), hokPassword);
+            Credential identification = new KeyStoreCredential(path, "authentication", identificationPassword);
+            Credential hok = new KeyStoreCredential(property("sessionmanager.holderofkey.keystore"), "authentication", hokPassword);
             return signIn(identification, hok);
         }
 

@@ -16,7 +16,7 @@ namespace be.draratro.technicalconnector.ws.impl
             body.SetAttribute("Id", WSU, id);
             X509Certificate2 certificate = credential.getCertificate2();
             WsuSignedXml signature = new WsuSignedXml(envelope);
-            signature.SigningKey = certificate.PrivateKey;
+            signature.SigningKey = credential.getKey();
             signature.SignedInfo.CanonicalizationMethod = SignedXml.XmlDsigExcC14NTransformUrl;
             Reference reference = new Reference("#" + id);
             reference.AddTransform(new XmlDsigExcC14NTransform());

@@ -1,6 +1,8 @@
-// Stand-in for the technical connector's keystore credential: the key entry of a PKCS#12 file.
+// Stand-in for the technical connector's keystore credential: a key entry of a PKCS#12 file.
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
+using be.belvilio.draratro.etee.crypto;
+using be.belvilio.draratro.etee.crypto.utils;
 using be.draratro.technicalconnector.exception;
 using be.draratro.technicalconnector.service.sts.security;
 
@@ -24,42 +26,47 @@ namespace be.draratro.technicalconnector.service.sts.security.impl
         public string getKeystorePath() { return keystorePath; }
 
         public char[] getKeystorePassword() { return keystorePassword; }
+
+        public string getAlias() { return alias; }
+
+        public char[] getPrivateKeyPassword() { return privateKeyPassword; }
     }
 
     public class KeyStoreCredential : Credential
     {
+        private readonly RSA key;
         private readonly X509Certificate2 certificate;
 
-        public KeyStoreCredential(KeyStoreInfo info) : this(info.getKeystorePath(), new string(info.getKeystorePassword())) { }
+        public KeyStoreCredential(KeyStoreInfo info) : this(info.getKeystorePath(), new string(info.getKeystorePassword()), info.getAlias(), new string(info.getPrivateKeyPassword())) { }
 
-        public KeyStoreCredential(string keystorePath, string alias, string password) : this(keystorePath, password) { }
+        public KeyStoreCredential(string keystorePath, string alias, string password) : this(keystorePath, password, alias, password) { }
 
-        public KeyStoreCredential(string keystorePath, string password, string alias, string privateKeyPassword) : this(keystorePath, password) { }
-
-        internal KeyStoreCredential(string keystorePath, string password)
+        public KeyStoreCredential(string keystorePath, string password, string alias, string privateKeyPassword)
         {
             string path = KeyStoreFiles.resolve(keystorePath);
-            X509Certificate2Collection entries = new X509Certificate2Collection();
+            java.security.KeyStore keyStore;
             try
             {
-                entries.Import(path, password, X509KeyStorageFlags.Exportable);
+                keyStore = KeyManager.getKeyStore(new java.io.FileInputStream(path), "PKCS12", password.ToCharArray());
             }
-            catch (CryptographicException)
+            catch (java.io.IOException e)
             {
-                throw new TechnicalConnectorException("could not open keystore", new TechnicalConnectorException("error.keystore.password", "wrong password for keystore (path=" + path + ")"));
-            }
-            foreach (X509Certificate2 entry in entries)
-            {
-                if (entry.HasPrivateKey)
+                if (e.getCause() is javax.crypto.BadPaddingException)
                 {
-                    certificate = entry;
+                    throw new TechnicalConnectorException("could not open keystore", new TechnicalConnectorException("error.keystore.password", "wrong password for keystore (path=" + path + ")"));
                 }
+                throw new TechnicalConnectorException("could not read keystore " + path, e);
             }
-            if (certificate == null)
+            if (!keyStore.isKeyEntry(alias))
             {
-                throw new TechnicalConnectorException("no private key in keystore " + path);
+                throw new TechnicalConnectorException("no key " + alias + " in keystore " + path);
             }
+            java.security.KeyStore.PrivateKeyEntry entry = KeyManager.getKeyAndCertificates(keyStore, alias, privateKeyPassword.ToCharArray());
+            key = JavaKeys.toRsa(entry.getPrivateKey());
+            certificate = JavaKeys.toX509((java.security.cert.X509Certificate)entry.getCertificate());
         }
+
+        internal override RSA getKey() { return key; }
 
         internal override X509Certificate2 getCertificate2() { return certificate; }
     }
