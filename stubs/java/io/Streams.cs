@@ -85,12 +85,12 @@ namespace java.io
 
     internal static class FileStreams
     {
-        // A file that cannot be opened is a FileNotFoundException in Java.
+        // A file that cannot be opened is a FileNotFoundException in Java. Java locks no one else out of an open file.
         internal static Stream open(string path, global::System.IO.FileMode mode, global::System.IO.FileAccess access)
         {
             try
             {
-                return new global::System.IO.FileStream(path, mode, access);
+                return new global::System.IO.FileStream(path, mode, access, global::System.IO.FileShare.ReadWrite | global::System.IO.FileShare.Delete);
             }
             catch (global::System.IO.IOException e)
             {

@@ -88,7 +88,7 @@ namespace java.nio.file
         // Without options the file is created or truncated; APPEND adds to its end.
         public static Path write(Path path, byte[] bytes, params OpenOption[] options)
         {
-            using (var stream = new SIO.FileStream(path.path, global::System.Array.IndexOf(options, StandardOpenOption.APPEND) >= 0 ? SIO.FileMode.Append : SIO.FileMode.Create, SIO.FileAccess.Write))
+            using (var stream = new SIO.FileStream(path.path, global::System.Array.IndexOf(options, StandardOpenOption.APPEND) >= 0 ? SIO.FileMode.Append : SIO.FileMode.Create, SIO.FileAccess.Write, SIO.FileShare.ReadWrite | SIO.FileShare.Delete))
                 stream.Write(bytes, 0, bytes.Length);
             return path;
         }
