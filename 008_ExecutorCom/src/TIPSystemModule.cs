@@ -2,12 +2,7 @@ using System;
 using System.Text;
 using System.Runtime.InteropServices;
 using be.business.connector.common;
-using be.business.connector.common.logging;
-using be.business.connector.common.util;
 using be.business.connector.core.exceptions;
-using be.business.connector.recipe;
-using be.business.connector.recipe.domain;
-using be.business.connector.builder;
 
 namespace ExecutorCom
 {
