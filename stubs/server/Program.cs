@@ -20,6 +20,7 @@ namespace StandInServer
             { "/sts", TokenService.Answer },
             { "/etkdepot", KeyDepot.Answer },
             { "/kgss", KeyServer.Answer },
+            { "/recipe", RecipeService.Answer },
         };
 
         public static void Main(string[] args)
