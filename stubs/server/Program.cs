@@ -21,6 +21,7 @@ namespace StandInServer
             { "/etkdepot", KeyDepot.Answer },
             { "/kgss", KeyServer.Answer },
             { "/recipe", RecipeService.Answer },
+            { "/consent", ConsentService.Answer },
         };
 
         public static void Main(string[] args)
