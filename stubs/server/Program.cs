@@ -22,6 +22,7 @@ namespace StandInServer
             { "/kgss", KeyServer.Answer },
             { "/tip", TipService.Answer },
             { "/pcdh", PcdhService.Answer },
+            { "/recipe", RecipeService.Answer },
             { "/consent", ConsentService.Answer },
         };
 
