@@ -1,7 +1,7 @@
 using System;
 using be.cyrevia.drariren.common.utils;
 using be.business.connector.common;
-using be.business.connector.common.module;
+using be.business.connector.core.module;
 using be.business.connector.core.handlers;
 using be.business.connector.core.utils;
 using be.business.connector.mycarenet.services;
@@ -57,6 +57,11 @@ namespace be.business.connector.mycarenet
 		public MyCareNetIntegrationModuleImpl()
 		{
 			LOG.debug("MyCareNetIntegrationModule V1 initialized.");
+		}
+
+		// The session and settings are the ones the common module loaded into ApplicationConfig.
+		public MyCareNetIntegrationModuleImpl(RequestorProvider requestorProvider, CommonIntegrationModule commonIntegrationModule) : this()
+		{
 		}
 
 		[ThrowsAttribute(new string[]{"be.business.connector.core.exceptions.IntegrationModuleException"})]

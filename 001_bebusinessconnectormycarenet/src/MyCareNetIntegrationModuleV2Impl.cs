@@ -1,7 +1,7 @@
 using System;
 using be.cyrevia.drariren.common.utils;
 using be.business.connector.common;
-using be.business.connector.common.module;
+using be.business.connector.core.module;
 using be.business.connector.core.exceptions;
 using be.business.connector.core.handlers;
 using be.business.connector.core.utils;
@@ -24,6 +24,11 @@ namespace be.business.connector.mycarenet
 		public MyCareNetIntegrationModuleV2Impl()
 		{
 			LOG.debug("MyCareNetIntegrationModule V2 initialized.");
+		}
+
+		// The session and settings are the ones the common module loaded into ApplicationConfig.
+		public MyCareNetIntegrationModuleV2Impl(RequestorProvider requestorProvider, CommonIntegrationModule commonIntegrationModule) : this()
+		{
 		}
 
 		// Methods
@@ -82,6 +87,16 @@ namespace be.business.connector.mycarenet
 				Exceptionutils.errorHandler(ex);
 				return null;
 			}
+		}
+
+		internal static string getInsurability_aroundBody0(MyCareNetIntegrationModuleV2Impl module, string userName, string password, string pharmacyHolder, string pharmacySSIN, string pharmcayNihii, string date, string type, string careReceiverSSIN, string careReceiverMutuality, string careReceiverRegNrWithMut, string packageName, string reference, string userReference, org.aspectj.lang.JoinPoint joinPoint)
+		{
+			return module.getInsurability(userName, password, pharmacyHolder, pharmacySSIN, pharmcayNihii, date, type, careReceiverSSIN, careReceiverMutuality, careReceiverRegNrWithMut, packageName, reference, userReference);
+		}
+
+		internal static Insurability getInsurabilityForPharmacist_aroundBody2(MyCareNetIntegrationModuleV2Impl module, string userName, string password, string pharmacyHolder, string pharmacySSIN, string pharmcayNihii, string date, string type, string careReceiverSSIN, string careReceiverMutuality, string careReceiverRegNrWithMut, string packageName, string reference, string userReference, org.aspectj.lang.JoinPoint joinPoint)
+		{
+			return module.getInsurabilityForPharmacist(userName, password, pharmacyHolder, pharmacySSIN, pharmcayNihii, date, type, careReceiverSSIN, careReceiverMutuality, careReceiverRegNrWithMut, packageName, reference, userReference);
 		}
 
 		private static readonly org.apache.log4j.Logger LOG = org.apache.log4j.Logger.getLogger(typeof(MyCareNetIntegrationModuleV2Impl));

@@ -21,6 +21,9 @@ namespace StandInServer
             { "/etkdepot", KeyDepot.Answer },
             { "/kgss", KeyServer.Answer },
             { "/consent", ConsentService.Answer },
+            { "/insurability", InsurabilityService.Answer },
+            { "/insurability/v2", InsurabilityService.Answer },
+            { "/chapter4", Chapter4Service.Answer },
         };
 
         public static void Main(string[] args)

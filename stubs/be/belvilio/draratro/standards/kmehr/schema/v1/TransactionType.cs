@@ -11,9 +11,11 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
         protected internal AuthorType author;
 
         [XmlElement(name = "date")]
+        [javax.xml.bind.annotation.adapters.XmlJavaTypeAdapter(typeof(be.draratro.technicalconnector.adapter.XmlDateTimeAdapter))]
         protected internal org.joda.time.DateTime date;
 
         [XmlElement(name = "time")]
+        [javax.xml.bind.annotation.adapters.XmlJavaTypeAdapter(typeof(be.draratro.technicalconnector.adapter.XmlDateTimeAdapter))]
         protected internal org.joda.time.DateTime time;
 
         public virtual AuthorType getAuthor() { return author; }
