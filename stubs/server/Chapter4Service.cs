@@ -8,7 +8,7 @@ namespace StandInServer
     public static class Chapter4Service
     {
         // ConsultChap4MedicalAdvisorAgreementRequest{IsTest, Reference, StartDate, folder{patient{id}, transaction*}}
-        // -> ConsultChap4MedicalAdvisorAgreementResponse{Reference, kmehrresponse{acknowledge{iscomplete, error?}, folder{patient, agreement*}}}.
+        // -> ConsultChap4MedicalAdvisorAgreementResponse{Reference, kmehrresponse{acknowledge{iscomplete, error?}, patient?, agreement*}}.
         internal static XElement Answer(SoapCall call)
         {
             XElement request = call.Payload;
@@ -31,11 +31,11 @@ namespace StandInServer
             else
             {
                 kmehr.Add(new XElement("acknowledge", new XElement("iscomplete", "true")),
-                    new XElement("folder", new XElement("patient", new XElement("id", new XAttribute("S", "INSS"), patient)),
-                        Data.Root.Elements("chapter4").Elements("agreement").Where(a => (string)a.Attribute("patient") == patient
+                    new XElement("patient", new XElement("id", new XAttribute("S", "INSS"), patient)),
+                    Data.Root.Elements("chapter4").Elements("agreement").Where(a => (string)a.Attribute("patient") == patient
                             && (DateTime)a.Attribute("begin") <= start.Date && start.Date <= (DateTime)a.Attribute("end"))
                             .Select(a => new XElement("agreement", new XElement("paragraph", (string)a.Attribute("paragraph")),
-                                new XElement("begin", (string)a.Attribute("begin")), new XElement("end", (string)a.Attribute("end"))))));
+                                new XElement("begin", (string)a.Attribute("begin")), new XElement("end", (string)a.Attribute("end")))));
             }
             return new XElement(request.Name.Namespace + "ConsultChap4MedicalAdvisorAgreementResponse", request.Element("Reference"), kmehr);
         }
