@@ -24,6 +24,9 @@ namespace StandInServer
             { "/pcdh", PcdhService.Answer },
             { "/recipe", RecipeService.Answer },
             { "/consent", ConsentService.Answer },
+            { "/insurability", InsurabilityService.Answer },
+            { "/insurability/v2", InsurabilityService.Answer },
+            { "/chapter4", Chapter4Service.Answer },
         };
 
         public static void Main(string[] args)
