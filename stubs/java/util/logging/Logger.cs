@@ -31,6 +31,8 @@ namespace java.util.logging
 
         public virtual void log(Level level, string msg, object param1) { log(level, java.text.MessageFormat.format(msg, param1), (global::System.Exception)null); }
 
+        public virtual void severe(string msg) { log(Level.SEVERE, msg, (global::System.Exception)null); }
+
         public virtual void warning(string msg) { log(Level.WARNING, msg, (global::System.Exception)null); }
     }
 }

@@ -8,7 +8,7 @@ namespace org.custommonkey.xmlunit
 	/// Each _ID number pairs by name with the Difference field of the same stem, for example
 	/// ATTR_VALUE_ID with ATTR_VALUE. The numbers run from 1 to 24 with no gaps or repeats.
 	/// </summary>
-	public interface DifferenceConstants
+	public static class DifferenceConstants
 	{
 		/// <summary>
 		/// These are compile-time constants, so their values are copied into the code that uses

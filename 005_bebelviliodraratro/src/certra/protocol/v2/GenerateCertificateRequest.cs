@@ -28,7 +28,7 @@ namespace be.belvilio.draratro.certra.protocol.v2
 		// Lives in the XML Signature namespace, not the message namespace; dropping the namespace
 		// changes the element the receiver expects.
 		[javax.xml.bind.annotation.XmlElement(name = "Signature", @namespace = "http://www.w3.org/2000/09/xmldsig#", required = true)]
-		protected internal org.w3._2000._09.xmldsig.Signature signature;
+		protected internal org.w3._2000._09.xmldsig_.SignatureType signature;
 		
 		// No-argument constructor needed by JAXB.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -47,12 +47,12 @@ namespace be.belvilio.draratro.certra.protocol.v2
 			draraTroCSR = value;
 		}
 		
-		public virtual org.w3._2000._09.xmldsig.Signature getSignature()
+		public virtual org.w3._2000._09.xmldsig_.SignatureType getSignature()
 		{
 			return signature;
 		}
 		
-		public virtual void setSignature(org.w3._2000._09.xmldsig.Signature value)
+		public virtual void setSignature(org.w3._2000._09.xmldsig_.SignatureType value)
 		{
 			signature = value;
 		}

@@ -26,7 +26,7 @@ namespace be.belvilio.draratro.certra.protocol.v2
 		// Written in the XML Signature namespace, not the service namespace, so standard signature
 		// processing can find it under its usual name.
 		[global::javax.xml.bind.annotation.XmlElementAttribute(name = "Signature", @namespace = "http://www.w3.org/2000/09/xmldsig#", required = true)]
-		protected internal global::org.w3._2000._09.xmldsig.Signature signature;
+		protected internal global::org.w3._2000._09.xmldsig_.SignatureType signature;
 		[global::IKVM.Attributes.LineNumberTable(57)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public RevokeRequest()
@@ -53,14 +53,14 @@ namespace be.belvilio.draratro.certra.protocol.v2
 			contract = value;
 		}
 
-		public virtual global::org.w3._2000._09.xmldsig.Signature getSignature()
+		public virtual global::org.w3._2000._09.xmldsig_.SignatureType getSignature()
 		{
 			return signature;
 		}
 
 		// Set this after the contract is final, because changes to the contract afterwards are not
 		// covered by the signature.
-		public virtual void setSignature(global::org.w3._2000._09.xmldsig.Signature value)
+		public virtual void setSignature(global::org.w3._2000._09.xmldsig_.SignatureType value)
 		{
 			signature = value;
 		}

@@ -1,7 +1,7 @@
 using System;
 using IKVM.Attributes;
 using javax.xml.bind.annotation;
-using org.w3._2000._09.xmldsig;
+using Signature = org.w3._2000._09.xmldsig_.SignatureType;
 using be.belvilio.draratro.commons.protocol.v2;
 
 namespace be.belvilio.draratro.etkra.protocol.v2

@@ -7,7 +7,10 @@ namespace org.apache.commons.jexl
     public interface JexlExprResolver
     {
         /** We have to use _something_ to differentiate ignorance and nulls. */
-        public static readonly object NO_VALUE = new object();
+        public static class __Fields
+        {
+            public static readonly object NO_VALUE = new object();
+        }
 
         /**
          * Evaluates the given string to produce the resulting object or

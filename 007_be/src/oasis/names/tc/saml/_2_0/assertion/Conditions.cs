@@ -3,7 +3,7 @@ using System;
 namespace oasis.names.tc.saml._2_0.assertion
 {
 
-	using Adapter1 = org.w3._2001.xmlschema.Adapter1;
+	using Adapter1 = be.recipe.common.util.CalendarAdapter;
 
 	/// <summary>
 	/// <p>Java class for ConditionsType complex type.

@@ -3,8 +3,8 @@ using System;
 namespace oasis.names.tc.saml._2_0.assertion
 {
 
-	using EncryptedData = org.w3._2001._04.xmlenc.EncryptedData;
-	using EncryptedKey = org.w3._2001._04.xmlenc.EncryptedKey;
+	using EncryptedData = org.w3._2001._04.xmlenc_.EncryptedDataType;
+	using EncryptedKey = org.w3._2001._04.xmlenc_.EncryptedKeyType;
 
 	/// <summary>
 	/// <p>Java class for EncryptedElementType complex type.
