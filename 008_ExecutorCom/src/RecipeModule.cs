@@ -220,12 +220,12 @@ public class RecipeModule : IRecipeModule
 				notification.sentBy = ((be.recipe.services.executor.ListNotificationsItem)listNotificationsItem).getSentBy();
 				java.util.Calendar instance =
 					new java.util.GregorianCalendar();
-				instance.setTime(((be.recipe.services.executor.ListNotificationsItem)listNotificationsItem).getSentDate());
+				instance.setTime(((be.recipe.services.executor.ListNotificationsItem)listNotificationsItem).getSentDate().getTime());
 				java.util.Locale locale = java.util.Locale.getDefault();
 				DateFormat instance2 = DateFormat.getTimeInstance(
 					DateFormat.MEDIUM, locale);
 				notification.sentDateAsString =
-					instance2.format(((be.recipe.services.executor.ListNotificationsItem)listNotificationsItem).getSentDate());
+					instance2.format(((be.recipe.services.executor.ListNotificationsItem)listNotificationsItem).getSentDate().getTime());
 				notification.sentDate =
 					new global::System.DateTime(instance.get(1), instance.get(2) + 1, instance.get(5), instance.get(11), instance.get(12), instance.get(13), instance.get(14));
 				notifications.Add(notification);

@@ -178,7 +178,7 @@ namespace StandInServer
                             }
                             catch (RecipeError e)
                             {
-                                result.Add(new XElement("items", new XElement("rid", rid), e.Status == null ? null : new XElement("prescriptionStatus", e.Status), new XElement("statusUpdater", e.Updater)));
+                                result.Add(new XElement("item", new XElement("rid", rid), e.Status == null ? null : new XElement("prescriptionStatus", e.Status), new XElement("statusUpdater", e.Updater)));
                             }
                         }
                         if (result.HasElements)
