@@ -397,7 +397,7 @@ namespace ExecutorTool
                         {
                             listNotificationsResult = this.ListNotificationsResult;
                             richTextBox = listNotificationsResult;
-                            listNotificationsResult.Text = richTextBox.Text + "Sent date : " + new java.text.SimpleDateFormat("yyyy-MM-dd").format(item.getSentDate()) + "\r\n";
+                            listNotificationsResult.Text = richTextBox.Text + "Sent date : " + new java.text.SimpleDateFormat("yyyy-MM-dd").format(item.getSentDate().getTime()) + "\r\n";
                         }
                         listNotificationsResult = this.ListNotificationsResult;
                         richTextBox = listNotificationsResult;
