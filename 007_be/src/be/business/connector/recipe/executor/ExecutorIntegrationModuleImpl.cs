@@ -7,7 +7,6 @@ using be.business.connector.core.module;
 using be.business.connector.core.services;
 using be.business.connector.core.utils;
 using be.business.connector.projects.common.utils;
-using be.business.connector.recipe.executor.domain;
 using be.cyrevia.drariren.common.utils;
 using be.draratro.technicalconnector.service.kgss.domain;
 using be.recipe.services.core;

@@ -1,5 +1,4 @@
 using be.belvilio.draratro.recipe.protocol.v4;
-using be.business.connector.common;
 using be.draratro.technicalconnector.service.kgss.domain;
 using be.recipe.services.executor;
 using ikvm.@internal;
