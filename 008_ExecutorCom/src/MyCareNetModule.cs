@@ -179,7 +179,7 @@ namespace ExecutorCom
 
 		private FolderType parseFolderType(string xmlResourceString)
 		{
-			return (be.belvilio.draratro.standards.kmehr.schema.v1.FolderType)be.cyrevia.drariren.common.utils.JaxContextCentralizer.getInstance().toObject((Class)typeof(FolderType), IOUtils.toByte(xmlResourceString));
+			return (be.belvilio.draratro.standards.kmehr.schema.v1.FolderType)be.cyrevia.drariren.common.utils.JaxContextCentralizer.getInstance().toObject((Class)typeof(FolderType), be.cyrevia.drariren.common.utils.CommonIOUtils.toByte(xmlResourceString));
 		}
 
 		/// <summary>
