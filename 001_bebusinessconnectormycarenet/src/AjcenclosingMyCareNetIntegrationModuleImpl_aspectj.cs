@@ -1,4 +1,3 @@
-using IKVM.Attributes;
 using org.aspectj.lang;
 
 namespace be.business.connector.mycarenet
@@ -6,7 +5,6 @@ namespace be.business.connector.mycarenet
 	/// <summary>
 	/// This closure runs getInsurability_aroundBody0 with the values stored when it was built.
 	/// </summary>
-	[SourceFileAttribute("MyCareNetIntegrationModuleImpl.java")]
 	public class GetInsurabilityClosure : global::org.aspectj.runtime.@internal.AroundClosure
 	{
 		public GetInsurabilityClosure(object[] objarr) : base(objarr)
@@ -20,7 +18,6 @@ namespace be.business.connector.mycarenet
 		}
 	}
 
-	[SourceFileAttribute("MyCareNetIntegrationModuleImpl.java")]
 	public class GetInsurabilityForPharmacistClosure : global::org.aspectj.runtime.@internal.AroundClosure
 	{
 		public GetInsurabilityForPharmacistClosure(object[] objarr) : base(objarr)
