@@ -22,10 +22,6 @@ using be.draratro.businessconnector.chapterIV.exception;
 using be.draratro.businessconnector.chapterIV.utils;
 using Xunit;
 
-// The connector keeps its settings and session in process-wide singletons, so test classes with their own server
-// must not run at the same time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Tests
 {
     // The stand-in server on a free port, settings pointing at it, and a session, made as the tool makes them.
