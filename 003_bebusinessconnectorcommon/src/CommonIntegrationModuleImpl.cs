@@ -53,7 +53,6 @@ namespace be.business.connector.common
 
 		public virtual string createSession()
 		{
-			ApplicationConfig.getInstance().assertInitialized();
 			string password = EncryptionUtils.getInstance().getSystemKeystorePassword();
 			return SessionServiceImpl.getInstance().createSession(password, password);
 		}
@@ -63,7 +62,6 @@ namespace be.business.connector.common
 		/// </summary>
 		public virtual string createFallbackSession(string niss, string passphrase)
 		{
-			ApplicationConfig.getInstance().assertInitialized();
 			ConfigFactory.getConfigValidator(null).getConfig().setProperty(USER_INSS, niss);
 			string password = EncryptionUtils.getInstance().getSystemKeystorePassword();
 			return SessionServiceImpl.getInstance().createFallbackSession(passphrase, password, password);
@@ -71,14 +69,12 @@ namespace be.business.connector.common
 
 		public virtual string createMandatePhysicalPerson()
 		{
-			ApplicationConfig.getInstance().assertInitialized();
 			string password = EncryptionUtils.getInstance().getSystemKeystorePassword();
 			return SessionServiceImpl.getInstance().createMandateSession(password, password);
 		}
 
 		public virtual void loadSession(string session)
 		{
-			ApplicationConfig.getInstance().assertInitialized();
 			string password = EncryptionUtils.getInstance().getSystemKeystorePassword();
 			SessionServiceImpl.getInstance().loadSession(session, EncryptionUtils.getInstance().getSystemKeystorePath(), password.ToCharArray(), AUTHENTICATION_ALIAS, password.ToCharArray());
 		}
