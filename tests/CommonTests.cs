@@ -1,5 +1,5 @@
 // The configuration, session, keystore, property and consent jobs (1-12) through ExecutorCom.CommonModule, against the
-// stand-in server; then the error paths the code checks. StandInServer is the server for every test file.
+// stand-in server; then the error paths the code checks. StandInServerFixture is the server of every test class in the "stand-in server" collection.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -7,6 +7,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using Thread = System.Threading.Thread;
 using System.Windows.Forms;
 using be.business.connector.core.exceptions;
 using be.business.connector.core.utils;
@@ -14,24 +15,20 @@ using be.draratro.technicalconnector.config;
 using ExecutorCom;
 using Xunit;
 
-// The connector keeps its configuration and session in process-wide singletons: test classes run one after another.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Tests
 {
-    // The stand-in server on a free port, started once for the whole test run (the connector fixes the system services
-    // it reads first for the life of the process), with a copy of the local settings pointed at it.
-    public sealed class StandInServer
+    // The stand-in server on a free port, with a copy of the local settings pointed at it: the fixture of the test classes
+    // of the "stand-in server" collection, made once. It runs until the tests end, as the connector keeps the system
+    // services it read first for the life of the process.
+    public class StandInServerFixture
     {
         public const string Password = "test";
-
-        public static readonly StandInServer Instance = new StandInServer();
 
         public readonly string Home, Keys, Config, ValidationConfig;
 
         public readonly int Port;
 
-        private StandInServer()
+        public StandInServerFixture()
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "ExecutorTool.sln")))
@@ -50,6 +47,7 @@ namespace Tests
                 RedirectStandardOutput = true,
             });
             server.StandardOutput.ReadLine();
+            new Thread(() => server.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
             // The settings and the system-services file name the server's address; the keystores stay where they are.
             string dir = Path.Combine(Path.GetTempPath(), "stand-in-server-" + Port);
             Directory.CreateDirectory(Path.Combine(dir, "systemservices"));
@@ -106,16 +104,23 @@ namespace Tests
         }
     }
 
+    [CollectionDefinition("stand-in server")]
+    public class StandInServerCollection : ICollectionFixture<StandInServerFixture>
+    {
+    }
+
+    [Collection("stand-in server")]
     public class CommonTests
     {
         private const string Pharmacist = "85010100115";
 
-        private readonly StandInServer server = StandInServer.Instance;
+        private readonly StandInServerFixture server;
 
         private readonly CommonModule common = new CommonModule();
 
-        public CommonTests()
+        public CommonTests(StandInServerFixture server)
         {
+            this.server = server;
             common.init(server.Config);
         }
 
@@ -153,7 +158,7 @@ namespace Tests
         [Fact]
         public void CreateFallbackSession()
         {
-            string token = common.createFallbackSession(Pharmacist, StandInServer.Password);
+            string token = common.createFallbackSession(Pharmacist, StandInServerFixture.Password);
             Assert.Contains(Pharmacist, token);
             Assert.True(common.hasValidSession());
         }
@@ -180,7 +185,7 @@ namespace Tests
         [Fact]
         public void SaveSystemKeystore()
         {
-            common.setSystemKeystoreProperties(StandInServer.Password, SystemKeystore, server.Keys, "20000001");
+            common.setSystemKeystoreProperties(StandInServerFixture.Password, SystemKeystore, server.Keys, "20000001");
             Assert.Equal(SystemKeystore, EncryptionUtils.getInstance().getSystemKeystorePath());
             Assert.Contains("Local test pharmacy", EncryptionUtils.getInstance().getCertificate().ToString());
         }
@@ -188,9 +193,9 @@ namespace Tests
         [Fact]
         public void SaveOldSystemKeystore()
         {
-            common.setOldSystemKeystoreProperties(StandInServer.Password, SystemKeystore, server.Keys, "20000001");
+            common.setOldSystemKeystoreProperties(StandInServerFixture.Password, SystemKeystore, server.Keys, "20000001");
             Assert.Equal(SystemKeystore, EncryptionUtils.getInstance().getOldSystemKeystorePath());
-            Assert.Equal(StandInServer.Password, EncryptionUtils.getInstance().getOldSystemKeystorePassword());
+            Assert.Equal(StandInServerFixture.Password, EncryptionUtils.getInstance().getOldSystemKeystorePassword());
             Assert.Contains("Local test pharmacy", EncryptionUtils.getInstance().getOldCertificate().ToString());
         }
 
@@ -206,7 +211,7 @@ namespace Tests
 
         private void SessionForConsent()
         {
-            common.setSystemKeystoreProperties(StandInServer.Password, SystemKeystore, server.Keys, "20000001");
+            common.setSystemKeystoreProperties(StandInServerFixture.Password, SystemKeystore, server.Keys, "20000001");
             common.createSession();
         }
 
@@ -214,8 +219,8 @@ namespace Tests
         public void RegisterConsent()
         {
             SessionForConsent();
-            Assert.Equal(new[] { "Informed consent werd geregistreerd" }, StandInServer.Dialogs(() => common.RegisterConsent("72081061175", "591234567890")));
-            List<string> check = StandInServer.Dialogs(() => Assert.True(common.GetConsent("72081061175")));
+            Assert.Equal(new[] { "Informed consent werd geregistreerd" }, StandInServerFixture.Dialogs(() => common.RegisterConsent("72081061175", "591234567890")));
+            List<string> check = StandInServerFixture.Dialogs(() => Assert.True(common.GetConsent("72081061175")));
             Assert.Equal("Toestemming werd geregistreerd op " + DateTime.Now.ToString("yyyy-MM-dd"), Assert.Single(check));
         }
 
@@ -223,16 +228,16 @@ namespace Tests
         public void RevokeConsent()
         {
             SessionForConsent();
-            StandInServer.Dialogs(() => common.RegisterConsent("80010112345", null));
-            Assert.Equal(new[] { "Toestemming werd ingetrokken" }, StandInServer.Dialogs(() => common.RevokeConsent("80010112345", null)));
-            Assert.Empty(StandInServer.Dialogs(() => Assert.False(common.GetConsent("80010112345"))));
+            StandInServerFixture.Dialogs(() => common.RegisterConsent("80010112345", null));
+            Assert.Equal(new[] { "Toestemming werd ingetrokken" }, StandInServerFixture.Dialogs(() => common.RevokeConsent("80010112345", null)));
+            Assert.Empty(StandInServerFixture.Dialogs(() => Assert.False(common.GetConsent("80010112345"))));
         }
 
         [Fact]
         public void CheckConsentOfPatientWithout()
         {
             SessionForConsent();
-            Assert.Empty(StandInServer.Dialogs(() => Assert.False(common.GetConsent("90020212345"))));
+            Assert.Empty(StandInServerFixture.Dialogs(() => Assert.False(common.GetConsent("90020212345"))));
         }
 
         [Fact]
@@ -240,7 +245,7 @@ namespace Tests
         {
             SessionForConsent();
             Exception error = null;
-            List<string> dialogs = StandInServer.Dialogs(() => error = Record.Exception(() => common.RevokeConsent("90030312345", null)));
+            List<string> dialogs = StandInServerFixture.Dialogs(() => error = Record.Exception(() => common.RevokeConsent("90030312345", null)));
             Assert.Equal("Revoke consent failed", error.Message);
             Assert.Equal("Het intrekken van de toestemming is mislukt. No consent is registered for patient 90030312345.", Assert.Single(dialogs));
         }
@@ -250,7 +255,7 @@ namespace Tests
         {
             SessionForConsent();
             Exception error = null;
-            List<string> dialogs = StandInServer.Dialogs(() => error = Record.Exception(() => common.RegisterConsent("", null)));
+            List<string> dialogs = StandInServerFixture.Dialogs(() => error = Record.Exception(() => common.RegisterConsent("", null)));
             Assert.Equal("no patient consent", error.Message);
             Assert.Equal("Het registreren van de toestemming is mislukt. The patient's INSS '' is not valid.", Assert.Single(dialogs));
         }
@@ -273,7 +278,7 @@ namespace Tests
         [Fact]
         public void FallbackSessionWithEmptyNiss()
         {
-            Assert.Throws<IntegrationModuleException>(() => common.createFallbackSession("", StandInServer.Password));
+            Assert.Throws<IntegrationModuleException>(() => common.createFallbackSession("", StandInServerFixture.Password));
             Assert.Equal("The fallback session could not be created.", common.getErrorMessage());
         }
     }
