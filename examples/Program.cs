@@ -19,6 +19,16 @@ namespace ComExample
             Console.WriteLine("Common.hasValidSession: " + common.hasValidSession());
             Console.WriteLine("Common.GetConsent(72081061175): " + common.GetConsent("72081061175"));
 
+            RecipeModule recipe = (RecipeModule)Activator.CreateInstance(typeof(RecipeModule));
+            recipe.init(common);
+            IGetPrescriptionResult prescription = recipe.getPrescription("BEP0R0000016");
+            Console.WriteLine("Recipe.getPrescription(BEP0R0000016): patient " + prescription.getPatientId() + ", prescriber " + prescription.getPrescriberId() + ": " + prescription.getPrescription());
+
+            MyCareNetModule myCareNet = (MyCareNetModule)Activator.CreateInstance(typeof(MyCareNetModule));
+            myCareNet.init(common);
+            IInsurability insurability = myCareNet.getInsurabilityForPharmacist("user", "secret", "20000001001", "85010100115", "20000001", DateTime.Today.ToString("yyyy-MM-dd"), "INFO", "72081012345", "", "", "package", "1", "example");
+            Console.WriteLine("MyCareNet.getInsurabilityForPharmacist(72081012345): " + insurability.getMessageId() + Environment.NewLine + insurability.getXml());
+
             TIPSystemModule tip = (TIPSystemModule)Activator.CreateInstance(typeof(TIPSystemModule));
             tip.init(common);
             string dGuid = Guid.NewGuid().ToString("N");
