@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -75,7 +76,7 @@ namespace Tests
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                foreach (Form form in new List<Form>(OpenForms()))
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
                     // Mono's message box keeps its text in this field.
                     FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -93,14 +94,6 @@ namespace Tests
                 timer.Dispose();
             }
             return texts;
-        }
-
-        private static IEnumerable<Form> OpenForms()
-        {
-            foreach (Form form in Application.OpenForms)
-            {
-                yield return form;
-            }
         }
     }
 
