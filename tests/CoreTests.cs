@@ -15,36 +15,20 @@ using be.cyrevia.drariren.common.utils;
 using be.draratro.technicalconnector.service.kgss.domain;
 using Xunit;
 
-// The connector keeps its settings, keystore and session in process-wide singletons: test classes run one after another.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Tests
 {
     public class CoreTests
     {
-        private static readonly string home = Home();
+        // The settings of this machine, pointed at the stand-in server the tests share (the connector keeps the first
+        // system services it reads for the life of the process).
+        private static readonly string home = StandInServer.Instance.Home;
 
-        private static readonly string config = Path.Combine(home, "local.properties");
+        private static readonly string config = StandInServer.Instance.Config;
 
-        private static readonly string validation = Path.Combine(home, "local-validation.properties");
+        private static readonly string validation = StandInServer.Instance.ValidationConfig;
 
         private readonly PropertyHandler properties = new PropertyHandler(config, validation);
-
-        private static string Home()
-        {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "ExecutorTool.sln")))
-            {
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            }
-            string server = Path.Combine(root, "stubs", "server");
-            // The keystores of the local identities, made by openssl as the stand-in server makes them.
-            if (!Directory.Exists(Path.Combine(server, "keys")))
-            {
-                Process.Start(new ProcessStartInfo("sh", "make-keystores.sh") { WorkingDirectory = server, UseShellExecute = false }).WaitForExit();
-            }
-            return server;
-        }
 
         [Fact]
         public void SettingsAreMergedOverTheDefaults()

@@ -12,16 +12,15 @@ using Xunit;
 
 namespace Tests
 {
-    [Collection("stand-in server")]
     public class RecipeTests
     {
         private readonly RecipeModule recipe = new RecipeModule();
         private readonly ExecutorIntegrationModuleV4 tool;
 
-        public RecipeTests(StandInServerFixture server)
+        public RecipeTests()
         {
             CommonModule common = new CommonModule();
-            common.init(server.Config);
+            common.init(StandInServer.Instance.Config);
             common.createSession();
             recipe.initV3(common);
             tool = new ExecutorIntegrationModuleV4Impl();

@@ -1,10 +1,5 @@
 using System;
-using System.Diagnostics;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using be.business.connector.core.exceptions;
 using be.business.connector.drariren.domain.medicationscheme.protocol;
 using be.business.connector.drariren.pcdh;
@@ -19,55 +14,13 @@ using Xunit;
 
 namespace Tests
 {
-    // The stand-in server on a free port, settings pointing at it (the system-services file too), and a session, made
-    // as the tool makes them (InitSystem, createNewSession).
-    public class TipPcdhServer : IDisposable
+    // Settings pointing at the stand-in server, and a session, made as the tool makes them (InitSystem, createNewSession).
+    public class TipPcdhServer
     {
-        private readonly Process server;
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "tippcdh-tests-" + Process.GetCurrentProcess().Id);
-
         public TipPcdhServer()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "ExecutorTool.sln")))
-            {
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            }
-            string home = Path.Combine(root, "stubs", "server");
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            string port = ((IPEndPoint)free.LocalEndpoint).Port.ToString();
-            free.Stop();
-            Directory.CreateDirectory(Path.Combine(dir, "systemservices"));
-            Directory.CreateDirectory(Path.Combine(dir, "productfilter"));
-            foreach (string file in Directory.GetFiles(Path.Combine(home, "systemservices")))
-            {
-                File.WriteAllText(Path.Combine(dir, "systemservices", Path.GetFileName(file)), File.ReadAllText(file).Replace(":8089/", ":" + port + "/"));
-            }
-            string config = Path.Combine(dir, "local.properties");
-            File.WriteAllText(config, File.ReadAllText(Path.Combine(home, "local.properties")).Replace(":8089/", ":" + port + "/")
-                .Replace("%CONF%/systemservices", dir + "/systemservices").Replace("%CONF%/productfilter", dir + "/productfilter").Replace("%CONF%", home));
-
-            server = Process.Start(new ProcessStartInfo("mono", Path.Combine(home, "bin", "Debug", "net48", "StandInServer.exe") + " " + port) { UseShellExecute = false, RedirectStandardOutput = true });
-            server.StandardOutput.ReadLine();
-            // The server logs every fault on its output; keep reading it so it never blocks.
-            new Thread(() => server.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
-            try
-            {
-                ApplicationConfig.getInstance().initialize(config, Path.Combine(home, "local-validation.properties"));
-                SessionUtil.createSession(SessionType.EID_SESSION, PropertyHandler.getInstance().getPropertiesCopy(), null, null);
-            }
-            catch
-            {
-                Dispose();
-                throw;
-            }
-        }
-
-        public void Dispose()
-        {
-            server.Kill();
-            Directory.Delete(dir, true);
+            ApplicationConfig.getInstance().initialize(StandInServer.Instance.Config, StandInServer.Instance.ValidationConfig);
+            SessionUtil.createSession(SessionType.EID_SESSION, PropertyHandler.getInstance().getPropertiesCopy(), null, null);
         }
     }
 
