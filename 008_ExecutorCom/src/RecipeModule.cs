@@ -122,7 +122,7 @@ public class RecipeModule : IRecipeModule
 				encryptionKeyId = getPrescriptionForExecutorResultSealed.getEncryptionKeyId(),
 				patientId = getPrescriptionForExecutorResultSealed.getPatientId(),
 				prescriberId = getPrescriptionForExecutorResultSealed.getPrescriberId() ?? "",
-				prescription = IOUtils.strConvert(getPrescriptionForExecutorResultSealed.getPrescription()),
+				prescription = be.cyrevia.drariren.common.utils.CommonIOUtils.strConvert(getPrescriptionForExecutorResultSealed.getPrescription()),
 				prescriptionType = getPrescriptionForExecutorResultSealed.getPrescriptionType(),
 				rid = getPrescriptionForExecutorResultSealed.getRid(),
 				sealedContent = result.getSealedContent(),
@@ -211,7 +211,7 @@ public class RecipeModule : IRecipeModule
 				// notification body.
 				if (listNotificationsItem.getLinkedException() == null)
 				{
-					notification.content = IOUtils.strConvert(((be.recipe.services.executor.ListNotificationsItem)listNotificationsItem).getContent());
+					notification.content = be.cyrevia.drariren.common.utils.CommonIOUtils.strConvert(((be.recipe.services.executor.ListNotificationsItem)listNotificationsItem).getContent());
 				}
 				else
 				{
