@@ -4,9 +4,11 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using Thread = System.Threading.Thread;
 using System.Windows.Forms;
 using be.business.connector.core.exceptions;
 using be.business.connector.core.utils;
@@ -50,6 +52,7 @@ namespace Tests
                 RedirectStandardOutput = true,
             });
             server.StandardOutput.ReadLine();
+            new Thread(() => server.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
             // The settings and the system-services file name the server's address; the keystores stay where they are.
             string dir = Path.Combine(Path.GetTempPath(), "stand-in-server-" + Port);
             Directory.CreateDirectory(Path.Combine(dir, "systemservices"));
@@ -77,7 +80,7 @@ namespace Tests
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                foreach (Form form in new List<Form>(OpenForms()))
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
                     // Mono's message box keeps its text in this field.
                     FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -95,14 +98,6 @@ namespace Tests
                 timer.Dispose();
             }
             return texts;
-        }
-
-        private static IEnumerable<Form> OpenForms()
-        {
-            foreach (Form form in Application.OpenForms)
-            {
-                yield return form;
-            }
         }
     }
 
