@@ -1,10 +1,11 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
+using be.business.connector.common;
+using be.business.connector.core.utils;
+using be.business.connector.session;
 using Xunit;
 
 namespace Tests
@@ -12,14 +13,18 @@ namespace Tests
     // The tool's window (run under Xvfb): the form the program opens, and one handler of each tab clicked as the UI
     // clicks it, against the stand-in server. The tool reads its options from the process command line
     // (Interaction.Command); the test host's has neither -mock=true nor -config, so InitSystem leaves the configuration
-    // to the fixture, which loads the same two files the -config/-configValidation options name.
-    public class ToolTests : IClassFixture<TipPcdhServer>, IDisposable
+    // to the test, which loads the two files -config/-configValidation would name, and makes a session as
+    // createNewSession does.
+    public class ToolTests : IDisposable
     {
+        private readonly StandInServer server = StandInServer.Instance;
         private readonly global::ExecutorTool.ExecutorTool form = new global::ExecutorTool.ExecutorTool();
         private readonly List<string> dialogs = new List<string>();
 
-        public ToolTests(TipPcdhServer server)
+        public ToolTests()
         {
+            ApplicationConfig.getInstance().initialize(server.Config, server.ValidationConfig);
+            SessionUtil.createSession(SessionType.EID_SESSION, PropertyHandler.getInstance().getPropertiesCopy(), null, null);
             form.Show();
             // Xvfb has no window manager to give the window the focus, so Activated is raised as the focus raises it.
             typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { EventArgs.Empty });
@@ -64,14 +69,9 @@ namespace Tests
             }
         }
 
-        private static string Home()
+        private void NoDialog()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "ExecutorTool.sln")))
-            {
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            }
-            return Path.Combine(root, "stubs", "server");
+            Assert.True(dialogs.Count == 0, string.Join("\n", dialogs));
         }
 
         [Fact]
@@ -82,14 +82,14 @@ namespace Tests
             // What InitSystem writes when the window is activated.
             Assert.Equal("Page: 0", Find<Label>("GetOpenPrescriptionsListPageNumberLabel").Text);
             Assert.Equal("Page: 0", Find<Label>("ListMandatesPageNumberLabel").Text);
-            Assert.Empty(dialogs);
+            NoDialog();
         }
 
         [Fact]
         public void GeneralCreateSession()
         {
             Click("btnCreateSession");
-            Assert.Empty(dialogs);
+            NoDialog();
             Assert.Contains("Assertion", Find<TextBoxBase>("txtSamlToken").Text);
         }
 
@@ -98,7 +98,7 @@ namespace Tests
         {
             Find<TextBox>("txtSystemKeystorePass").Text = "test";
             Find<TextBox>("txtSystemKeystoreFile").Text = "pharmacy_20000001_20260101-000000.p12";
-            Find<TextBox>("txtSystemkeystoreDir").Text = Path.Combine(Home(), "keys") + "/";
+            Find<TextBox>("txtSystemkeystoreDir").Text = server.Keys + "/";
             Find<TextBox>("txtSystemkeystoreKboRiziv").Text = "20000001";
             Click("btnSystemKeystoreSave");
             Assert.Equal(new[] { ": System keystore information has been saved." }, dialogs);
@@ -109,7 +109,7 @@ namespace Tests
         {
             Find<TextBox>("GetPrescriptionRID").Text = "BEP0R0000001";
             Click("GetPrescriptionButton");
-            Assert.Empty(dialogs);
+            NoDialog();
             Assert.Contains("Amoxicilline 500 mg", Find<TextBoxBase>("GetprescriptionContent").Text);
             Assert.Equal("10000001001", Find<TextBox>("GetPrescriptionPrescriber").Text);
             Assert.Equal("72081061175", Find<TextBox>("GetPrescriptionPatient").Text);
@@ -138,7 +138,7 @@ namespace Tests
                 Find<TextBox>(fields[i]).Text = values[i];
             }
             Click("btnGetInsurability");
-            Assert.Empty(dialogs);
+            NoDialog();
             Assert.Contains("<LastName>Peeters</LastName>", Find<TextBoxBase>("InsurabilityXml").Text);
             Assert.StartsWith("urn:uuid:", Find<Label>("lblMessageId").Text);
         }
@@ -149,7 +149,7 @@ namespace Tests
             Find<TextBoxBase>("txtConsultRequest").Text = "<folder><patient><id>00000000000</id></patient><transaction/></folder>";
             Find<TextBox>("txtConsultPatientId").Text = "72081012345";
             Click("btnConsult");
-            Assert.Empty(dialogs);
+            NoDialog();
             Assert.Contains("<paragraph>4120000</paragraph>", Find<TextBoxBase>("txtConsultResponse").Text);
         }
 
@@ -162,7 +162,7 @@ namespace Tests
             Find<TextBox>("txtRegisterTip").Text = "0000000493";
             Find<RadioButton>("rbtRegisterPatientConsentYes").Checked = true;
             Click("btnDrariRenRegisterData");
-            Assert.Empty(dialogs);
+            NoDialog();
             Assert.Contains(">registered<", Find<TextBoxBase>("txtRegisterResponse").Text);
         }
     }
