@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -97,7 +98,7 @@ namespace Tests
         public void ConfigurationSaveSystemKeystore()
         {
             Find<TextBox>("txtSystemKeystorePass").Text = "test";
-            Find<TextBox>("txtSystemKeystoreFile").Text = "pharmacy_20000001_20260101-000000.p12";
+            Find<TextBox>("txtSystemKeystoreFile").Text = Path.Combine(server.Keys, "pharmacy_20000001_20260101-000000.p12");
             Find<TextBox>("txtSystemkeystoreDir").Text = server.Keys + "/";
             Find<TextBox>("txtSystemkeystoreKboRiziv").Text = "20000001";
             Click("btnSystemKeystoreSave");
