@@ -60,6 +60,7 @@ namespace Tests
                 {
                     foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
                     {
+                        // Mono's message box keeps its text in this field.
                         FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         dialogs.Add(open.Text + ": " + (text == null ? "" : text.GetValue(open)));
                         open.Close();
