@@ -120,6 +120,23 @@ namespace Tests
         }
 
         [Fact]
+        public void ArchivePrescription()
+        {
+            string rid = "BEP" + NewId();
+            Assert.Contains(">archived<", tip.archivePrescription(rid));
+            Assert.Contains("already archived", Assert.Throws<IntegrationModuleException>(() => tip.archivePrescription(rid)).getMessage());
+        }
+
+        [Fact]
+        public void ArchivePrescriptionComment()
+        {
+            string rid = "BEP" + NewId();
+            Assert.Contains("not archived", Assert.Throws<IntegrationModuleException>(() => tip.archivePrescriptionComment(rid, "delivered in two parts")).getMessage());
+            tip.archivePrescription(rid);
+            Assert.Contains(">comment archived<", tip.archivePrescriptionComment(rid, "delivered in two parts"));
+        }
+
+        [Fact]
         public void RegisterMedicationSchemeEntries()
         {
             TIPSystemIntegrationModule module = new TIPSystemIntegrationModuleImpl();

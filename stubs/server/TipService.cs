@@ -1,6 +1,7 @@
 // Stand-in for the TIP system and its TIP: single messages registered, updated and revoked per event (dGuid), their
 // status messages, the medication schemes the TIP system keeps (the PCDH stand-in reads the same state), and the
-// configuration documents (product filter, system services) it hands out.
+// configuration documents (product filter, system services) it hands out, and the prescriptions archived with it and
+// the comment events on them.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -24,6 +25,14 @@ namespace StandInServer
         public readonly List<string> Entries = new List<string>();
     }
 
+    // An archived prescription (rid) and the archive comment events (their dGuids) registered on it.
+    public class ArchivedPrescription
+    {
+        public string Rid, DGuid, Pharmacy;
+        public DateTime Archived;
+        public readonly List<string> Comments = new List<string>();
+    }
+
     public static class TipService
     {
         public static readonly XNamespace Protocol = "urn:be:belvilio:draratro:drariren:protocol:v1";
@@ -32,6 +41,7 @@ namespace StandInServer
         private static readonly XNamespace CommonsCore = "urn:be:belvilio:draratro:commons:core:v1";
 
         public static readonly Dictionary<string, TipEvent> Events = new Dictionary<string, TipEvent>();
+        public static readonly Dictionary<string, ArchivedPrescription> Archives = new Dictionary<string, ArchivedPrescription>();
         public static readonly Dictionary<string, MedicationScheme> Schemes = new Dictionary<string, MedicationScheme>();
         private static readonly List<XElement> statusMessages = new List<XElement>();
 
@@ -67,6 +77,10 @@ namespace StandInServer
             if (message.Name.LocalName == "storeDataEntriesRequest")
             {
                 return StoreEntries(message, reply, tipId);
+            }
+            if (message.Name.LocalName == "events")
+            {
+                return Archive(call, message, reply, tipId);
             }
             if (message.Name.LocalName != "single-message")
             {
@@ -127,6 +141,44 @@ namespace StandInServer
             scheme.Version++;
             scheme.LastUpdated = DateTime.UtcNow;
             return Response(reply, "200", "version " + scheme.Version, tipId);
+        }
+
+        // An archive event archives its prescription once; a comment event needs the prescription archived.
+        private static XElement Archive(SoapCall call, XElement events, string reply, string tipId)
+        {
+            XElement archive = events.Element("archivePrescriptionEventType");
+            XElement comment = events.Element("archivePrescriptionCommentEventType");
+            XElement @event = archive ?? comment;
+            string rid = (string)@event?.Element("rid");
+            if (string.IsNullOrEmpty(rid))
+            {
+                return Response(reply, "400", "no archive event with a rid", tipId);
+            }
+            string sGuid = (string)@event.Element("sguid"), dGuid = (string)@event.Element("dguid");
+            ArchivedPrescription archived;
+            Archives.TryGetValue(rid, out archived);
+            string status;
+            if (archive != null)
+            {
+                if (archived != null)
+                {
+                    return Response(reply, "400", "prescription already archived " + rid, tipId);
+                }
+                Archives[rid] = new ArchivedPrescription { Rid = rid, DGuid = dGuid, Pharmacy = call.CallerNihii(), Archived = DateTime.UtcNow };
+                status = "archived";
+            }
+            else
+            {
+                if (archived == null)
+                {
+                    return Response(reply, "400", "prescription not archived " + rid, tipId);
+                }
+                archived.Comments.Add(dGuid);
+                status = "comment archived";
+            }
+            statusMessages.Add(new XElement("statusMessage", new XAttribute("sGuid", sGuid), new XAttribute("dGuid", dGuid),
+                new XAttribute("date", DateTime.UtcNow.ToString("o")), status));
+            return Response(reply, "200", status, tipId, dGuid);
         }
 
         private static XElement RetrieveStatusMessages(SoapCall call)

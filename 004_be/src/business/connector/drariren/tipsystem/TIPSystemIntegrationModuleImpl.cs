@@ -14,6 +14,9 @@ using ikvm.@internal;
 using org.apache.commons.lang3;
 using org.apache.log4j;
 using ObjectFactory = be.draratro.cyrevia.drariren.services.tipsystem.ObjectFactory;
+using ArchivePrescriptionEventType = be.cyrevia.drariren.rtrn.registerdata.ArchivePrescriptionEventType;
+using ArchivePrescriptionCommentEventType = be.cyrevia.drariren.rtrn.registerdata.ArchivePrescriptionCommentEventType;
+using Events = be.cyrevia.drariren.rtrn.registerdata.Events;
 
 namespace be.business.connector.drariren.tipsystem
 {
@@ -86,17 +89,46 @@ namespace be.business.connector.drariren.tipsystem
 		}
 
 		/// <summary>
-		/// Archiving sends an archive event in a single message built from the prescription the
-		/// executor module archived; the single-message classes it needs are not available yet.
+		/// Archiving registers an archive event naming the prescription with the TIP system, as a
+		/// new event (dGuid) in a new session (sGuid); the answer is the TIP system's, as for
+		/// registerData.
 		/// </summary>
 		public virtual string archivePrescription(string rid)
 		{
-			throw new IntegrationModuleException(I18nHelper.getLabel("error.archive.file"));
+			ArchivePrescriptionEventType archive = new ArchivePrescriptionEventType();
+			archive.setSguid(global::System.Guid.NewGuid().ToString());
+			archive.setDguid(global::System.Guid.NewGuid().ToString());
+			archive.setRid(rid);
+			Events events = new Events();
+			events.setArchivePrescriptionEventType(archive);
+			return registerEvents(events);
 		}
 
+		/// <summary>
+		/// The comment event of the events schema names the prescription only; it has no element
+		/// for the comment text, so the comments are not sent.
+		/// </summary>
 		public virtual string archivePrescriptionComment(string rid, string comments)
 		{
-			throw new IntegrationModuleException(I18nHelper.getLabel("error.archive.file"));
+			ArchivePrescriptionCommentEventType comment = new ArchivePrescriptionCommentEventType();
+			comment.setSguid(global::System.Guid.NewGuid().ToString());
+			comment.setDguid(global::System.Guid.NewGuid().ToString());
+			comment.setRid(rid);
+			Events events = new Events();
+			events.setArchivePrescriptionCommentEventType(comment);
+			return registerEvents(events);
+		}
+
+		private string registerEvents(Events events)
+		{
+			SealedMessageRequestType request = new SealedMessageRequestType();
+			RoutingParametersType routing = new RoutingParametersType();
+			routing.setTIPId(getTipSystemId());
+			request.setRoutingParameters(routing);
+			request.setSingleMessageSealed(Crypto.seal(getTipSystemEtk(), java.lang.String.instancehelper_getBytes(toXml(ClassLiteral<Events>.Value, events))));
+			SimpleResponseType response = TipSystemServiceImpl.getInstance().registerData(request);
+			checkStatus(response);
+			return toXml(ClassLiteral<SimpleResponseType>.Value, new ObjectFactory().createRegisterDataResponse(response));
 		}
 
 		/// <summary>
