@@ -133,7 +133,10 @@ namespace Tests
             string rid = "BEP" + NewId();
             Assert.Contains("not archived", Assert.Throws<IntegrationModuleException>(() => tip.archivePrescriptionComment(rid, "delivered in two parts")).getMessage());
             tip.archivePrescription(rid);
-            Assert.Contains(">comment archived<", tip.archivePrescriptionComment(rid, "delivered in two parts"));
+            string response = tip.archivePrescriptionComment(rid, "delivered in two parts, café");
+            Assert.Contains(">comment archived<", response);
+            string dGuid = response.Split(new[] { "Id=\"" }, StringSplitOptions.None)[1].Split('"')[0];
+            Assert.Contains("comment=\"delivered in two parts, café\"", tip.getStatusMessages(null, dGuid));
         }
 
         [Fact]

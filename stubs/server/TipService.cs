@@ -25,7 +25,7 @@ namespace StandInServer
         public readonly List<string> Entries = new List<string>();
     }
 
-    // An archived prescription (rid) and the archive comment events (their dGuids) registered on it.
+    // An archived prescription (rid) and the comments registered on it.
     public class ArchivedPrescription
     {
         public string Rid, DGuid, Pharmacy;
@@ -39,6 +39,7 @@ namespace StandInServer
         public static readonly XNamespace Core = "urn:be:belvilio:draratro:drariren:core:v1";
         private static readonly XNamespace CommonsProtocol = "urn:be:belvilio:draratro:commons:protocol:v1";
         private static readonly XNamespace CommonsCore = "urn:be:belvilio:draratro:commons:core:v1";
+        private static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
 
         public static readonly Dictionary<string, TipEvent> Events = new Dictionary<string, TipEvent>();
         public static readonly Dictionary<string, ArchivedPrescription> Archives = new Dictionary<string, ArchivedPrescription>();
@@ -80,11 +81,16 @@ namespace StandInServer
             }
             if (message.Name.LocalName == "events")
             {
-                return Archive(call, message, reply, tipId);
+                return Archive(call, message.Element("archivePrescriptionEventType"), null, reply, tipId);
             }
             if (message.Name.LocalName != "single-message")
             {
                 return Response(reply, "400", "not a single message", tipId);
+            }
+            XElement comment = message.Descendants().FirstOrDefault(e => ((string)e.Attribute(Xsi + "type"))?.Split(':').Last() == "ArchivePrescriptionCommentEventType");
+            if (comment != null)
+            {
+                return Archive(call, null, comment, reply, tipId);
             }
             string dGuid = Value(message, "dguid") ?? Guid.NewGuid().ToString();
             TipEvent known;
@@ -143,18 +149,17 @@ namespace StandInServer
             return Response(reply, "200", "version " + scheme.Version, tipId);
         }
 
-        // An archive event archives its prescription once; a comment event needs the prescription archived.
-        private static XElement Archive(SoapCall call, XElement events, string reply, string tipId)
+        // An archive event archives its prescription once; a comment event (its text base64, UTF-8) needs the prescription
+        // archived.
+        private static XElement Archive(SoapCall call, XElement archive, XElement comment, string reply, string tipId)
         {
-            XElement archive = events.Element("archivePrescriptionEventType");
-            XElement comment = events.Element("archivePrescriptionCommentEventType");
             XElement @event = archive ?? comment;
-            string rid = (string)@event?.Element("rid");
+            string rid = @event == null ? null : Value(@event, "rid");
             if (string.IsNullOrEmpty(rid))
             {
                 return Response(reply, "400", "no archive event with a rid", tipId);
             }
-            string sGuid = (string)@event.Element("sguid"), dGuid = (string)@event.Element("dguid");
+            string sGuid = Value(@event, "sguid"), dGuid = Value(@event, "dguid"), text = null;
             ArchivedPrescription archived;
             Archives.TryGetValue(rid, out archived);
             string status;
@@ -173,11 +178,12 @@ namespace StandInServer
                 {
                     return Response(reply, "400", "prescription not archived " + rid, tipId);
                 }
-                archived.Comments.Add(dGuid);
+                text = Encoding.UTF8.GetString(Convert.FromBase64String(Value(comment, "prescriptionComment")));
+                archived.Comments.Add(text);
                 status = "comment archived";
             }
             statusMessages.Add(new XElement("statusMessage", new XAttribute("sGuid", sGuid), new XAttribute("dGuid", dGuid),
-                new XAttribute("date", DateTime.UtcNow.ToString("o")), status));
+                new XAttribute("date", DateTime.UtcNow.ToString("o")), text == null ? null : new XAttribute("comment", text), status));
             return Response(reply, "200", status, tipId, dGuid);
         }
 

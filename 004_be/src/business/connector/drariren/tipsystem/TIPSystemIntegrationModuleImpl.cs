@@ -15,8 +15,14 @@ using org.apache.commons.lang3;
 using org.apache.log4j;
 using ObjectFactory = be.draratro.cyrevia.drariren.services.tipsystem.ObjectFactory;
 using ArchivePrescriptionEventType = be.cyrevia.drariren.rtrn.registerdata.ArchivePrescriptionEventType;
-using ArchivePrescriptionCommentEventType = be.cyrevia.drariren.rtrn.registerdata.ArchivePrescriptionCommentEventType;
 using Events = be.cyrevia.drariren.rtrn.registerdata.Events;
+using EventFolderType = be.cyrevia.standards.smoa.schema.v1.EventFolderType;
+using HeaderType = be.cyrevia.standards.smoa.schema.v1.HeaderType;
+using ID = be.cyrevia.standards.smoa.schema.v1.ID;
+using SingleMessage = be.cyrevia.standards.smoa.schema.v1.SingleMessage;
+using SmoaArchivePrescriptionCommentEventType = be.cyrevia.standards.smoa.schema.v1.ArchivePrescriptionCommentEventType;
+using SmoaMessageType = be.cyrevia.standards.smoa.schema.v1.SmoaMessageType;
+using SmoaObjectFactory = be.cyrevia.standards.smoa.schema.v1.ObjectFactory;
 
 namespace be.business.connector.drariren.tipsystem
 {
@@ -101,31 +107,48 @@ namespace be.business.connector.drariren.tipsystem
 			archive.setRid(rid);
 			Events events = new Events();
 			events.setArchivePrescriptionEventType(archive);
-			return registerEvents(events);
+			return registerWithTipSystem(toXml(ClassLiteral<Events>.Value, events));
 		}
 
 		/// <summary>
-		/// The comment event of the events schema names the prescription only; it has no element
-		/// for the comment text, so the comments are not sent.
+		/// The comment travels (UTF-8) in a comment event of the pharmacy, inside a single message
+		/// registered with the TIP system as a new event (dGuid) in a new session (sGuid).
 		/// </summary>
 		public virtual string archivePrescriptionComment(string rid, string comments)
 		{
-			ArchivePrescriptionCommentEventType comment = new ArchivePrescriptionCommentEventType();
+			SmoaObjectFactory factory = new SmoaObjectFactory();
+			javax.xml.datatype.XMLGregorianCalendar now = javax.xml.datatype.DatatypeFactory.newInstance().newXMLGregorianCalendar(new java.util.GregorianCalendar());
+			ID executorId = new ID();
+			executorId.setValue(requestorProvider != null ? requestorProvider.getRequestorIdInformation() : StandaloneRequestorProvider.getRequestorIdInformation());
+			SmoaArchivePrescriptionCommentEventType comment = factory.createArchivePrescriptionCommentEventType();
+			comment.setExecutorId(executorId);
+			comment.setRid(rid);
+			comment.setPrescriptionCommentTime(now);
+			comment.setPrescriptionCommentVersion("1");
+			comment.setPrescriptionComment(java.lang.String.instancehelper_getBytes(comments, "UTF-8"));
 			comment.setSguid(global::System.Guid.NewGuid().ToString());
 			comment.setDguid(global::System.Guid.NewGuid().ToString());
-			comment.setRid(rid);
-			Events events = new Events();
-			events.setArchivePrescriptionCommentEventType(comment);
-			return registerEvents(events);
+			HeaderType header = factory.createHeaderType();
+			header.setMessageCreateDate(now);
+			header.setMessageID(global::System.Guid.NewGuid().ToString());
+			EventFolderType folder = factory.createEventFolderType();
+			folder.setEvents(factory.createEventFolderTypeEvents());
+			folder.getEvents().getEvent().add(comment);
+			SmoaMessageType message = factory.createSmoaMessageType();
+			message.setHeader(header);
+			message.setAbstractFolder(factory.createEventFolder(folder));
+			SingleMessage singleMessage = factory.createSingleMessage();
+			singleMessage.setUnsigned(message);
+			return registerWithTipSystem(toXml(ClassLiteral<SingleMessage>.Value, singleMessage));
 		}
 
-		private string registerEvents(Events events)
+		private string registerWithTipSystem(string message)
 		{
 			SealedMessageRequestType request = new SealedMessageRequestType();
 			RoutingParametersType routing = new RoutingParametersType();
 			routing.setTIPId(getTipSystemId());
 			request.setRoutingParameters(routing);
-			request.setSingleMessageSealed(Crypto.seal(getTipSystemEtk(), java.lang.String.instancehelper_getBytes(toXml(ClassLiteral<Events>.Value, events))));
+			request.setSingleMessageSealed(Crypto.seal(getTipSystemEtk(), java.lang.String.instancehelper_getBytes(message)));
 			SimpleResponseType response = TipSystemServiceImpl.getInstance().registerData(request);
 			checkStatus(response);
 			return toXml(ClassLiteral<SimpleResponseType>.Value, new ObjectFactory().createRegisterDataResponse(response));
