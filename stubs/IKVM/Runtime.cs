@@ -1,13 +1,8 @@
-// Stand-in for IKVM.Runtime: the bytecode helpers the compiled code calls (exception mapping, number conversion, late-bound constructors and class literals).
+// Stand-in for IKVM.Runtime: the bytecode helpers the compiled code calls (exception mapping, number conversion).
 using global::System;
-using global::System.Linq.Expressions;
 
 namespace IKVM.Runtime
 {
-    public delegate TResult MH<TResult>();
-
-    public delegate TResult MH<T1, TResult>(T1 a1);
-
     public static class ByteCodeHelper
     {
         public enum MapFlags
@@ -38,23 +33,6 @@ namespace IKVM.Runtime
             if (d <= int.MinValue)
                 return int.MinValue;
             return (int)d;
-        }
-
-        // Binds a delegate to the constructor ("<init>") of the named class whose parameters match the delegate's.
-        public static T DynamicBinderMemberLookup<T>(int kind, string clazz, string name, string sig, java.lang.Class callerClass) where T : class
-        {
-            Type type = java.lang.Class.forName(clazz);
-            var invoke = typeof(T).GetMethod("Invoke");
-            var ps = Array.ConvertAll(invoke.GetParameters(), p => Expression.Parameter(p.ParameterType, p.Name));
-            var ctor = type.GetConstructor(Array.ConvertAll(ps, p => p.Type));
-            if (ctor == null)
-                throw new java.lang.NoSuchMethodError(clazz + "." + name + sig);
-            return Expression.Lambda<T>(Expression.Convert(Expression.New(ctor, ps), invoke.ReturnType), ps).Compile();
-        }
-
-        public static java.lang.Class DynamicClassLiteral(string clazz, java.lang.Class callerClass)
-        {
-            return java.lang.Class.forName(clazz);
         }
     }
 }

@@ -15,15 +15,6 @@ namespace java.lang
 
         public static implicit operator global::System.Type(Class c) { return c?.type; }
 
-        // Looks a class up by its Java name ("a.b.C$D") in the loaded assemblies.
-        public static Class forName(string name)
-        {
-            var t = IKVM.Internal.ClassLoaderWrapper.LoadClassByDottedName(name);
-            if (t == null)
-                throw new ClassNotFoundException(name);
-            return t;
-        }
-
         public string getName() { return type.FullName.Replace('+', '$'); }
 
         public string getSimpleName() { return type.Name; }

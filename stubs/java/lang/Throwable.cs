@@ -16,7 +16,6 @@ namespace java.lang
         public virtual string getLocalizedMessage() { return getMessage(); }
         public virtual global::System.Exception getCause() { return InnerException; }
         public override string Message { get { return getMessage(); } }
-        public virtual void printStackTrace() { global::System.Console.Error.WriteLine(this); }
         public virtual string toString() { string m = getLocalizedMessage(); return m == null ? GetType().FullName : GetType().FullName + ": " + m; }
 
         public static string instancehelper_getMessage(global::System.Exception e) { return e.Message; }

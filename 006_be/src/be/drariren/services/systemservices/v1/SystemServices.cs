@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using IKVM.Internal;
 using javax.xml.bind.annotation;
 using javax.xml.datatype;
 

@@ -18,8 +18,6 @@ namespace be.belvilio.draratro.standards.kmehr.schema.v1
         [javax.xml.bind.annotation.adapters.XmlJavaTypeAdapter(typeof(be.draratro.technicalconnector.adapter.XmlDateTimeAdapter))]
         protected internal org.joda.time.DateTime time;
 
-        public virtual AuthorType getAuthor() { return author; }
-
         public virtual void setAuthor(AuthorType value) { author = value; }
 
         public virtual org.joda.time.DateTime getDate() { return date; }
