@@ -14,12 +14,10 @@ namespace be.business.connector.core.utils
 	public class ETKHelper : java.lang.Object
 	{
 		private PropertyHandler propertyHandler;
-		private EncryptionUtils encryptionUtils;
 
 		public ETKHelper(PropertyHandler propertyHandler, EncryptionUtils encryptionUtils)
 		{
 			this.propertyHandler = propertyHandler;
-			this.encryptionUtils = encryptionUtils;
 		}
 
 		public virtual List getKGSS_ETK()
