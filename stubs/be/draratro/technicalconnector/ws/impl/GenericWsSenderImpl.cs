@@ -100,7 +100,7 @@ namespace be.draratro.technicalconnector.ws.impl
                     return buffer.ToArray();
                 }
             }
-            catch (global::System.Exception e) when (e is WebException || e is IOException || e is global::System.UriFormatException)
+            catch (global::System.Exception e) when (e is WebException || e is IOException || e is global::System.UriFormatException || e is global::System.ArgumentNullException)
             {
                 throw new TechnicalConnectorException("could not call " + request.endpoint + ": " + e.Message, e);
             }
