@@ -52,7 +52,7 @@ namespace be.business.connector.common
 			}
 			// Creation dates before the start date give a negative count, which the digit
 			// calculation does not handle.
-			long diff = java.util.concurrent.TimeUnit.MILLISECONDS.toDays(creationDate.getTime().getTime() - startDate.getTime().getTime());
+			long diff = java.util.concurrent.TimeUnit.MILLISECONDS.toDays((creationDate.getTime().getTime() + creationDate.get(java.util.Calendar.ZONE_OFFSET) + creationDate.get(java.util.Calendar.DST_OFFSET)) - (startDate.getTime().getTime() + startDate.get(java.util.Calendar.ZONE_OFFSET) + startDate.get(java.util.Calendar.DST_OFFSET)));
 			int first = calc1(diff);
 			int second = calc2(diff,first);
 			int third = calc3(diff,first,second);
@@ -104,14 +104,14 @@ namespace be.business.connector.common
 			t1[29]='Y';
 			t1[30]='Z';
 			convertionTable = t1;
-			// Seconds are not reset here, so the day count can vary with the seconds at class
-			// load.
+			// All time fields are reset, so the start is midnight of the start day.
 			startDate = java.util.Calendar.getInstance();
 			startDate.set(java.util.Calendar.YEAR, 2011);
 			startDate.set(java.util.Calendar.MONTH, 0);
 			startDate.set(java.util.Calendar.DAY_OF_MONTH, 1);
 			startDate.set(java.util.Calendar.HOUR_OF_DAY, 0);
 			startDate.set(java.util.Calendar.MINUTE, 0);
+			startDate.set(java.util.Calendar.SECOND, 0);
 			startDate.set(java.util.Calendar.MILLISECOND, 0);
 		}
 		

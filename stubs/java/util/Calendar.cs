@@ -5,7 +5,7 @@ namespace java.util
 {
     public abstract class Calendar : java.lang.Object
     {
-        public const int YEAR = 1, MONTH = 2, DAY_OF_MONTH = 5, DAY_OF_YEAR = 6, HOUR = 10, HOUR_OF_DAY = 11, MINUTE = 12, SECOND = 13, MILLISECOND = 14;
+        public const int YEAR = 1, MONTH = 2, DAY_OF_MONTH = 5, DAY_OF_YEAR = 6, HOUR = 10, HOUR_OF_DAY = 11, MINUTE = 12, SECOND = 13, MILLISECOND = 14, ZONE_OFFSET = 15, DST_OFFSET = 16;
 
         private long millis = global::System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
 
@@ -38,6 +38,8 @@ namespace java.util
                 case MINUTE: return t.Minute;
                 case SECOND: return t.Second;
                 case MILLISECOND: return t.Millisecond;
+                case ZONE_OFFSET: return (int)global::System.TimeZoneInfo.Local.BaseUtcOffset.TotalMilliseconds;
+                case DST_OFFSET: return (int)(global::System.TimeZoneInfo.Local.GetUtcOffset(global::System.DateTimeOffset.FromUnixTimeMilliseconds(millis)) - global::System.TimeZoneInfo.Local.BaseUtcOffset).TotalMilliseconds;
                 default: throw new java.lang.IllegalArgumentException("field " + field);
             }
         }
