@@ -310,7 +310,7 @@ namespace be.business.connector.projects.common.utils
 
         /// <summary>
         /// Preparation-list check for products dispensed without a prescription. Here it is called
-        /// only for a formulary code.
+        /// for a substance code or a formulary code.
         /// </summary>
         private bool filterPreparationWithoutPrescription(string code, java.util.List products, be.cyrevia.standards.smoa.schema.model.v1.MaxSetProductType product, be.business.connector.core.utils.PropertyHandler propertyHandler)
         {
@@ -391,9 +391,9 @@ namespace be.business.connector.projects.common.utils
         }
 
         /// <summary>
-        /// Mirrors the prescription version, with one difference: here both intended-product codes
-        /// and substance codes are checked against the product lists through
-        /// filterBasedOnMaxSetProductTypeId. Only a formulary code uses the preparation lists.
+        /// Mirrors the prescription version: intended-product codes are checked against the product
+        /// lists through filterBasedOnMaxSetProductTypeId, while substance codes and formulary codes
+        /// use the preparation lists.
         /// </summary>
         private void filterMagistralPreparationWithoutPrescription(be.cyrevia.standards.smoa.schema.model.v1.MagistralPreparationType magistralPreparation, java.util.List products, be.cyrevia.standards.smoa.schema.model.v1.MaxSetProductType product, be.business.connector.core.utils.PropertyHandler propertyHandler)
         {
@@ -413,7 +413,7 @@ namespace be.business.connector.projects.common.utils
                     else if ((object)compound.getSubstance() != null)
                     {
                         string code = compound.getSubstance().getSubstancecode();
-                        removed = (filterBasedOnMaxSetProductTypeId(code, products, product, propertyHandler)) ? 1 : 0;
+                        removed = (filterPreparationWithoutPrescription(code, products, product, propertyHandler)) ? 1 : 0;
                     }
                 }
             }
@@ -462,21 +462,19 @@ namespace be.business.connector.projects.common.utils
                     emptyPrescriptions.add((be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType.DispensedForSamePrescription)(object)wrapper.getAllDispensedForSamePrescriptions().get(index));
                 }
             }
-            index = 0;
             // An empty entry without a prescription is not removed from a list. Instead the
-            // DispensedWithoutPrescription field of the first PharmaceuticalCareEvent is set to
-            // null, which assumes the message holds at least one such event.
-            for (; index < wrapper.getAllDispensedWithoutPrescriptions().size(); index++)
+            // DispensedWithoutPrescription field of the PharmaceuticalCareEvent that holds it is set
+            // to null, and the empty prescription entries are removed from every such event.
+            java.util.List careEvents = wrapper.getAllEventsOfType(ikvm.@internal.ClassLiteral<be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType>.Value);
+            for (index = 0; index < careEvents.size(); index++)
             {
-                if (((be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType.DispensedWithoutPrescription)(object)wrapper.getAllDispensedWithoutPrescriptions().get(index)).getProduct().size() == 0)
+                be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType careEvent = (be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType)(object)careEvents.get(index);
+                if (careEvent.getDispensedWithoutPrescription() != null && careEvent.getDispensedWithoutPrescription().getProduct().size() == 0)
                 {
-                    ((be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType)(object)wrapper.getAllEventsOfType(ikvm.@internal.ClassLiteral<be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType
-                    >.Value).get(0)).setDispensedWithoutPrescription((be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType.DispensedWithoutPrescription
-                    )null);
+                    careEvent.setDispensedWithoutPrescription((be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType.DispensedWithoutPrescription)null);
                 }
+                careEvent.getDispensedForSamePrescription().removeAll((java.util.Collection)emptyPrescriptions);
             }
-            ((be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType)(object)wrapper.getAllEventsOfType(ikvm.@internal.ClassLiteral<be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType
-            >.Value).get(0)).getDispensedForSamePrescription().removeAll((java.util.Collection)emptyPrescriptions);
             // The same message object is changed in place and returned.
             return wrapper.getWrappedMessage();
         }
