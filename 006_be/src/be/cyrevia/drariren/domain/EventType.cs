@@ -85,15 +85,15 @@ namespace be.cyrevia.drariren.domain
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static EventType lookupType(java.lang.Class type)
 		{
-			// Matches when the given class is the constant's class or one of its supertypes; the
-			// first hit in ordinal order wins, so AbstractEventType itself resolves to
-			// MEDICATION_HISTORY.
+			// Matches when the given class is the constant's class or one of its subclasses; the
+			// first hit in ordinal order wins, and AbstractEventType itself matches no
+			// constant.
 			EventType[] array = values();
 			int num = array.Length;
 			for (int i = 0; i < num; i++)
 			{
 				EventType candidate = array[i];
-				if (type.isAssignableFrom(candidate.getType()))
+				if (candidate.getType().isAssignableFrom(type))
 				{
 					return candidate;
 				}
