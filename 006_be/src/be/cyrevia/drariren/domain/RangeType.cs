@@ -39,9 +39,9 @@ namespace be.cyrevia.drariren.domain {
     
     public static RangeType lookupType(global::java.lang.Class type) {
       foreach (global::be.cyrevia.drariren.domain.RangeType rangeType in values()) {
-        // Picks the first constant whose type is assignable to the given class, in ordinal order,
-        // so passing a common supertype returns MEDICINE.
-        if (type.isAssignableFrom(rangeType.getType())) {
+        // Picks the first constant whose type the given class is assignable to, in ordinal order,
+        // so passing a subclass of a constant's type returns that constant.
+        if (rangeType.getType().isAssignableFrom(type)) {
           return rangeType;
         }
       }
