@@ -79,7 +79,10 @@ namespace be.cyrevia.drariren.helper {
             content = global::java.lang.String.instancehelper_replaceAll(content, "%CONF%", confFolder);
             // The substituted text is written back over the file, so later loads no longer see
             // %CONF%.
-            Files.write(path, global::java.lang.String.instancehelper_getBytes(content, utF8));
+            try {
+              Files.write(path, global::java.lang.String.instancehelper_getBytes(content, utF8));
+            } catch (global::System.Exception) {
+            }
           } finally {
             // Runs even when the rewrite fails, so the local file still overrides the defaults.
             this.properties.load(Files.newInputStream(path));
