@@ -70,7 +70,7 @@ namespace be.cyrevia.drariren.motivation
 	
 	
     [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
-    [XmlType(name="motivations", propOrder=new string[] {"sguid", "motivation", "requestTime", "requestorID"})]
+    [XmlType(name="motivations", propOrder=new string[] {"sguid", "requestTime", "requestorID", "motivation"})]
     public class Motivations
     {
 
