@@ -227,6 +227,16 @@ namespace Tests
         }
 
         [Fact]
+        public void SingleMessageTextKeepsItsXmlLang()
+        {
+            // TextType's language is the schema's xml:lang attribute, as the single messages carry it.
+            be.cyrevia.standards.smoa.schema.v1.TextType text = (be.cyrevia.standards.smoa.schema.v1.TextType)JaxContextCentralizer.getInstance().toObject(typeof(be.cyrevia.standards.smoa.schema.v1.TextType),
+                "<messageText xmlns=\"http://www.cyrevia.be/standards/smoa/schema/v1\" xml:lang=\"fr\">Texte</messageText>");
+            Assert.Equal("fr", text.getLanguage());
+            Assert.Equal("Texte", text.getValue());
+        }
+
+        [Fact]
         public void SystemServicesFileIsRead()
         {
             string file = Directory.GetFiles(Path.Combine(home, "systemservices"))[0];

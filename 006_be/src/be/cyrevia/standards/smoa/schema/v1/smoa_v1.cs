@@ -477,9 +477,9 @@ namespace be.cyrevia.standards.smoa.schema.v1
 		// The element's text content, kept in the order named by propOrder.
 		[XmlValue]
 		protected internal global::System.String value;
-		// Written as an attribute named "language". On read, the adapter trims the value and
+		// Written as the standard XML language attribute. On read, the adapter trims the value and
 		// collapses runs of whitespace, so " nl  BE " becomes "nl BE".
-		[XmlAttribute(name = "language")]
+		[XmlAttribute(name = "lang", @namespace = "http://www.w3.org/XML/1998/namespace")]
 		[XmlJavaTypeAdapter(typeof(global::javax.xml.bind.annotation.adapters.CollapsedStringAdapter))]
 		[XmlSchemaType(name = "language")]
 		protected internal global::System.String language;
