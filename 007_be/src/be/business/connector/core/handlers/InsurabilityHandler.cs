@@ -23,8 +23,10 @@ namespace be.business.connector.core.handlers
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
 		private static global::org.apache.log4j.Logger LOG;
 
+		[global::System.ThreadStatic]
 		private static string insurability;
 
+		[global::System.ThreadStatic]
 		private static string messageId;
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -83,9 +85,8 @@ namespace be.business.connector.core.handlers
 							global::javax.xml.transform.Transformer transformer = global::javax.xml.transform.TransformerFactory.newInstance().newTransformer();
 							global::java.io.StringWriter stringWriter = new global::java.io.StringWriter();
 							transformer.transform(new global::javax.xml.transform.dom.DOMSource(item), new global::javax.xml.transform.stream.StreamResult(stringWriter));
-							// Static and shared across threads; concurrent calls can overwrite
-							// each other's result, and a response without a match leaves the old
-							// value.
+							// Kept per thread, so concurrent calls keep their own result; a
+							// response without a match leaves the old value.
 							global::be.business.connector.core.handlers.InsurabilityHandler.insurability = stringWriter.toString();
 							return true;
 						}
