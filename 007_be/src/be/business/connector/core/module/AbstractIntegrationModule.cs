@@ -192,8 +192,15 @@ namespace be.business.connector.core.module
 				"http://www.draratro.belvilio.be/standards/kmehr/schema/v1"
 			});
 			xpath.setNamespaceContext(mapNamespaceContext);
-			InputSource inputSourcePrescription = new InputSource(inputStreamPrescription);
-			Document documentPrescription = (Document)xpath.evaluate("/", inputSourcePrescription, XPathConstants.NODE);
+			Document documentPrescription;
+			try
+			{
+				documentPrescription = this.obtenerDocumentDeByte(CommonIOUtils.getBytes(inputStreamPrescription));
+			}
+			catch (SAXException ex)
+			{
+				throw new XPathExpressionException(ex);
+			}
 			// Only the id with S='ID-HCPARTY' and SV='1.0' under the sender hcparty counts. If it
 			// is missing, XPath yields an empty string, not null, and validatePrescriber then
 			// reports a mismatch.
