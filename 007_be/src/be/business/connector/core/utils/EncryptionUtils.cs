@@ -436,7 +436,8 @@ namespace be.business.connector.core.utils
 		{
 			if (caCertificateKeystoreLocation == null)
 			{
-				caCertificateKeystoreLocation = new StringBuilder().append(propertyHandler.getProperty("KEYSTORE_DIR")).append(propertyHandler.getProperty("CAKEYSTORE_LOCATION")).toString();
+				string keystoreDir = propertyHandler.getProperty("KEYSTORE_DIR");
+				caCertificateKeystoreLocation = new StringBuilder().append(keystoreDir).append(StringUtils.endsWith(keystoreDir, "/") ? "" : "/").append(propertyHandler.getProperty("CAKEYSTORE_LOCATION")).toString();
 			}
 			return caCertificateKeystoreLocation;
 		}
@@ -530,10 +531,10 @@ namespace be.business.connector.core.utils
 						throw new IntegrationModuleException(label2);
 					}
 					mandateKeyStore = KeyManager.getKeyStore(inputStream, "PKCS12", password);
-					Enumeration enumeration = mandateKeyStore.aliases();
-					while (enumeration.hasMoreElements())
+					Iterator iterator = Collections.list(mandateKeyStore.aliases()).iterator();
+					while (iterator.hasNext())
 					{
-						string text = (string)enumeration.nextElement();
+						string text = (string)iterator.next();
 						LOG.debug(new StringBuilder().append("Checking key : ").append(text).toString());
 						if (mandateKeyStore.isKeyEntry(text))
 						{
