@@ -160,9 +160,11 @@ namespace be.business.connector.core.utils
 				if (!isBlank.booleanValue() && Files.exists(propertyPath, new LinkOption[0]) && Files.exists(validationPath, new LinkOption[0]))
 				{
 					LOG.debug("Loading the custom File");
-					// The merged file is written to one fixed name in the temp folder, so every
-					// handler in every process on the machine shares it.
-					Path generatedPath = Paths.get(java.lang.System.getProperty("java.io.tmpdir"), new string[] { "connector-generated-properies.properties" });
+					// The merged file is written to a new, uniquely named file in the temp folder,
+					// so each handler has its own copy.
+					File generatedFile = File.createTempFile("connector-generated-properies", ".properties");
+					generatedFile.deleteOnExit();
+					Path generatedPath = Paths.get(generatedFile.getPath(), new string[0]);
 					if (Files.notExists(generatedPath, new LinkOption[0]))
 					{
 						Files.createFile(generatedPath, new FileAttribute[0]);
