@@ -26,6 +26,8 @@ namespace be.cyrevia.drariren.common.performancemetrics
         /// </summary>
         public override void doAppend(LoggingEvent @event)
         {
+            lock (this)
+            {
             if (@event != null)
             {
                 base.doAppend(@event);
@@ -78,6 +80,7 @@ namespace be.cyrevia.drariren.common.performancemetrics
                 this.previousTime = Calendar.getInstance();
                 this.previousTime.add(Calendar.MINUTE, 15);
                 MetricsUploadAppender.LOG.warn("Metrics Upload Failed,", ex);
+            }
             }
         }
 
