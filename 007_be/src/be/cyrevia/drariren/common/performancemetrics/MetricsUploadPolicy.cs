@@ -20,7 +20,7 @@ namespace be.cyrevia.drariren.common.performancemetrics
         private Field destinationField;
 
         /// <summary>
-        /// Reads the private field named "source" (any case) from the rename action by reflection.
+        /// Reads the private field named "destination" (any case) from the rename action by reflection.
         /// The Field is looked up once and cached. Returns null for a null description or when
         /// reflective access fails.
         /// </summary>
@@ -40,7 +40,7 @@ namespace be.cyrevia.drariren.common.performancemetrics
                         while (i < length)
                         {
                             Field destinationField = declaredFields[i];
-                            if (destinationField.getName().Equals("source", System.StringComparison.OrdinalIgnoreCase) && Modifier.isPrivate(destinationField.getModifiers()))
+                            if (destinationField.getName().Equals("destination", System.StringComparison.OrdinalIgnoreCase) && Modifier.isPrivate(destinationField.getModifiers()))
                             {
                                 // Needed because the field is private.
                                 destinationField.setAccessible(true);
