@@ -588,9 +588,8 @@ namespace be.cyrevia.drariren.common.utils {
         
         /// <summary>
         /// Removes empty dispensations and reports whether any dispensation is left. Empty
-        /// same-prescription groups are gathered first and removed in one removeAll call after both
-        /// loops. The message must hold at least one PharmaceuticalCareEventType, because get(0) is
-        /// called on that list without a check.
+        /// same-prescription groups are gathered first and then removed from every care event in
+        /// the second loop. Each PharmaceuticalCareEventType is pruned in turn.
         /// </summary>
         public virtual bool containProducts() {
             global::java.util.ArrayList emptyDFSP = new global::java.util.ArrayList();
@@ -604,14 +603,16 @@ namespace be.cyrevia.drariren.common.utils {
                 }
             }
             // An empty without-prescription block is dropped by nulling the field, not by taking
-            // it out of a list. The null is written on the first care event only.
-            for (int i2 = 0; i2 < this.getAllDispensedWithoutPrescriptions().size(); i2++) {
-                if (((global::be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType.DispensedWithoutPrescription)(this.getAllDispensedWithoutPrescriptions().get(i2))).getProduct().isEmpty()) {
-                    ((global::be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType)(this.getAllEventsOfType(global::ikvm.@internal.ClassLiteral<global::be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType>.Value).get(0))).setDispensedWithoutPrescription(null);
+            // it out of a list. The null is written on the care event that holds the block.
+            global::java.util.List careEvents = this.getAllEventsOfType(global::ikvm.@internal.ClassLiteral<global::be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType>.Value);
+            for (int i2 = 0; i2 < careEvents.size(); i2++) {
+                global::be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType careEvent = ((global::be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType)(careEvents.get(i2)));
+                if (careEvent.getDispensedWithoutPrescription() != null && careEvent.getDispensedWithoutPrescription().getProduct().isEmpty()) {
+                    careEvent.setDispensedWithoutPrescription(null);
                     global::be.cyrevia.drariren.common.utils.SingleMessageWrapper.LOG.info((object)"a dispensed without prescription list has been removed because it doesn\'t containt any product");
                 }
+                careEvent.getDispensedForSamePrescription().removeAll(((global::java.util.Collection)emptyDFSP));
             }
-            ((global::be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType)(this.getAllEventsOfType(global::ikvm.@internal.ClassLiteral<global::be.cyrevia.standards.smoa.schema.v1.PharmaceuticalCareEventType>.Value).get(0))).getDispensedForSamePrescription().removeAll(((global::java.util.Collection)emptyDFSP));
             // Returns true when at least one same-prescription group or one without-prescription
             // block remains after pruning. Both lists are rebuilt here, so they show the removals
             // made above.
