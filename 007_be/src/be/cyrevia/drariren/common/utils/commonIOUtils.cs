@@ -332,9 +332,8 @@ namespace be.cyrevia.drariren.common.utils {
                         if(str1 != null && num > java.lang.Long.parseLong(str1)) {
                             if(arrayList.size() > 0)
                                 arrayList.remove(0);
-                            // When the key is larger, this adds the path of the previous entry in
-                            // the directory listing, not of the current file.
-                            arrayList.add((object)files[index - 1].getCanonicalPath());
+                            // When the key is larger, this adds the path of the current file.
+                            arrayList.add((object)file2.getCanonicalPath());
                             str1 = java.lang.String.valueOf(num);
                         } else if(str1 == null) {
                             arrayList.add((object)file2.getCanonicalPath());
