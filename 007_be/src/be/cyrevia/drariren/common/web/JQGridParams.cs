@@ -136,6 +136,10 @@ namespace be.cyrevia.drariren.common.web
 					{
 						date2 = JQGridParams.parseDate(values[1]);
 					}
+					else if (date == null)
+					{
+						return null;
+					}
 					else
 					{
 						java.util.Calendar instance = java.util.Calendar.getInstance();
@@ -244,7 +248,7 @@ namespace be.cyrevia.drariren.common.web
 		{
 			160, 96, 122, 129, 108, 102, 103, 105, 105, 105,
 			126, 98, 127, 17
-		}), MethodImpl(MethodImplOptions.NoInlining)]
+		}), MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
 		private static java.util.Date parseDate(string value)
 		{
 			// Tries "dd-MM-yyyy HH:mm" first, then "dd-MM-yyyy". Returns null when both fail,
