@@ -87,6 +87,13 @@ namespace java.text
 
     public class MessageFormat : java.lang.Object
     {
+        private readonly string pattern;
+
+        // Arguments are written with toString, so the locale changes nothing.
+        public MessageFormat(string pattern, java.util.Locale locale) { this.pattern = pattern; }
+
+        public string format(object arguments) { return format(pattern, (object[])arguments); }
+
         // {n} takes the n-th argument; text between single quotes is literal and '' is one quote.
         public static string format(string pattern, params object[] arguments)
         {

@@ -15,10 +15,13 @@ namespace java.util
         }
 
         // Candidates from the most specific: name_lang_COUNTRY, name_lang, then the same for the default locale, then name; each falls back to the next.
-        public static ResourceBundle getBundle(string baseName, Locale locale)
+        public static ResourceBundle getBundle(string baseName, Locale locale) { return getBundle(baseName, locale, null); }
+
+        // The only control asked for is the no-fallback one: the default locale is skipped.
+        public static ResourceBundle getBundle(string baseName, Locale locale, Control control)
         {
             ResourceBundle root = load(baseName, Locale.ROOT, null);
-            foreach (Locale l in new[] { locale, Locale.getDefault() })
+            foreach (Locale l in control == null ? new[] { locale, Locale.getDefault() } : new[] { locale })
             {
                 if (l.getLanguage().Length == 0)
                     break;
@@ -70,6 +73,13 @@ namespace java.util
         }
 
         public virtual Locale getLocale() { return locale; }
+
+        public class Control : java.lang.Object
+        {
+            public static readonly List FORMAT_DEFAULT = new ArrayList();
+
+            public static Control getNoFallbackControl(List formats) { return new Control(); }
+        }
     }
 
     public class MissingResourceException : java.lang.RuntimeException

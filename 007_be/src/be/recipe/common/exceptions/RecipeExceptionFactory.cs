@@ -54,17 +54,15 @@ namespace be.recipe.common.exceptions {
             if (locale == null) {
                 locale = ENGLISH_LOCALE;
             }
-            // Changes the JVM-wide default locale, so after a full pass over LOCALES it is left at
-            // fr_FR.
-            Locale.setDefault(locale);
+            // The lookup uses only the given locale and the base bundle, never the JVM default.
             try {
-                ResourceBundle bundle = ResourceBundle.getBundle(RESOURCE_BUNDLE, locale);
+                ResourceBundle bundle = ResourceBundle.getBundle(RESOURCE_BUNDLE, locale, ResourceBundle.Control.getNoFallbackControl(ResourceBundle.Control.FORMAT_DEFAULT));
                 // A missing key or a missing bundle falls through to the placeholder message
                 // below.
                 if (bundle != null && bundle.containsKey(errorCode)) {
                     string pattern = bundle.getString(errorCode);
                     // The context values fill the {0}, {1}... placeholders of the pattern.
-                    return new RecipeError(java.text.MessageFormat.format(pattern, context));
+                    return new RecipeError(new java.text.MessageFormat(pattern, locale).format(context));
                 }
             } catch (MissingResourceException e) {
                 LOG.error(e.getMessage(), e);
@@ -145,7 +143,7 @@ namespace be.recipe.common.exceptions {
             finally {
                 LOG.error((new java.lang.StringBuilder()).append("Error: ").append(message).toString());
             }
-            return new RecipeException(message, details);
+            return new RecipeException(message, details, cause);
         }
     }
 }
