@@ -151,7 +151,7 @@ namespace be.recipe.services.executor
 		{
 			// Builds the text from the root with no locator. The output includes the symmKey
 			// bytes, formatted by the library strategy.
-			ToStringStrategy strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			java.lang.StringBuilder buffer = new java.lang.StringBuilder();
 			append(null, buffer, strategy);
 			return buffer.toString();
