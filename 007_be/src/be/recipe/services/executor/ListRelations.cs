@@ -161,7 +161,7 @@ namespace be.recipe.services.executor {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string toString() {
             global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy;
-            strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+            strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
             global::java.lang.StringBuilder buffer;
             buffer = new global::java.lang.StringBuilder();
             this.append(((global::org.jvnet.jaxb2_commons.locator.ObjectLocator) null), buffer, strategy);
