@@ -155,7 +155,7 @@ namespace be.recipe.services.executor
 		{
 			// The ToString, Equals and HashCode entry points pass null locators, so no property
 			// path is built for top-level calls.
-			var strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			var strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			var buffer = new global::java.lang.StringBuilder();
 			// Goes through the virtual append, so a subclass that overrides append or appendFields
 			// changes toString output too.
