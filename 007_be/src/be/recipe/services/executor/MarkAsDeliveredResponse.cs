@@ -141,7 +141,7 @@ namespace be.recipe.services.executor
 		{
 			// A fresh StringBuilder is used on each call, so toString keeps no state between
 			// calls.
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder buffer = new StringBuilder();
 			this.append(null, buffer, strategy);
 			return buffer.toString();
