@@ -140,7 +140,7 @@ namespace be.recipe.services.executor
 		{
 			// The text output uses the shared JAXB strategy with no locator, so fields are listed
 			// with their names only.
-			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder buffer;
 			buffer = new global::java.lang.StringBuilder();
 			this.append(null, buffer, strategy);
