@@ -148,7 +148,7 @@ namespace be.recipe.services.patient
         {
             // toString, equals and hashCode each pass a fixed strategy with null locators into the
             // locator-based overloads above.
-            global::org.jvnet.jaxb2_commons.lang.ToStringStrategy jaxbToStringStrategy = (global::org.jvnet.jaxb2_commons.lang.ToStringStrategy) global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+            global::org.jvnet.jaxb2_commons.lang.ToStringStrategy jaxbToStringStrategy = (global::org.jvnet.jaxb2_commons.lang.ToStringStrategy) global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
             global::java.lang.StringBuilder buffer = new global::java.lang.StringBuilder();
             this.append((global::org.jvnet.jaxb2_commons.locator.ObjectLocator) null, buffer, jaxbToStringStrategy);
             return buffer.toString();
