@@ -227,7 +227,7 @@ namespace be.recipe.services.patient
 		public override string ToString()
 		{
 			// Text output uses the JAXB ToString strategy with a null locator for the root object.
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			this.append(null, stringBuilder, strategy);
 			return stringBuilder.ToString();
