@@ -172,7 +172,7 @@ namespace be.recipe.services.prescriber
 		public override string toString()
 		{
 			// With a null locator, the output is rooted at this object and has no parent path.
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			this.append(null, stringBuilder, strategy);
 			return stringBuilder.toString();
