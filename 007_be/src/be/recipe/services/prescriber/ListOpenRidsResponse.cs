@@ -100,7 +100,7 @@ namespace be.recipe.services.prescriber
 		{
 			// Shared default text strategy; no locator is given because this is the root of the
 			// rendering.
-			var strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			var strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			var buffer = new global::java.lang.StringBuilder();
 			this.append(null, buffer, strategy);
 			return buffer.toString();
