@@ -153,7 +153,7 @@ namespace be.recipe.services.prescriber
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 91, 102, 102, 106 })]
 		public override string toString()
 		{
-			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder buffer = new global::java.lang.StringBuilder();
 			append((global::org.jvnet.jaxb2_commons.locator.ObjectLocator)null, buffer, strategy);
 			return buffer.toString();
