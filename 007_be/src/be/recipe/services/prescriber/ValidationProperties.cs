@@ -131,7 +131,7 @@ namespace be.recipe.services.prescriber;
     public override string toString()
     {
       // The public overloads pass a null locator, so no property path is tracked at the top level.
-      global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+      global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
       global::java.lang.StringBuilder buffer = new global::java.lang.StringBuilder();
       append(null, buffer, strategy);
       return buffer.toString();
