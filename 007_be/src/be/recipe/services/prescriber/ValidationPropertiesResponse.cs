@@ -91,7 +91,7 @@ namespace be.recipe.services.prescriber;
     public override string toString()
     {
       // Text output includes the sealed bytes as formatted by the strategy.
-      global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+      global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
       global::java.lang.StringBuilder buffer = new global::java.lang.StringBuilder();
       append(null, buffer, strategy);
       return buffer.toString();
