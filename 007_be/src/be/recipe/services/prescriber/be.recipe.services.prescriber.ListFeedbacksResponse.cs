@@ -104,7 +104,7 @@ namespace be.recipe.services.prescriber
 		public override string toString()
 		{
 			// Text output starts from a null locator, so field paths are rooted at this object.
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			var buffer = new global::java.lang.StringBuilder();
 			append(null, buffer, strategy);
 			return buffer.toString();
