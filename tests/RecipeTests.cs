@@ -108,6 +108,7 @@ namespace Tests
             Assert.Equal(2, recipe.getNotificationCount());
             Assert.Equal("Please check the dosage of BEP0R0000001 with the patient.", recipe.getNotification(0).getContent());
             Assert.Equal("10000001001", recipe.getNotification(0).getSentBy());
+            Assert.Contains(recipe.getNotification(0).getSentDate().Year.ToString(), recipe.getNotification(0).getSentDateAsString());
             recipe.listNotifications(false);
             Assert.Equal(0, recipe.getNotificationCount());
             recipe.listNotifications(true);

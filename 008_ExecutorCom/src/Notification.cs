@@ -10,8 +10,8 @@ namespace ExecutorCom;
 public class Notification : INotification
 {
 	/// <summary>
-	/// Time-only text in the default locale's medium time style; the date part is available only
-	/// through sentDate.
+	/// Date and time text in the default locale's medium style; the same moment is available as a
+	/// DateTime through sentDate.
 	/// </summary>
 	public string sentDateAsString { get; set; }
 

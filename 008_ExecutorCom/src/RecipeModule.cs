@@ -222,8 +222,8 @@ public class RecipeModule : IRecipeModule
 					new java.util.GregorianCalendar();
 				instance.setTime(((be.recipe.services.executor.ListNotificationsItem)listNotificationsItem).getSentDate().getTime());
 				java.util.Locale locale = java.util.Locale.getDefault();
-				DateFormat instance2 = DateFormat.getTimeInstance(
-					DateFormat.MEDIUM, locale);
+				DateFormat instance2 = DateFormat.getDateTimeInstance(
+					DateFormat.MEDIUM, DateFormat.MEDIUM, locale);
 				notification.sentDateAsString =
 					instance2.format(((be.recipe.services.executor.ListNotificationsItem)listNotificationsItem).getSentDate().getTime());
 				notification.sentDate =
@@ -265,9 +265,9 @@ public class RecipeModule : IRecipeModule
 		{
 			if (module != null)
 			{
-				// The feedback text is encoded as ASCII, so non-ASCII characters arrive as '?'; a
-				// null text throws ArgumentNullException, which is not recorded in errorMessage.
-				module.createFeedback(prescriberId, rid, new ASCIIEncoding().GetBytes(feedbackText));
+				// The feedback text is encoded as UTF-8; a null text throws ArgumentNullException,
+				// which is not recorded in errorMessage.
+				module.createFeedback(prescriberId, rid, new UTF8Encoding().GetBytes(feedbackText));
 			}
 		}
 		catch (IntegrationModuleException ex)

@@ -14,6 +14,12 @@ namespace java.text
             return new SimpleDateFormat(style == SHORT ? culture.DateTimeFormat.ShortTimePattern : culture.DateTimeFormat.LongTimePattern, culture);
         }
 
+        public static DateFormat getDateTimeInstance(int dateStyle, int timeStyle, java.util.Locale locale)
+        {
+            CultureInfo culture = locale.toCulture();
+            return new SimpleDateFormat(culture.DateTimeFormat.ShortDatePattern + " " + culture.DateTimeFormat.LongTimePattern, culture);
+        }
+
         public abstract string format(java.util.Date date);
 
         public abstract java.util.Date parse(string source);
