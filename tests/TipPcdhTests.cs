@@ -163,6 +163,20 @@ namespace Tests
             Assert.DoesNotContain(dGuid, pcdh.getData("INSS", patient, "MEDICATIONHISTORY", "2000-01-01/2000-12-31", false, Encoding.UTF8.GetBytes("local"), false, ThreeStateBoolean.NULL));
         }
 
+        // The COM component sends the single message as the tool does: an accented text arrives unchanged.
+        [Fact]
+        public void ComRegisterDataKeepsAccents()
+        {
+            ExecutorCom.CommonModule common = new ExecutorCom.CommonModule();
+            common.init(StandInServer.Instance.Config);
+            common.createSession();
+            ExecutorCom.TIPSystemModule com = new ExecutorCom.TIPSystemModule();
+            com.init(common);
+            string patient = NewId();
+            com.registerData(Encoding.UTF8.GetString(SingleMessage(NewId(), patient)).Replace("</event>", "<text>crème, café</text></event>"), Tip, false, "true");
+            Assert.Contains("crème, café", pcdh.getData("INSS", patient, "MEDICATIONHISTORY", "DEFAULT", false, null, false, ThreeStateBoolean.TRUE));
+        }
+
         [Fact]
         public void GetDataTypes()
         {

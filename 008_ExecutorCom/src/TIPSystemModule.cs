@@ -79,20 +79,20 @@ namespace ExecutorCom
 				// example "Null" gives NULL, while "NULL" falls through to the final branch and
 				// returns null.
 				if (patientConsent == null) {
-					// ASCII encoding turns each non-ASCII character into a question mark, so the
-					// bytes sent can differ from the message text.
-					return module.registerData(new System.Text.ASCIIEncoding().GetBytes(singleMessage), tipId,
+					// UTF-8 encoding keeps every character of the message text in the bytes
+					// sent.
+					return module.registerData(new System.Text.UTF8Encoding().GetBytes(singleMessage), tipId,
 									   requestPatientSignature, be.business.connector.drariren.domain.ThreeStateBoolean.NULL);
 				}else if (patientConsent.Equals("null") || patientConsent.Equals("Null")) {
-					return module.registerData(new System.Text.ASCIIEncoding().GetBytes(singleMessage), tipId,
+					return module.registerData(new System.Text.UTF8Encoding().GetBytes(singleMessage), tipId,
 									   requestPatientSignature, be.business.connector.drariren.domain.ThreeStateBoolean.NULL);
 				} else if (patientConsent.Equals("true") || patientConsent.Equals("True") ||
 					   patientConsent.Equals("TRUE")) {
-						return module.registerData(new System.Text.ASCIIEncoding().GetBytes(singleMessage), tipId,
+						return module.registerData(new System.Text.UTF8Encoding().GetBytes(singleMessage), tipId,
 									   requestPatientSignature, be.business.connector.drariren.domain.ThreeStateBoolean.TRUE);
 				} else if (patientConsent.Equals("false") || patientConsent.Equals("False") ||
 					   patientConsent.Equals("FALSE")) {
-					return module.registerData(new System.Text.ASCIIEncoding().GetBytes(singleMessage), tipId,
+					return module.registerData(new System.Text.UTF8Encoding().GetBytes(singleMessage), tipId,
 									   requestPatientSignature, be.business.connector.drariren.domain.ThreeStateBoolean.FALSE);
 				} else {
 					// An unrecognised consent value is indistinguishable from an uninitialised
@@ -142,18 +142,18 @@ namespace ExecutorCom
 				if (module != null) {
 					// Uses the same consent mapping as registerData.
 					if (patientConsent == null) {
-						module.revokeData(new System.Text.ASCIIEncoding().GetBytes(singleMessage), tipId,
+						module.revokeData(new System.Text.UTF8Encoding().GetBytes(singleMessage), tipId,
 												  requestPatientSignature, be.business.connector.drariren.domain.ThreeStateBoolean.NULL);
 					} else if (patientConsent.Equals("null") || patientConsent.Equals("Null")) {
-						module.revokeData(new System.Text.ASCIIEncoding().GetBytes(singleMessage), tipId,
+						module.revokeData(new System.Text.UTF8Encoding().GetBytes(singleMessage), tipId,
 												  requestPatientSignature, be.business.connector.drariren.domain.ThreeStateBoolean.NULL);
 					} else if (patientConsent.Equals("true") || patientConsent.Equals("True") ||
 						   patientConsent.Equals("TRUE")) {
-						module.revokeData(new System.Text.ASCIIEncoding().GetBytes(singleMessage), tipId,
+						module.revokeData(new System.Text.UTF8Encoding().GetBytes(singleMessage), tipId,
 												  requestPatientSignature, be.business.connector.drariren.domain.ThreeStateBoolean.TRUE);
 					} else if (patientConsent.Equals("false") || patientConsent.Equals("False") ||
 						   patientConsent.Equals("FALSE")) {
-						module.revokeData(new System.Text.ASCIIEncoding().GetBytes(singleMessage), tipId,
+						module.revokeData(new System.Text.UTF8Encoding().GetBytes(singleMessage), tipId,
 												  requestPatientSignature, be.business.connector.drariren.domain.ThreeStateBoolean.FALSE);
 					}
 				}
@@ -174,18 +174,18 @@ namespace ExecutorCom
 					return null;
 				}
 				if (patientConsent == null) {
-					return module.updateData(new System.Text.ASCIIEncoding().GetBytes(singleMessage), tipId,
+					return module.updateData(new System.Text.UTF8Encoding().GetBytes(singleMessage), tipId,
 									 requestPatientSignature, be.business.connector.drariren.domain.ThreeStateBoolean.NULL);
 				}else if (patientConsent.Equals("null") || patientConsent.Equals("Null")) {
-					return module.updateData(new System.Text.ASCIIEncoding().GetBytes(singleMessage), tipId,
+					return module.updateData(new System.Text.UTF8Encoding().GetBytes(singleMessage), tipId,
 									 requestPatientSignature, be.business.connector.drariren.domain.ThreeStateBoolean.NULL);
 				} else if (patientConsent.Equals("true") || patientConsent.Equals("True") ||
 					   patientConsent.Equals("TRUE")) {
-						return module.updateData(new System.Text.ASCIIEncoding().GetBytes(singleMessage), tipId,
+						return module.updateData(new System.Text.UTF8Encoding().GetBytes(singleMessage), tipId,
 									 requestPatientSignature, be.business.connector.drariren.domain.ThreeStateBoolean.TRUE);
 				} else if (patientConsent.Equals("false") || patientConsent.Equals("False") ||
 					   patientConsent.Equals("FALSE")) {
-						return module.updateData(new System.Text.ASCIIEncoding().GetBytes(singleMessage), tipId,
+						return module.updateData(new System.Text.UTF8Encoding().GetBytes(singleMessage), tipId,
 									 requestPatientSignature, be.business.connector.drariren.domain.ThreeStateBoolean.FALSE);
 				} else {
 					return null;
