@@ -112,9 +112,8 @@ public class PCDHModule : IPCDHModule
 			byte[] bytes = null;
 			if (localData != null)
 			{
-				// ASCII encoding turns every non-ASCII character into '?', so localData must be
-				// plain ASCII to survive unchanged.
-				bytes = new ASCIIEncoding().GetBytes(localData);
+				// UTF-8 encoding keeps every character of localData in the bytes sent.
+				bytes = new UTF8Encoding().GetBytes(localData);
 			}
 			if (therapeuticRelationShip == null)
 			{
