@@ -83,14 +83,14 @@ namespace be.cyrevia.drariren.domain
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static CareServiceIdType valueOf(java.lang.Class type)
 		{
-			// Returns the first constant whose schema class is the given class or a subclass of
-			// it, so passing a common supertype matches the first constant in ordinal order.
+			// Returns the first constant whose schema class is the given class or a superclass of
+			// it; a common supertype matches no constant.
 			CareServiceIdType[] array = values();
 			int num = array.Length;
 			for (int i = 0; i < num; i++)
 			{
 				CareServiceIdType candidate = array[i];
-				if (type.isAssignableFrom(candidate.getType()))
+				if (candidate.getType().isAssignableFrom(type))
 				{
 					return candidate;
 				}
