@@ -36,8 +36,8 @@ namespace be.cyrevia.drariren.domain
 		}
 		
 		/// <summary>
-		/// The first constant whose id class is assignable to the given class wins, so passing a
-		/// common base class returns INSS, ordinal 0.
+		/// The first constant whose id class the given class is assignable to wins; a common base
+		/// class matches no constant.
 		/// </summary>
 		public static global::be.cyrevia.drariren.domain.PersonIdType valueOf(global::java.lang.Class type)
 		{
@@ -47,7 +47,7 @@ namespace be.cyrevia.drariren.domain
 			for (; i < count; i++)
 			{
 				global::be.cyrevia.drariren.domain.PersonIdType candidate = all[i];
-				if (type.isAssignableFrom(candidate.getType()))
+				if (candidate.getType().isAssignableFrom(type))
 				{
 					return candidate;
 				}
