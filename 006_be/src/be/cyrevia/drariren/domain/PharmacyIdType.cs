@@ -39,7 +39,7 @@ namespace be.cyrevia.drariren.domain
 		}
 		
 		/// <summary>
-		/// Returns the constant whose id class is assignable to the given class; an unrelated class
+		/// Returns the constant whose id class the given class is assignable to; an unrelated class
 		/// throws IllegalArgumentException.
 		/// </summary>
 		public static global::be.cyrevia.drariren.domain.PharmacyIdType valueOf(global::java.lang.Class type)
@@ -50,7 +50,7 @@ namespace be.cyrevia.drariren.domain
 			for (; i < count; i++)
 			{
 				global::be.cyrevia.drariren.domain.PharmacyIdType candidate = all[i];
-				if (type.isAssignableFrom(candidate.getType()))
+				if (candidate.getType().isAssignableFrom(type))
 				{
 					return candidate;
 				}
