@@ -35,8 +35,8 @@ namespace be.cyrevia.drariren.domain
 		}
 		
 		/// <summary>
-		/// Scans in ordinal order and returns the first assignable kind, so a base class passed in
-		/// resolves to ATC.
+		/// Scans in ordinal order and returns the first kind the given class is assignable to, so a
+		/// base class passed in matches no kind.
 		/// </summary>
 		public static global::be.cyrevia.drariren.domain.ProductIdType valueOf(global::java.lang.Class type)
 		{
@@ -46,7 +46,7 @@ namespace be.cyrevia.drariren.domain
 			for (; i < count; i++)
 			{
 				global::be.cyrevia.drariren.domain.ProductIdType candidate = all[i];
-				if (type.isAssignableFrom(candidate.getType()))
+				if (candidate.getType().isAssignableFrom(type))
 				{
 					return candidate;
 				}
