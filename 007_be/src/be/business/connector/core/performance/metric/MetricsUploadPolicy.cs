@@ -22,7 +22,7 @@ namespace be.business.connector.core.performance.metric
         // Fields
         private TimeBasedRollingPolicy tbrp;
         private File destination;
-        // Reflective handle to the private "source" field of the rename action. It is looked up on
+        // Reflective handle to the private "destination" field of the rename action. It is looked up on
         // the first rollover and reused for every later one.
         private Field destinationField;
 
@@ -49,7 +49,7 @@ namespace be.business.connector.core.performance.metric
                         for (int i = 0; i < declaredFields.Length; i++)
                         {
                             Field field = declaredFields[i];
-                            if (string.Equals(field.getName(), "source", global::System.StringComparison.OrdinalIgnoreCase) && Modifier.isPrivate(field.getModifiers()))
+                            if (string.Equals(field.getName(), "destination", global::System.StringComparison.OrdinalIgnoreCase) && Modifier.isPrivate(field.getModifiers()))
                             {
                                 field.setAccessible(true);
                                 this.destinationField = field;
