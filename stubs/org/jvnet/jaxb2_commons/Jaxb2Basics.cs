@@ -137,8 +137,6 @@ namespace org.jvnet.jaxb2_commons.lang
     {
         public static readonly JAXBToStringStrategy INSTANCE = new JAXBToStringStrategy();
 
-        public static readonly JAXBToStringStrategy nha = INSTANCE;
-
         public virtual StringBuilder appendStart(ObjectLocator locator, object value, StringBuilder buffer)
         {
             return buffer.append(value.GetType().Name).append("@").append(global::System.Convert.ToString(global::System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(value), 16)).append("[");

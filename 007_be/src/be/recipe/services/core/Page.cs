@@ -173,7 +173,7 @@ public class Page : global::java.lang.Object, global::org.jvnet.jaxb2_commons.la
     [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 122, 102, 102, 106 })]
     public override string toString()
     {
-        ToStringStrategy toStringStrategy = JAXBToStringStrategy.nha;
+        ToStringStrategy toStringStrategy = JAXBToStringStrategy.INSTANCE;
         global::java.lang.StringBuilder stringBuilder = new();
         // A null locator is passed because this is a top-level call with no enclosing property
         // path.

@@ -266,7 +266,7 @@ namespace be.recipe.services.core
 		public override string toString()
 		{
 			// This default strategy is set up outside this file.
-			ToStringStrategy @default = JAXBToStringStrategy.nha;
+			ToStringStrategy @default = JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
 			this.append(null, stringBuilder, @default);
 			return stringBuilder.toString();

@@ -208,7 +208,7 @@ namespace be.recipe.services.core
 		{
 			// The field order written by appendFields matches the XML property order of message,
 			// resolution, severity.
-			var jaxbtoStringStrategy = JAXBToStringStrategy.nha;
+			var jaxbtoStringStrategy = JAXBToStringStrategy.INSTANCE;
 			var stringBuilder = new StringBuilder();
 			append(null, stringBuilder, jaxbtoStringStrategy);
 			return stringBuilder.toString();

@@ -206,7 +206,7 @@ namespace be.recipe.services.core
 			127, 102, 102, 106})]
 		public override String toString()
 		{
-			ToStringStrategy tostringstrategy = JAXBToStringStrategy.nha;
+			ToStringStrategy tostringstrategy = JAXBToStringStrategy.INSTANCE;
 			java.lang.StringBuilder stringBuilder = new java.lang.StringBuilder();
 			this.append(null, stringBuilder, tostringstrategy);
 			return stringBuilder.toString();

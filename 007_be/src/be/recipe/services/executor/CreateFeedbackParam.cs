@@ -178,7 +178,7 @@ namespace be.recipe.services.executor
 		[LineNumberTable(new byte[] { 96, 102, 102, 106 })]
 		public override string toString()
 		{
-			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy toStringStrategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy toStringStrategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
 			append((global::org.jvnet.jaxb2_commons.locator.ObjectLocator)null, stringBuilder, (global::org.jvnet.jaxb2_commons.lang.ToStringStrategy)toStringStrategy);
 			return ((global::java.lang.Object)stringBuilder).toString();

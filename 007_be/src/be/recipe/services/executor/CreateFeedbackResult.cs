@@ -87,7 +87,7 @@ namespace be.recipe.services.executor
         public override string toString()
         {
             // Locators are passed as null because text output at the top level has no parent path.
-            ToStringStrategy strategy = JAXBToStringStrategy.nha;
+            ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
             StringBuilder buffer = new StringBuilder();
             append(null, buffer, strategy);
             return buffer.toString();

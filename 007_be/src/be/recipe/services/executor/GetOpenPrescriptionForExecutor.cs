@@ -333,7 +333,7 @@ namespace be.recipe.services.executor
         public override string toString()
         {
             // Null locators start the text output at the root path.
-            ToStringStrategy strategy = JAXBToStringStrategy.nha;
+            ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
             StringBuilder buffer = new StringBuilder();
             append(null, buffer, strategy);
             return buffer.toString();

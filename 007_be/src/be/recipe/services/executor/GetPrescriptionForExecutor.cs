@@ -204,7 +204,7 @@ namespace be.recipe.services.executor
 		{
 			// A null locator is used because this object is the root of the output, with no parent
 			// path.
-			ToStringStrategy strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			java.lang.StringBuilder buffer = new java.lang.StringBuilder();
 			append(null, buffer, strategy);
 			return buffer.toString();

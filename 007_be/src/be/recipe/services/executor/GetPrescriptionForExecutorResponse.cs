@@ -116,7 +116,7 @@ namespace be.recipe.services.executor
 		public override string toString() 
 		{
 			// A new buffer is created on each call, so repeated toString calls never share state.
-			ToStringStrategy strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			java.lang.StringBuilder buffer = new java.lang.StringBuilder();
 			append(null, buffer, strategy);
 			return buffer.toString();

@@ -97,7 +97,7 @@ namespace be.recipe.services.executor
         
         // A null locator marks this object as the root of the rendered path.
         public override string ToString() {
-            ToStringStrategy jAXBToStringStrategy = JAXBToStringStrategy.nha;
+            ToStringStrategy jAXBToStringStrategy = JAXBToStringStrategy.INSTANCE;
             StringBuilder builder = new StringBuilder();
             this.append(null, builder, jAXBToStringStrategy);
             return builder.ToString();

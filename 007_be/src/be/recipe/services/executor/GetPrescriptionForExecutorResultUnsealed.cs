@@ -261,7 +261,7 @@ namespace be.recipe.services.executor
 		{
 			// Plain toString uses the shared strategy instance with a null locator, so no property
 			// path is tracked.
-			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder buffer = new global::java.lang.StringBuilder();
 			this.append((global::org.jvnet.jaxb2_commons.locator.ObjectLocator) null, buffer, strategy);
 			return buffer.toString();

@@ -100,7 +100,7 @@ namespace be.recipe.services.executor
 		{
 			// Uses the same strategy instance and null locator as the larger reply, so both
 			// classes render in one format.
-			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder buffer = new global::java.lang.StringBuilder();
 			this.append((global::org.jvnet.jaxb2_commons.locator.ObjectLocator) null, buffer, strategy);
 			return buffer.toString();

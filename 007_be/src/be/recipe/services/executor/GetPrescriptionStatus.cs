@@ -145,7 +145,7 @@ namespace be.recipe.services.executor
 		{
 			// A null locator means no property path is tracked. The sealed bytes are rendered by
 			// the shared strategy, and the result is meant for logs.
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder buffer = new StringBuilder();
 			append(null, buffer, strategy);
 			return buffer.toString();

@@ -127,7 +127,7 @@ namespace be.recipe.services.executor
 		{
 			// Builds the text in a fresh buffer on each call, so the output may include the
 			// symmetric key.
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder buffer = new StringBuilder();
 			append(null, buffer, strategy);
 			return buffer.toString();

@@ -96,7 +96,7 @@ namespace be.recipe.services.executor
 		public override string toString()
 		{
 			// Renders the sealed bytes through the shared JAXB strategy, starting with no locator.
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder buffer = new StringBuilder();
 			append(null, buffer, strategy);
 			return buffer.toString();

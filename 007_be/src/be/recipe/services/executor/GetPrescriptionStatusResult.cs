@@ -228,7 +228,7 @@ namespace be.recipe.services.executor
 		})]
 		public override string toString()
 		{
-			org.jvnet.jaxb2_commons.lang.ToStringStrategy toStringStrategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			org.jvnet.jaxb2_commons.lang.ToStringStrategy toStringStrategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			// A null locator marks this object as the root of the printed path.
 			this.append((ObjectLocator)null, stringBuilder, toStringStrategy);

@@ -288,7 +288,7 @@ namespace be.recipe.services.executor
 		})]
 		public override string toString()
 		{
-			org.jvnet.jaxb2_commons.lang.ToStringStrategy toStringStrategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			org.jvnet.jaxb2_commons.lang.ToStringStrategy toStringStrategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			this.append(null, stringBuilder, toStringStrategy);
 			return stringBuilder.toString();

@@ -168,7 +168,7 @@ namespace be.recipe.services.executor
         [LineNumberTable(new byte[] { 115, 102, 102, 106 })]
         public override global::System.String toString()
         {
-            ToStringStrategy toStringStrategy = JAXBToStringStrategy.nha;
+            ToStringStrategy toStringStrategy = JAXBToStringStrategy.INSTANCE;
             global::java.lang.StringBuilder buffer = new global::java.lang.StringBuilder();
             append(null, buffer, toStringStrategy);
             return buffer.toString();

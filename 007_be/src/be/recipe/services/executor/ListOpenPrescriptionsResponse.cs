@@ -95,7 +95,7 @@ namespace be.recipe.services.executor
         [LineNumberTable(new byte[] { 33, 102, 102, 106 })]
         public override global::System.String toString()
         {
-            ToStringStrategy toStringStrategy = JAXBToStringStrategy.nha;
+            ToStringStrategy toStringStrategy = JAXBToStringStrategy.INSTANCE;
             global::java.lang.StringBuilder buffer = new global::java.lang.StringBuilder();
             append(null, buffer, toStringStrategy);
             return buffer.toString();

@@ -233,7 +233,7 @@ namespace be.recipe.services.executor {
             global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy;
             // A shared strategy instance taken from the library; the text form is whatever that
             // strategy writes.
-            strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+            strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
             global::java.lang.StringBuilder buffer;
             buffer = new global::java.lang.StringBuilder();
             this.append(((global::org.jvnet.jaxb2_commons.locator.ObjectLocator) null), buffer, strategy);

@@ -163,7 +163,7 @@ namespace be.recipe.services.executor
 		{
 			// As in the other message types, the field order of toString, equals and hashCode
 			// matches propOrder.
-			var strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			var strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			var buffer = new global::java.lang.StringBuilder();
 			this.append(null, buffer, strategy);
 			return buffer.toString();

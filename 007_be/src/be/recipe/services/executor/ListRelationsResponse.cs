@@ -89,7 +89,7 @@ namespace be.recipe.services.executor
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)33, (byte)102, (byte)102, (byte)106 })]
 		public override string toString()
 		{
-			var strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			var strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			var buffer = new global::java.lang.StringBuilder();
 			this.append(null, buffer, strategy);
 			return buffer.toString();

@@ -178,7 +178,7 @@ namespace be.recipe.services.executor
         {
             // A fresh buffer per call; the null locator marks this object as the root of the
             // output.
-            ToStringStrategy strategy = JAXBToStringStrategy.nha;
+            ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
             java.lang.StringBuilder buffer = new java.lang.StringBuilder();
             this.append((ObjectLocator)null, buffer, strategy);
             return buffer.toString();

@@ -160,7 +160,7 @@ namespace be.recipe.services.executor
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string toString()
         {
-            ToStringStrategy strategy = JAXBToStringStrategy.nha;
+            ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
             java.lang.StringBuilder buffer = new java.lang.StringBuilder();
             this.append((ObjectLocator)null, buffer, strategy);
             return buffer.toString();

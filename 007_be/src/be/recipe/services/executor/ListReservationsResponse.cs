@@ -141,7 +141,7 @@ namespace be.recipe.services.executor
 		public override string toString()
 		{
 			// The root object is rendered with a null locator.
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			this.append(null, stringBuilder, strategy);
 			return stringBuilder.ToString();

@@ -249,7 +249,7 @@ namespace be.recipe.services.executor
 		public override string toString()
 		{
 			// A null locator is passed because the root object has no enclosing property path.
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			this.append(null, stringBuilder, strategy);
 			return stringBuilder.ToString();

@@ -509,9 +509,9 @@ namespace be.recipe.services.executor
 		public override global::System.String toString()
 		{
 			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy toStringStrategy;
-			// The strategy is read from a static member named nha on JAXBToStringStrategy and used
+			// The strategy is the shared JAXBToStringStrategy.INSTANCE, used
 			// as it stands; every call to toString shares that one instance.
-			toStringStrategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			toStringStrategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder stringBuilder;
 			stringBuilder = new global::java.lang.StringBuilder();
 			// A null locator is passed because plain toString has no enclosing object path; the

@@ -152,7 +152,7 @@ namespace be.recipe.services.executor
 		
 		public override System.String toString()
 		{
-			org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			return append(null, new java.lang.StringBuilder(), strategy).toString();
 		}
 		

@@ -77,7 +77,7 @@ namespace be.recipe.services.executor
 		{
 			// Uses the same output strategy as the request classes, so sealed bytes are rendered
 			// by the strategy's rules for arrays.
-			org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			return append(null, new java.lang.StringBuilder(), strategy).toString();
 		}
 		

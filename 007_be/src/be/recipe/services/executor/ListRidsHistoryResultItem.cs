@@ -147,7 +147,7 @@ namespace be.recipe.services.executor
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override string ToString()
 		{
-			ToStringStrategy toStringStrategy = JAXBToStringStrategy.nha;
+			ToStringStrategy toStringStrategy = JAXBToStringStrategy.INSTANCE;
 			java.lang.StringBuilder buffer = new java.lang.StringBuilder();
 			append(null, buffer, toStringStrategy);
 			return buffer.toString();

@@ -185,7 +185,7 @@ namespace be.recipe.services.executor
 		{
 			// The same shared strategy instance serves all three classes. Swapping it changes
 			// their text output together.
-			ToStringStrategy toStringStrategy = JAXBToStringStrategy.nha;
+			ToStringStrategy toStringStrategy = JAXBToStringStrategy.INSTANCE;
 			java.lang.StringBuilder buffer = new java.lang.StringBuilder();
 			append(null, buffer, toStringStrategy);
 			return buffer.toString();

@@ -148,7 +148,7 @@ namespace be.recipe.services.executor
     {
       // toString, equals and hashCode without arguments all use the default JAXB strategies and
       // null locators.
-      ToStringStrategy strategy = (ToStringStrategy) JAXBToStringStrategy.nha;
+      ToStringStrategy strategy = (ToStringStrategy) JAXBToStringStrategy.INSTANCE;
       StringBuilder buffer = new StringBuilder();
       this.append((org.jvnet.jaxb2_commons.locator.ObjectLocator) null, buffer, strategy);
       return buffer.toString();

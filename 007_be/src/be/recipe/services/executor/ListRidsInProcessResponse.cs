@@ -101,7 +101,7 @@ namespace be.recipe.services.executor
     {
       // The shared default text strategy is used with a null locator, so output starts at the root
       // of this object.
-      ToStringStrategy strategy = (ToStringStrategy) JAXBToStringStrategy.nha;
+      ToStringStrategy strategy = (ToStringStrategy) JAXBToStringStrategy.INSTANCE;
       StringBuilder buffer = new StringBuilder();
       this.append((org.jvnet.jaxb2_commons.locator.ObjectLocator) null, buffer, strategy);
       return buffer.toString();

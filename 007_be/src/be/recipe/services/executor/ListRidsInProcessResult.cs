@@ -161,7 +161,7 @@ namespace be.recipe.services.executor
         98, 102, 102, 106})]
     public override string toString()
     {
-      ToStringStrategy strategy = (ToStringStrategy) JAXBToStringStrategy.nha;
+      ToStringStrategy strategy = (ToStringStrategy) JAXBToStringStrategy.INSTANCE;
       StringBuilder buffer = new StringBuilder();
       this.append((org.jvnet.jaxb2_commons.locator.ObjectLocator) null, buffer, strategy);
       return buffer.toString();

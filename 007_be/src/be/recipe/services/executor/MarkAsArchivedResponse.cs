@@ -143,7 +143,7 @@ namespace be.recipe.services.executor
 		})]
 		public override string toString()
 		{
-			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy stringStrategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy stringStrategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
 			// The output is built from the root with a null locator.
 			append(null, stringBuilder, (global::org.jvnet.jaxb2_commons.lang.ToStringStrategy)stringStrategy);

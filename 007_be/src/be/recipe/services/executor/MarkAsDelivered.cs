@@ -217,7 +217,7 @@ namespace be.recipe.services.executor
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override string toString()
 		{
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder buffer = new StringBuilder();
 			// A null locator means the output carries no property path.
 			this.append(null, buffer, strategy);

@@ -184,7 +184,7 @@ namespace be.recipe.services.executor
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override string toString()
 		{
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder buffer = new StringBuilder();
 			this.append(null, buffer, strategy);
 			return buffer.toString();

@@ -102,7 +102,7 @@ namespace be.recipe.services.executor
 		{
 			// The text output goes through the JAXB strategy, so the raw sealed bytes are printed
 			// in whatever form that strategy uses for byte arrays.
-			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder buffer;
 			buffer = new global::java.lang.StringBuilder();
 			this.append(null, buffer, strategy);

@@ -248,9 +248,9 @@ namespace be.recipe.services.executor
 			106})]
     public override global::System.String toString()
     {
-      global::org.jvnet.jaxb2_commons.lang.ToStringStrategy nha = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+      global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
       global::java.lang.StringBuilder buffer = new global::java.lang.StringBuilder();
-      this.append((global::org.jvnet.jaxb2_commons.locator.ObjectLocator) null, buffer, (global::org.jvnet.jaxb2_commons.lang.ToStringStrategy) nha);
+      this.append((global::org.jvnet.jaxb2_commons.locator.ObjectLocator) null, buffer, (global::org.jvnet.jaxb2_commons.lang.ToStringStrategy) strategy);
       return buffer.toString();
     }
     

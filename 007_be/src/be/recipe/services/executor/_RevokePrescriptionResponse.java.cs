@@ -156,7 +156,7 @@ namespace be.recipe.services.executor
 		{
 			// The shared default text strategy is used, so every toString on these types formats
 			// the same way.
-			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = (global::org.jvnet.jaxb2_commons.lang.ToStringStrategy) global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = (global::org.jvnet.jaxb2_commons.lang.ToStringStrategy) global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			var stringBuilder = new global::java.lang.StringBuilder();
 			this.append((global::org.jvnet.jaxb2_commons.locator.ObjectLocator) null, stringBuilder, strategy);
 			return stringBuilder.toString();

@@ -144,7 +144,7 @@ namespace be.recipe.services.patient
         {
             // The no-argument overrides call the locator-based methods with null locators and the
             // shared strategy instances.
-            global::org.jvnet.jaxb2_commons.lang.ToStringStrategy jaxbToStringStrategy = (global::org.jvnet.jaxb2_commons.lang.ToStringStrategy) global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+            global::org.jvnet.jaxb2_commons.lang.ToStringStrategy jaxbToStringStrategy = (global::org.jvnet.jaxb2_commons.lang.ToStringStrategy) global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
             global::java.lang.StringBuilder buffer = new global::java.lang.StringBuilder();
             this.append((global::org.jvnet.jaxb2_commons.locator.ObjectLocator) null, buffer, jaxbToStringStrategy);
             return buffer.toString();

@@ -78,7 +78,7 @@ namespace be.recipe.services.patient
 		{
 			// The default text strategy with null locators renders the object without path
 			// information.
-			org.jvnet.jaxb2_commons.lang.ToStringStrategy toStringStrategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			org.jvnet.jaxb2_commons.lang.ToStringStrategy toStringStrategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			var stringBuilder = new java.lang.StringBuilder();
 			append(locator/*ObjectLocator*/: null, stringBuilder/*StringBuilder*/, toStringStrategy/*ToStringStrategy*/);
 			return stringBuilder.toString();

@@ -173,7 +173,7 @@ namespace be.recipe.services.patient
 		[LineNumberTable(new byte[] { 121, 102, 102, 106 }), MethodImpl(MethodImplOptions.NoInlining)]
 		public override string toString()
 		{
-			org.jvnet.jaxb2_commons.lang.ToStringStrategy toStringStrategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			org.jvnet.jaxb2_commons.lang.ToStringStrategy toStringStrategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			java.lang.StringBuilder stringBuilder = new java.lang.StringBuilder();
 			// No locator is given, so the text carries no path prefix.
 			append(null, stringBuilder, toStringStrategy);

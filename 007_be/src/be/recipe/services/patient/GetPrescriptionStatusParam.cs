@@ -148,9 +148,9 @@ namespace be.recipe.services.patient
         public override string toString()
         {
             // Null locator marks this as the root of the rendering.
-            ToStringStrategy nha = JAXBToStringStrategy.nha;
+            ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
             StringBuilder buffer = new StringBuilder();
-            this.append(null, buffer, nha);
+            this.append(null, buffer, strategy);
             return buffer.toString();
         }
     }

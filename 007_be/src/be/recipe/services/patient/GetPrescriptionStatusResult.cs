@@ -136,7 +136,7 @@ namespace be.recipe.services.patient
             // toString, equals and hashCode use fixed library strategies and a null root locator.
             // A caller who needs another strategy calls append, equals or hashCode with four
             // arguments directly.
-            global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+            global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
             global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
             
             this.append(null, stringBuilder, strategy);

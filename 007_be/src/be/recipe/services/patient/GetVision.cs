@@ -159,7 +159,7 @@ namespace be.recipe.services.patient
         {
             // Uses a fixed library strategy and a null root locator, so the output starts from
             // this object with no parent path.
-            global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+            global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
             global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
             
             this.append(null, stringBuilder, strategy);

@@ -130,7 +130,7 @@ namespace be.recipe.services.patient
         public override string toString()
         {
             // Output passes through the fixed library strategy, key bytes included.
-            global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+            global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
             global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
             
             this.append(null, stringBuilder, strategy);

@@ -133,7 +133,7 @@ namespace be.recipe.services.patient
 		public override string toString()
 		{
 			// Passing a null locator means no property path is tracked while rendering.
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			this.append(null, stringBuilder, strategy);
 			return stringBuilder.toString();

@@ -139,7 +139,7 @@ namespace be.recipe.services.patient
 		public override string toString()
 		{
 			// Null locator: the output carries no property path.
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			this.append(null, stringBuilder, strategy);
 			return stringBuilder.toString();

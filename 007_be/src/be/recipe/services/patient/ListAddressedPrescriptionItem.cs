@@ -233,7 +233,7 @@ namespace be.recipe.services.patient
 		public override string toString()
 		{
 			// Null locator: property paths are not tracked during rendering.
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			this.append(null, stringBuilder, strategy);
 			return stringBuilder.toString();

@@ -79,7 +79,7 @@ namespace be.recipe.services.patient
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override string ToString()
 		{
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			this.append(null, stringBuilder, strategy);
 			return stringBuilder.ToString();

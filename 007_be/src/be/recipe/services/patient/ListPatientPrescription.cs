@@ -203,7 +203,7 @@ namespace be.recipe.services.patient
         {
             // Uses the library's shared text strategy with no locator, so the output has no path
             // information.
-            global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+            global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
             global::java.lang.StringBuilder buffer = new global::java.lang.StringBuilder();
             append(null, buffer, strategy);
             return buffer.toString();

@@ -133,7 +133,7 @@ namespace be.recipe.services.patient
         public override global::System.String toString()
         {
             // Text output uses the shared JAXB strategy with no locator.
-            global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+            global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
             global::java.lang.StringBuilder buffer = new global::java.lang.StringBuilder();
             append(null, buffer, strategy);
             return buffer.toString();

@@ -190,7 +190,7 @@ namespace be.recipe.services.patient
         {
             // The locator is cast to pick the locator overload of append; it is null, so no path
             // is recorded.
-            global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+            global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
             global::java.lang.StringBuilder buffer = new global::java.lang.StringBuilder();
             append((ObjectLocator)null, buffer, strategy);
             return buffer.toString();

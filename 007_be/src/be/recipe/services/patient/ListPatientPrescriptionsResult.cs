@@ -272,7 +272,7 @@ namespace be.recipe.services.patient
 		{
 			// toString passes a null locator, so text output carries no path information from an
 			// enclosing object.
-			ToStringStrategy toStringStrategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			ToStringStrategy toStringStrategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			java.lang.StringBuilder theBuffer = new java.lang.StringBuilder();
 			append((ObjectLocator)null, theBuffer, toStringStrategy);
 			return theBuffer.toString();

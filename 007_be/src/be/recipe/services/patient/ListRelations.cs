@@ -270,7 +270,7 @@ namespace be.recipe.services.patient
 		public override string toString()
 		{
 			// toString uses a null locator and a new buffer for each call.
-			ToStringStrategy toStringStrategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			ToStringStrategy toStringStrategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			java.lang.StringBuilder theBuffer = new java.lang.StringBuilder();
 			append(null, theBuffer, toStringStrategy);
 			return theBuffer.toString();

@@ -247,7 +247,7 @@ namespace be.recipe.services.patient
 		{
 			// Text output and the overrides below pass null locators, so no property paths are
 			// tracked outside explicit strategy calls.
-			ToStringStrategy instance = JAXBToStringStrategy.nha;
+			ToStringStrategy instance = JAXBToStringStrategy.INSTANCE;
 			StringBuilder sb = new StringBuilder();
 			this.append(null, sb, instance);
 			return sb.ToString();

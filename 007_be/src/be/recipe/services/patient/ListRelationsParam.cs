@@ -192,7 +192,7 @@ namespace be.recipe.services.patient
 		{
 			// This uses the same strategy as the item and the response, so all three types print
 			// in one format.
-			ToStringStrategy instance = JAXBToStringStrategy.nha;
+			ToStringStrategy instance = JAXBToStringStrategy.INSTANCE;
 			StringBuilder sb = new StringBuilder();
 			this.append(null, sb, instance);
 			return sb.ToString();

@@ -121,7 +121,7 @@ namespace be.recipe.services.patient
 		{
 			// The sealed bytes appear in the text form as they are. They are not unsealed first,
 			// so the output says nothing about the relations inside.
-			ToStringStrategy instance = JAXBToStringStrategy.nha;
+			ToStringStrategy instance = JAXBToStringStrategy.INSTANCE;
 			StringBuilder sb = new StringBuilder();
 			this.append(null, sb, instance);
 			return sb.ToString();

@@ -237,7 +237,7 @@ namespace be.recipe.services.patient
 		})]
 		public override string toString()
 		{
-			ToStringStrategy instance = JAXBToStringStrategy.nha;
+			ToStringStrategy instance = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			// A null locator is passed because a top-level print has no parent path.
 			this.append(null, stringBuilder, instance);

@@ -211,7 +211,7 @@ namespace be.recipe.services.patient
 		})]
 		public override string toString()
 		{
-			ToStringStrategy instance = JAXBToStringStrategy.nha;
+			ToStringStrategy instance = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			// A null locator marks the root of the printed tree.
 			this.append(null, stringBuilder, instance);

@@ -249,7 +249,7 @@ namespace be.recipe.services.patient
 		})]
 		public override string toString()
 		{
-			ToStringStrategy instance = JAXBToStringStrategy.nha;
+			ToStringStrategy instance = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			// Root print with no parent locator, using the shared JAXB strategy.
 			this.append(null, stringBuilder, instance);

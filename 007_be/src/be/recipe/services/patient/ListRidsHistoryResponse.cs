@@ -165,7 +165,7 @@ namespace be.recipe.services.patient
 		public override string toString()
 		{
 			// Passes a null locator, so output starts at the root with no parent path.
-			ToStringStrategy instance = JAXBToStringStrategy.nha;
+			ToStringStrategy instance = JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
 			this.append(null, stringBuilder, instance);
 			return stringBuilder.toString();

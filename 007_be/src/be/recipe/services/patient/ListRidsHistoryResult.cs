@@ -275,7 +275,7 @@ namespace be.recipe.services.patient
 		})]
 		public override string toString()
 		{
-			ToStringStrategy instance = JAXBToStringStrategy.nha;
+			ToStringStrategy instance = JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
 			this.append(null, stringBuilder, instance);
 			return stringBuilder.toString();

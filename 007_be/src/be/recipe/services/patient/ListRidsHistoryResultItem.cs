@@ -192,7 +192,7 @@ namespace be.recipe.services.patient
 		public override string toString()
 		{
 			// Uses a null root locator, the same as the other toString overrides in these objects.
-			ToStringStrategy instance = JAXBToStringStrategy.nha;
+			ToStringStrategy instance = JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
 			this.append(null, stringBuilder, instance);
 			return stringBuilder.toString();

@@ -257,7 +257,7 @@ namespace be.recipe.services.patient
         {
             // The locator is null because this is the root object; the strategy builds paths from
             // the field names only when nested.
-            ToStringStrategy strategy = JAXBToStringStrategy.nha;
+            ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
             StringBuilder buffer = new StringBuilder();
             append(null, buffer, strategy);
             return buffer.toString();
@@ -438,7 +438,7 @@ namespace be.recipe.services.patient
         {
             // Rendering goes through the same append path used when this object is nested, so
             // standalone and nested output stay alike.
-            ToStringStrategy strategy = JAXBToStringStrategy.nha;
+            ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
             StringBuilder buffer = new StringBuilder();
             append(null, buffer, strategy);
             return buffer.toString();

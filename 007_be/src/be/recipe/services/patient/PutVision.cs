@@ -147,7 +147,7 @@ namespace be.recipe.services.patient
 		public override string toString()
 		{
 			// A null locator means the object is the root, so no property path comes before it.
-			org.jvnet.jaxb2_commons.lang.ToStringStrategy stringStrategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			org.jvnet.jaxb2_commons.lang.ToStringStrategy stringStrategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			StringBuilder buffer = new StringBuilder();
 			append(null, buffer, stringStrategy);
 			return buffer.toString();

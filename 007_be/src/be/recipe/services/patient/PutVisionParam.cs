@@ -140,7 +140,7 @@ namespace be.recipe.services.patient
 		{
 			// toString uses a null root locator and a fixed shared strategy; the overrides below
 			// do the same with the JAXB equals and hash strategies.
-			org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			java.lang.StringBuilder stringBuilder = new java.lang.StringBuilder();
 			this.append(null, stringBuilder, strategy);
 			return stringBuilder.toString();

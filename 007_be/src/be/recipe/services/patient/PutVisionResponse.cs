@@ -85,7 +85,7 @@ namespace be.recipe.services.patient
 
 		public override string toString()
 		{
-			org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			java.lang.StringBuilder stringBuilder = new java.lang.StringBuilder();
 			this.append(null, stringBuilder, strategy);
 			return stringBuilder.toString();

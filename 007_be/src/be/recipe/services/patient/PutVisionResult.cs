@@ -61,7 +61,7 @@ namespace be.recipe.services.patient
 		{
 			// The string, equals and hash overrides here rebuild the null-locator default path
 			// because the base versions would otherwise apply base-level defaults.
-			org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			java.lang.StringBuilder stringBuilder = new java.lang.StringBuilder();
 			this.append(null, stringBuilder, strategy);
 			return stringBuilder.toString();

@@ -151,9 +151,9 @@ namespace be.recipe.services.patient
 
 		public override string toString()
 		{
-			// JAXBToStringStrategy.nha is a strategy instance taken as it stands; passing a null
+			// JAXBToStringStrategy.INSTANCE is a strategy instance taken as it stands; passing a null
 			// locator makes this the root of the printed object path.
-			ToStringStrategy jaxbtoStringStrategy = JAXBToStringStrategy.nha;
+			ToStringStrategy jaxbtoStringStrategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			this.append(null, stringBuilder, jaxbtoStringStrategy);
 			return stringBuilder.toString();

@@ -152,7 +152,7 @@ namespace be.recipe.services.patient
 
 		public override string toString()
 		{
-			ToStringStrategy jaxbtoStringStrategy = JAXBToStringStrategy.nha;
+			ToStringStrategy jaxbtoStringStrategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			// The text output includes the symmKey bytes.
 			this.append(null, stringBuilder, jaxbtoStringStrategy);

@@ -90,7 +90,7 @@ namespace be.recipe.services.patient
 		{
 			// Same strategy and null root locator as the other message types, so their printed
 			// form stays consistent.
-			ToStringStrategy jaxbtoStringStrategy = JAXBToStringStrategy.nha;
+			ToStringStrategy jaxbtoStringStrategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			this.append(null, stringBuilder, jaxbtoStringStrategy);
 			return stringBuilder.toString();

@@ -69,7 +69,7 @@ namespace be.recipe.services.patient
         {
             // A null locator is passed below, so the text starts at the root with no property
             // path.
-            ToStringStrategy a = JAXBToStringStrategy.nha;
+            ToStringStrategy a = JAXBToStringStrategy.INSTANCE;
             StringBuilder b = new StringBuilder();
             append(null, b, a);
             return b.toString();

@@ -141,7 +141,7 @@ namespace be.recipe.services.patient
 
         public override string toString()
         {
-            ToStringStrategy a = JAXBToStringStrategy.nha;
+            ToStringStrategy a = JAXBToStringStrategy.INSTANCE;
             StringBuilder b = new StringBuilder();
             append(null, b, a);
             return b.toString();

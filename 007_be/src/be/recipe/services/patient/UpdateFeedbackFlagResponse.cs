@@ -91,7 +91,7 @@ namespace be.recipe.services.patient
 
         public override string toString()
         {
-            ToStringStrategy strategy = JAXBToStringStrategy.nha;
+            ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
             StringBuilder buffer = new StringBuilder();
             // A null locator starts the path at the root, since this object is the top of the
             // output.

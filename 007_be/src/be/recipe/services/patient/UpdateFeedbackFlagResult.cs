@@ -61,7 +61,7 @@ namespace be.recipe.services.patient
 
         public override string toString()
         {
-            ToStringStrategy strategy = JAXBToStringStrategy.nha;
+            ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
             StringBuilder buffer = new StringBuilder();
             this.append(null, buffer, strategy);
             return buffer.toString();

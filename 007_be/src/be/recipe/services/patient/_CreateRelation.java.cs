@@ -235,7 +235,7 @@ namespace be.recipe.services.patient
 		public override string toString()
 		{
 			// Uses the shared default text strategy, so output matches the other message types.
-			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = (global::org.jvnet.jaxb2_commons.lang.ToStringStrategy) global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = (global::org.jvnet.jaxb2_commons.lang.ToStringStrategy) global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			var stringBuilder = new global::java.lang.StringBuilder();
 			this.append((global::org.jvnet.jaxb2_commons.locator.ObjectLocator) null, stringBuilder, strategy);
 			return stringBuilder.toString();

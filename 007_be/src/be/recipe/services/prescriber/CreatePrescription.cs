@@ -361,7 +361,7 @@ namespace be.recipe.services.prescriber
         [LineNumberTable(new byte[] { 160, 193, 102, 102, 106 }), MethodImpl(MethodImplOptions.NoInlining)]
         public override string toString()
         {
-            ToStringStrategy strategy = JAXBToStringStrategy.nha;
+            ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
             StringBuilder buffer = new StringBuilder();
             this.append(null, buffer, strategy);
 

@@ -281,7 +281,7 @@ namespace be.recipe.services.prescriber
 		{
 			// The one-argument overloads pass null locators, which is the root of the object graph
 			// for the strategies.
-			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
 			append(null, stringBuilder, strategy);
 			return stringBuilder.toString();

@@ -103,7 +103,7 @@ namespace be.recipe.services.prescriber
 		public override global::System.String toString()
 		{
 			// Builds a fresh StringBuilder on each call, so toString holds no state between calls.
-			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
 			append(null, stringBuilder, strategy);
 			return stringBuilder.toString();

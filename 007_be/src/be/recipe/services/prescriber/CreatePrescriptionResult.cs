@@ -107,7 +107,7 @@ namespace be.recipe.services.prescriber
 		[LineNumberTable(new byte[] { 37, 102, 102, 106 })]
 		public override global::System.String toString()
 		{
-			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
 			append(null, stringBuilder, strategy);
 			return stringBuilder.toString();

@@ -183,7 +183,7 @@ public partial class GetListOpenPrescriptionParam
 		ToStringStrategy strategy;
 		// The shared JAXB strategies are used so that toString, equals and hashCode all go through
 		// the same locator-based path with a null root locator.
-		strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+		strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 		java.lang.StringBuilder buffer;
 		buffer = new java.lang.StringBuilder();
 		this.append(null, buffer, strategy);

@@ -189,7 +189,7 @@ public partial class GetListOpenPrescriptionResult
 	public override string toString()
 	{
 		ToStringStrategy strategy;
-		strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+		strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 		java.lang.StringBuilder buffer;
 		buffer = new java.lang.StringBuilder();
 		this.append(null, buffer, strategy);

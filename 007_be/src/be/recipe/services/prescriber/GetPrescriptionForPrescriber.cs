@@ -171,7 +171,7 @@ namespace be.recipe.services.prescriber
 	public override string toString()
 	{
 		ToStringStrategy strategy;
-		strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+		strategy = org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 		java.lang.StringBuilder buffer;
 		buffer = new java.lang.StringBuilder();
 		// toString passes a null root locator so that field paths are built from the top of this

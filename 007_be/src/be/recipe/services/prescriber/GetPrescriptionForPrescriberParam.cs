@@ -149,7 +149,7 @@ namespace be.recipe.services.prescriber {
             global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy;
             // Uses the shared JAXB text strategy. A null locator means no path information is
             // recorded.
-            strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+            strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
             global::java.lang.StringBuilder buffer;
             buffer = new global::java.lang.StringBuilder();
             this.append(((global::org.jvnet.jaxb2_commons.locator.ObjectLocator)null), buffer, strategy);

@@ -101,7 +101,7 @@ namespace be.recipe.services.prescriber {
         public override string toString() {
             global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy;
             // The same shared text strategy as the request, so both types print in the same style.
-            strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+            strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
             global::java.lang.StringBuilder buffer;
             buffer = new global::java.lang.StringBuilder();
             this.append(((global::org.jvnet.jaxb2_commons.locator.ObjectLocator)null), buffer, strategy);

@@ -290,7 +290,7 @@ namespace be.recipe.services.prescriber
 		{
 			// The strategy instance comes from the JAXBToStringStrategy type itself; the null
 			// locator means no path is recorded for the root object.
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			this.append(null, stringBuilder, strategy);
 			return stringBuilder.toString();

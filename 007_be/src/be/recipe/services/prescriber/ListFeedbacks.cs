@@ -269,7 +269,7 @@ namespace be.recipe.services.prescriber
 		public override string toString()
 		{
 			// Null locator, so the output has no property path prefix.
-			ToStringStrategy instance = JAXBToStringStrategy.nha;
+			ToStringStrategy instance = JAXBToStringStrategy.INSTANCE;
 			StringBuilder buffer = new StringBuilder();
 			this.append(null, buffer, instance);
 			return buffer.toString();

@@ -222,7 +222,7 @@ namespace be.recipe.services.prescriber
 		})]
 		public override string toString()
 		{
-			ToStringStrategy instance = JAXBToStringStrategy.nha;
+			ToStringStrategy instance = JAXBToStringStrategy.INSTANCE;
 			StringBuilder buffer = new StringBuilder();
 			this.append(null, buffer, instance);
 			return buffer.toString();

@@ -160,7 +160,7 @@ namespace be.recipe.services.prescriber
 		public override string toString()
 		{
 			// Root rendering, so no locator is passed.
-			var strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			var strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			var buffer = new global::java.lang.StringBuilder();
 			this.append(null, buffer, strategy);
 			return buffer.toString();

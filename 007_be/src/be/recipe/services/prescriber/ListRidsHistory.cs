@@ -149,7 +149,7 @@ namespace be.recipe.services.prescriber
 		public override string toString()
 		{
 			// Default text strategy; a null locator marks this object as the root.
-			var strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			var strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			var buffer = new global::java.lang.StringBuilder();
 			this.append(null, buffer, strategy);
 			return buffer.toString();

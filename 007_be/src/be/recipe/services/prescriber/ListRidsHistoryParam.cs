@@ -171,7 +171,7 @@ namespace be.recipe.services.prescriber
         public override string toString()
         {
             // Locators are null at top level, so the strategy sees no property path.
-            ToStringStrategy strategy = JAXBToStringStrategy.nha;
+            ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
             var buffer = new StringBuilder();
             append(null, buffer, strategy);
             return buffer.toString();

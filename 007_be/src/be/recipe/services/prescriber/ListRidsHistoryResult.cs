@@ -142,7 +142,7 @@ namespace be.recipe.services.prescriber
 
         public override string toString()
         {
-            ToStringStrategy strategy = JAXBToStringStrategy.nha;
+            ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
             var buffer = new StringBuilder();
             append(null, buffer, strategy);
             return buffer.toString();

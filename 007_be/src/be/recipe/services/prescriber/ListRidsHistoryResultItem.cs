@@ -112,7 +112,7 @@ namespace be.recipe.services.prescriber
         {
             // Uses the fixed strategy held in this static field and no locator, so this item is
             // printed as the root of its own text.
-            ToStringStrategy jAXBToStringStrategy = JAXBToStringStrategy.nha;
+            ToStringStrategy jAXBToStringStrategy = JAXBToStringStrategy.INSTANCE;
             StringBuilder buffer = new StringBuilder();
             this.append(null, buffer, jAXBToStringStrategy);
             return buffer.toString();

@@ -207,7 +207,7 @@ namespace be.recipe.services.prescriber
 			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy;
 			// The static strategy field is used exactly as it is named. The null locator means no
 			// path is recorded for a top-level print.
-			strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder buffer;
 			buffer = new global::java.lang.StringBuilder();
 			append(null, buffer, strategy);

@@ -209,7 +209,7 @@ namespace be.recipe.services.prescriber
 			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy;
 			// Printing uses the same static strategy as the other messages, with a null locator
 			// for the root object.
-			strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder buffer;
 			buffer = new global::java.lang.StringBuilder();
 			append(null, buffer, strategy);

@@ -127,7 +127,7 @@ namespace be.recipe.services.prescriber
 		{
 			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy;
 			// Same static print strategy as the request types, with a null root locator.
-			strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder buffer;
 			buffer = new global::java.lang.StringBuilder();
 			append(null, buffer, strategy);

@@ -81,7 +81,7 @@ namespace be.recipe.services.prescriber
 		{
 			// The plain toString, equals and hashCode each pass a null locator and a shared
 			// strategy instance, so no path is tracked while they run.
-			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder buffer = new global::java.lang.StringBuilder();
 			append((global::org.jvnet.jaxb2_commons.locator.ObjectLocator)null, buffer, strategy);
 			return buffer.toString();

@@ -149,7 +149,7 @@ namespace be.recipe.services.prescriber
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 89, 102, 102, 106 })]
 		public override string toString()
 		{
-			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder buffer = new global::java.lang.StringBuilder();
 			// A null locator is passed so the text starts from the root, with no parent path.
 			append(null, buffer, strategy);

@@ -94,7 +94,7 @@ namespace be.recipe.services.prescriber
 		{
 			// Locators are null here because no property path is tracked when called from the .NET
 			// overrides.
-			ToStringStrategy toStringStrategy = JAXBToStringStrategy.nha;
+			ToStringStrategy toStringStrategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			append((ObjectLocator)null, stringBuilder, toStringStrategy);
 			return stringBuilder.toString();

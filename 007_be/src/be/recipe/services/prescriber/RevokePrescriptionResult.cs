@@ -68,7 +68,7 @@ namespace be.recipe.services.prescriber
 
 		public override string ToString()
 		{
-			ToStringStrategy toStringStrategy = JAXBToStringStrategy.nha;
+			ToStringStrategy toStringStrategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			append((ObjectLocator)null, stringBuilder, toStringStrategy);
 			return stringBuilder.toString();

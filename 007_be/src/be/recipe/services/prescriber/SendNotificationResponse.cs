@@ -135,7 +135,7 @@ namespace be.recipe.services.prescriber
 		[LineNumberTable(33)]
 		public override string toString()
 		{
-			ToStringStrategy toStringStrategy = JAXBToStringStrategy.nha;
+			ToStringStrategy toStringStrategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			// A null locator means this object is the root of the path the strategy builds.
 			this.append(null, stringBuilder, toStringStrategy);

@@ -92,7 +92,7 @@ namespace be.recipe.services.prescriber
 		[LineNumberTable(6)]
 		public override string toString()
 		{
-			ToStringStrategy toStringStrategy = JAXBToStringStrategy.nha;
+			ToStringStrategy toStringStrategy = JAXBToStringStrategy.INSTANCE;
 			StringBuilder stringBuilder = new StringBuilder();
 			this.append(null, stringBuilder, toStringStrategy);
 			return stringBuilder.toString();

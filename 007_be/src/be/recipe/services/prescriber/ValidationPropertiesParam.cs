@@ -115,7 +115,7 @@ namespace be.recipe.services.prescriber;
     public override string toString()
     {
       // The printed text includes the symmetric key bytes as the strategy formats them.
-      global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+      global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
       global::java.lang.StringBuilder buffer = new global::java.lang.StringBuilder();
       append((global::org.jvnet.jaxb2_commons.locator.ObjectLocator) null, buffer, strategy);
       return buffer.toString();

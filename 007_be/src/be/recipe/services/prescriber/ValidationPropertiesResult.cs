@@ -142,7 +142,7 @@ namespace be.recipe.services.prescriber{
 				public override global::System.String toString()
 				{
 					// Null locator marks this object as the root of the printed text.
-					global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+					global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 					global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
 					append(null, stringBuilder, strategy);
 					return stringBuilder.toString();
@@ -278,7 +278,7 @@ namespace be.recipe.services.prescriber{
 			})]
 			public override global::System.String toString()
 			{
-				global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+				global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 				global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
 				append(null, stringBuilder, strategy);
 				return stringBuilder.toString();
@@ -430,7 +430,7 @@ namespace be.recipe.services.prescriber{
 				})]
 				public override global::System.String toString()
 				{
-					global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+					global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 					global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
 					append(null, stringBuilder, strategy);
 					return stringBuilder.toString();
@@ -553,7 +553,7 @@ namespace be.recipe.services.prescriber{
 			})]
 			public override global::System.String toString()
 			{
-				global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+				global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 				global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
 				append(null, stringBuilder, strategy);
 				return stringBuilder.toString();
@@ -733,7 +733,7 @@ namespace be.recipe.services.prescriber{
 		{
 			// A fresh builder is used on each call, so toString holds no shared state between
 			// calls.
-			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.nha;
+			global::org.jvnet.jaxb2_commons.lang.ToStringStrategy strategy = global::org.jvnet.jaxb2_commons.lang.JAXBToStringStrategy.INSTANCE;
 			global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
 			append(null, stringBuilder, strategy);
 			return stringBuilder.toString();

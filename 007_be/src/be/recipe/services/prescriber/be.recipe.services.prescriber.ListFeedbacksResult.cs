@@ -115,7 +115,7 @@ namespace be.recipe.services.prescriber
 		[LineNumberTable(new byte[] { 42, 102, 102, 106 })]
 		public override string toString()
 		{
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			var buffer = new global::java.lang.StringBuilder();
 			append(null, buffer, strategy);
 			return buffer.toString();

@@ -179,7 +179,7 @@ namespace be.recipe.services.prescriber
 		public override string toString()
 		{
 			// Default text output uses a null locator and a fresh buffer per call.
-			ToStringStrategy strategy = JAXBToStringStrategy.nha;
+			ToStringStrategy strategy = JAXBToStringStrategy.INSTANCE;
 			var buffer = new global::java.lang.StringBuilder();
 			append(null, buffer, strategy);
 			return buffer.toString();
