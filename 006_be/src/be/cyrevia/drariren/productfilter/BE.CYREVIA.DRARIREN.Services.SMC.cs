@@ -14,7 +14,7 @@ namespace be.cyrevia.drariren.productfilter
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void cq()
+		public static void ClassInit()
 		{
 		}
 

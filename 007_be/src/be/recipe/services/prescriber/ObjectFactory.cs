@@ -31,7 +31,7 @@ namespace be.recipe.services.prescriber
 
         // Empty body.
         [SpecialName, MethodImpl(MethodImplOptions.NoInlining)]
-        public static void nez()
+        public static void ClassInit()
         {
         }
 

@@ -104,7 +104,7 @@ namespace be.draratro.cyrevia.drariren.services.pcdh
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void bl()
+		public static void ClassInit()
 		{
 		}
 

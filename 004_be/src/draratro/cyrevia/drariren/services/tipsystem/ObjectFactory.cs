@@ -156,7 +156,7 @@ public class ObjectFactory : java.lang.Object
 
     [SpecialName]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static void bb()
+    public static void ClassInit()
     {
     }
 

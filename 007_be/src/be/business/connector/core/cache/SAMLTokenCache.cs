@@ -137,7 +137,7 @@ namespace be.business.connector.core.cache
 
         [SpecialName]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void ccr()
+        public static void ClassInit()
         {
         }
     }

@@ -62,7 +62,7 @@ namespace com.sun.xml.security.core.xenc
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void csl()
+		public static void ClassInit()
 		{
 		}
 

@@ -74,7 +74,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		/// Empty and public. Nothing in this class calls it.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void tfp()
+		public static void ClassInit()
 		{
 		}
 

@@ -31,10 +31,8 @@ namespace com.sun.xml.messaging.saaj.soap.impl
 
         private static XmlElement notSerializable() { throw new global::System.NotSupportedException("SOAP elements are not serializable"); }
 
-        protected static java.util.logging.Logger nkg { get { return log; } }
-
         // Runs the static initializer, which subclasses call first.
-        protected internal static void nkj() { }
+        protected internal static void ClassInit() { }
 
         public virtual void setParentElement(SOAPElement element)
         {

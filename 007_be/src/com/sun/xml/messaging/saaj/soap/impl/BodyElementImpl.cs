@@ -21,7 +21,7 @@ namespace com.sun.xml.messaging.saaj.soap.impl
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		protected internal static void nlh()
+		protected internal static void ClassInit()
 		{
 		}
 
@@ -50,7 +50,7 @@ namespace com.sun.xml.messaging.saaj.soap.impl
 			{
 				// The log key is written before the throw so the rejection is recorded even if the
 				// caller swallows the exception.
-				ElementImpl.nkg.severe("SAAJ0101.impl.parent.of.body.elem.mustbe.body");
+				ElementImpl.log.severe("SAAJ0101.impl.parent.of.body.elem.mustbe.body");
 				string message = "Parent of a SOAPBodyElement has to be a SOAPBody";
 				// The exception is thrown before base.setParentElement runs, so a rejected call
 				// leaves the current parent and tree position unchanged.
@@ -64,9 +64,9 @@ namespace com.sun.xml.messaging.saaj.soap.impl
 		[global::IKVM.Attributes.HideFromJava]
 		static BodyElementImpl()
 		{
-			// Runs ElementImpl.nkj once before any member of this class is used, so whatever
+			// Runs ElementImpl.ClassInit once before any member of this class is used, so whatever
 			// static setup it does is in place before the first instance is built.
-			ElementImpl.nkj();
+			ElementImpl.ClassInit();
 		}
 
 		// The explicit interface members from here on only route each org.w3c.dom.Node or Element
