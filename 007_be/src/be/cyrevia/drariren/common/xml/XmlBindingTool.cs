@@ -18,9 +18,9 @@ namespace be.cyrevia.drariren.common.xml {
         [InnerClass(null, Modifiers.Static | Modifiers.Synthetic)]
         [EnclosingMethod(null, null, null)]
         [Modifiers(Modifiers.Super | Modifiers.Synthetic)]
-        internal class afo : java.lang.Object
+        internal class ConstructorAccess : java.lang.Object
         {
-            internal afo()
+            internal ConstructorAccess()
             {
                 throw null;
             }
@@ -39,7 +39,7 @@ namespace be.cyrevia.drariren.common.xml {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [Modifiers(Modifiers.Synthetic)]
             [LineNumberTable(75)]
-            internal CollectingValidationEventHandler(global::be.cyrevia.drariren.common.xml.XmlBindingTool.afo unused) : this()
+            internal CollectingValidationEventHandler(global::be.cyrevia.drariren.common.xml.XmlBindingTool.ConstructorAccess unused) : this()
             {
             }
 
@@ -191,7 +191,7 @@ namespace be.cyrevia.drariren.common.xml {
             // A new handler is made on every call so messages from an earlier parse never carry
             // over. The unmarshaller is shared by the instance, so concurrent calls would
             // overwrite each other's handler.
-            CollectingValidationEventHandler collectingValidationEventHandler = new CollectingValidationEventHandler((afo)null);
+            CollectingValidationEventHandler collectingValidationEventHandler = new CollectingValidationEventHandler((ConstructorAccess)null);
             unmarshaller.setEventHandler(collectingValidationEventHandler);
             javax.xml.stream.XMLInputFactory inputFactory = javax.xml.stream.XMLInputFactory.newInstance();
             // DTD support and external entities are turned off before the reader is created, so
