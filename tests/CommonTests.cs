@@ -1,4 +1,4 @@
-// The configuration, session, keystore, property and consent jobs (1-12) through ExecutorCom.CommonModule, against the
+// The configuration, session, keystore, property and consent jobs through ExecutorCom.CommonModule, against the
 // stand-in server; then the error paths the code checks. StandInServer is the server for every test file.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// The insurability (29) and chapter IV consultation (30) jobs through ExecutorCom.MyCareNetModule, against the stand-in
+// The insurability and chapter IV consultation jobs through ExecutorCom.MyCareNetModule, against the stand-in
 // server, whose data.xml insures 72081012345 in 2026 and 51010154321 (mutuality 131, 7654321) in 2025 only, and gives
 // 72081012345 chapter IV agreement 4120000 (2000 to 2099) and 2810000 (2000 to 2001); then the error paths the code checks.
 using be.business.connector.core.exceptions;

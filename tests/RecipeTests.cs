@@ -1,4 +1,4 @@
-// The prescription jobs (13-28): through ExecutorCom.RecipeModule where COM offers the job, otherwise through the
+// The prescription jobs: through ExecutorCom.RecipeModule where COM offers the job, otherwise through the
 // module the tool uses, against the stand-in server's prescription service; then the status moves and error paths.
 // The state of the prescription server is shared: each test uses its own prescriptions (stubs/server/data.xml).
 using System;
