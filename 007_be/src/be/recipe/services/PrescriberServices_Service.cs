@@ -12,17 +12,17 @@ namespace be.recipe.services
     public class PrescriberServices_Service : global::javax.xml.ws.Service
     {
         // Default WSDL URL. It is null when the fixed path could not be parsed.
-        internal static global::java.net.URL tfe;
+        internal static global::java.net.URL WSDL_LOCATION_FIELD;
         // Service QName that every constructor passes on, unless an explicit serviceName is given.
-        internal static global::javax.xml.@namespace.QName tff;
+        internal static global::javax.xml.@namespace.QName SERVICE_FIELD;
         // Port QName used by getPrescriberServicesPort.
-        internal static global::javax.xml.@namespace.QName tfg;
+        internal static global::javax.xml.@namespace.QName PrescriberServicesPort_FIELD;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 
             0x9f, 0xb5, 110
         })]
         public PrescriberServices_Service(global::java.net.URL wsdlLocation) : 
-            base(wsdlLocation, tff)
+            base(wsdlLocation, SERVICE_FIELD)
         {
         }
 
@@ -35,24 +35,24 @@ namespace be.recipe.services
         }
 
         // Uses the built-in WSDL location. If that URL failed to parse in the static initializer,
-        // tfe is null here.
+        // WSDL_LOCATION_FIELD is null here.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 
             0x9f, 0xbd, 0x72
         })]
         public PrescriberServices_Service() : 
-            base(tfe, tff)
+            base(WSDL_LOCATION_FIELD, SERVICE_FIELD)
         {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 4, 0x73 })]
         public PrescriberServices_Service(params global::javax.xml.ws.WebServiceFeature[] features) : 
-            base(tfe, tff, features)
+            base(WSDL_LOCATION_FIELD, SERVICE_FIELD, features)
         {
         }
 
         [LineNumberTable(new byte[] { 11, 0x6f }), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public PrescriberServices_Service(global::java.net.URL wsdlLocation, params global::javax.xml.ws.WebServiceFeature[] features) : 
-            base(wsdlLocation, tff, features)
+            base(wsdlLocation, SERVICE_FIELD, features)
         {
         }
 
@@ -67,7 +67,7 @@ namespace be.recipe.services
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), LineNumberTable((ushort) 0x4e)]
         public virtual global::be.recipe.services.PrescriberServices getPrescriberServicesPort()
         {
-            return (global::be.recipe.services.PrescriberServices) this.getPort(tfg, global::ikvm.@internal.ClassLiteral<global::be.recipe.services.PrescriberServices>.Value);
+            return (global::be.recipe.services.PrescriberServices) this.getPort(PrescriberServicesPort_FIELD, global::ikvm.@internal.ClassLiteral<global::be.recipe.services.PrescriberServices>.Value);
         }
 
         // Same as the overload without features, but applies the given WebServiceFeatures to the
@@ -75,7 +75,7 @@ namespace be.recipe.services
         [LineNumberTable((ushort) 90), global::javax.xml.ws.WebEndpointAttribute(new object[] { (byte) 64, "Ljavax/xml/ws/WebEndpoint;", "name", "PrescriberServicesPort" }), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual global::be.recipe.services.PrescriberServices getPrescriberServicesPort(params global::javax.xml.ws.WebServiceFeature[] features)
         {
-            return (global::be.recipe.services.PrescriberServices) this.getPort(tfg, global::ikvm.@internal.ClassLiteral<global::be.recipe.services.PrescriberServices>.Value, features);
+            return (global::be.recipe.services.PrescriberServices) this.getPort(PrescriberServicesPort_FIELD, global::ikvm.@internal.ClassLiteral<global::be.recipe.services.PrescriberServices>.Value, features);
         }
 
         // The QNames are assigned before the URL is parsed, so they are set even if the URL is
@@ -85,8 +85,8 @@ namespace be.recipe.services
         })]
         static PrescriberServices_Service()
         {
-            tff = new global::javax.xml.@namespace.QName("http://services.recipe.be", "PrescriberServices");
-            tfg = new global::javax.xml.@namespace.QName("http://services.recipe.be", "PrescriberServicesPort");
+            SERVICE_FIELD = new global::javax.xml.@namespace.QName("http://services.recipe.be", "PrescriberServices");
+            PrescriberServicesPort_FIELD = new global::javax.xml.@namespace.QName("http://services.recipe.be", "PrescriberServicesPort");
             global::java.net.URL url = null;
             try
             {
@@ -102,7 +102,7 @@ namespace be.recipe.services
                     "-system/WSDL/PrescriberServices.wsdl");
             }
             // Assigned last, so the field is null whenever parsing threw.
-            tfe = url;
+            WSDL_LOCATION_FIELD = url;
         }
 
         // Read-only views of the static fields, exposed under the names the Java constants had.
@@ -111,7 +111,7 @@ namespace be.recipe.services
         {
             [HideFromJava] get
             {
-                return tfe;
+                return WSDL_LOCATION_FIELD;
             }
         }
 
@@ -120,7 +120,7 @@ namespace be.recipe.services
         {
             [HideFromJava] get
             {
-                return tff;
+                return SERVICE_FIELD;
             }
         }
 
@@ -130,7 +130,7 @@ namespace be.recipe.services
             [HideFromJava]
             get
             {
-                return tfg;
+                return PrescriberServicesPort_FIELD;
             }
         }
     }

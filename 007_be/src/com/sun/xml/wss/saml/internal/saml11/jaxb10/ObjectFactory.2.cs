@@ -16,7 +16,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		/// the assembly loads. A missing or renamed impl class therefore fails here, on first use,
 		/// rather than at startup.
 		/// </summary>
-		internal static object ulr()
+		internal static object newAuthenticationStatementImpl()
 		{
 			// The resolved handle is kept in a static field, so the name lookup runs once per
 			// process and later calls go straight to Invoke. Nothing in this check is
@@ -37,7 +37,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		/// Returns the Class object for KeyNameImpl, resolved by name relative to OwnerClass() and
 		/// cached after the first call. The same Class is returned on every later call.
 		/// </summary>
-		internal static global::java.lang.Class uhw()
+		internal static global::java.lang.Class getKeyNameImplClass()
 		{
 			if ((object)classKeyName6_28 == null)
 			{
@@ -46,9 +46,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			return classKeyName6_28;
 		}
 		/// <summary>
-		/// Creates a KeyNameImpl with no value set. uoe is the form that supplies the string.
+		/// Creates a KeyNameImpl with no value set. newKeyNameImpl(string) is the form that supplies
+		/// the string.
 		/// </summary>
-		internal static object uls()
+		internal static object newKeyNameImpl()
 		{
 			if ((object)newKeyName11_0 == null)
 			{
@@ -58,11 +59,11 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		}
 		/// <summary>
 		/// This overload targets the KeyNameImpl constructor that takes one string. It keeps its
-		/// own cached handle, separate from the no-argument one in uls, because a handle is bound
-		/// to a single constructor signature. A null val is passed through unchanged to that
-		/// constructor.
+		/// own cached handle, separate from the no-argument one in newKeyNameImpl(), because a
+		/// handle is bound to a single constructor signature. A null val is passed through unchanged
+		/// to that constructor.
 		/// </summary>
-		internal static object uoe(string val)
+		internal static object newKeyNameImpl(string val)
 		{
 			if ((object)newKeyName11_1 == null)
 			{
@@ -78,7 +79,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		/// the class by name once, then return the cached Class. A field that is never cleared
 		/// keeps its value for the life of the process.
 		/// </summary>
-		internal static global::java.lang.Class uhx()
+		internal static global::java.lang.Class getTransformTypeImplClass()
 		{
 			if ((object)classTransformType14_21 == null)
 			{
@@ -90,7 +91,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		/// Every factory below follows one pattern: test the static cache field for null, resolve
 		/// the no-argument constructor once, then invoke it for a new instance on each call.
 		/// </summary>
-		internal static object ult()
+		internal static object newTransformTypeImpl()
 		{
 			if ((object)newTransformType17_3 == null)
 			{
@@ -98,7 +99,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newTransformType17_3.Invoke();
 		}
-		internal static global::java.lang.Class uhy()
+		internal static global::java.lang.Class getDSAKeyValueTypeImplClass()
 		{
 			if ((object)classDSAKeyValueType20_28 == null)
 			{
@@ -106,7 +107,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classDSAKeyValueType20_28;
 		}
-		internal static object ulu()
+		internal static object newDSAKeyValueTypeImpl()
 		{
 			if ((object)newDSAKeyValueType23_3 == null)
 			{
@@ -114,7 +115,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newDSAKeyValueType23_3.Invoke();
 		}
-		internal static global::java.lang.Class uhz()
+		internal static global::java.lang.Class getSPKIDataImplClass()
 		{
 			if ((object)classSPKIData26_14 == null)
 			{
@@ -122,7 +123,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classSPKIData26_14;
 		}
-		internal static object ulv()
+		internal static object newSPKIDataImpl()
 		{
 			if ((object)newSPKIData29_3 == null)
 			{
@@ -130,7 +131,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newSPKIData29_3.Invoke();
 		}
-		internal static global::java.lang.Class uia()
+		internal static global::java.lang.Class getAudienceRestrictionConditionImplClass()
 		{
 			if ((object)classAudienceRestrictionCondition32_21 == null)
 			{
@@ -138,7 +139,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classAudienceRestrictionCondition32_21;
 		}
-		internal static object ulw()
+		internal static object newAudienceRestrictionConditionImpl()
 		{
 			if ((object)newAudienceRestrictionCondition35_3 == null)
 			{
@@ -150,7 +151,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		/// X509DataTypeImpl is the outer class of several nested impl classes listed in the
 		/// attributes on this class. Renaming it breaks both this lookup and those nested names.
 		/// </summary>
-		internal static global::java.lang.Class uib()
+		internal static global::java.lang.Class getX509DataTypeImplClass()
 		{
 			if ((object)classX509DataType38_14 == null)
 			{
@@ -158,7 +159,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classX509DataType38_14;
 		}
-		internal static object ulx()
+		internal static object newX509DataTypeImpl()
 		{
 			if ((object)newX509DataType41_3 == null)
 			{
@@ -166,7 +167,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newX509DataType41_3.Invoke();
 		}
-		internal static global::java.lang.Class uic()
+		internal static global::java.lang.Class getAssertionImplClass()
 		{
 			if ((object)classAssertion44_21 == null)
 			{
@@ -174,7 +175,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classAssertion44_21;
 		}
-		internal static object uly()
+		internal static object newAssertionImpl()
 		{
 			if ((object)newAssertion47_3 == null)
 			{
@@ -184,9 +185,9 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		}
 		/// <summary>
 		/// SignatureImpl is resolved by name here. Moving it to another package needs the string
-		/// here and in ulz changed together.
+		/// here and in newSignatureImpl changed together.
 		/// </summary>
-		internal static global::java.lang.Class uie()
+		internal static global::java.lang.Class getSignatureImplClass()
 		{
 			if ((object)classSignature50_28 == null)
 			{
@@ -196,9 +197,9 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		}
 		/// <summary>
 		/// Creates a SignatureImpl. The class name string must stay identical to the one used in
-		/// uie, or the two refer to different classes.
+		/// getSignatureImplClass, or the two refer to different classes.
 		/// </summary>
-		internal static object ulz()
+		internal static object newSignatureImpl()
 		{
 			if ((object)newSignature53_3 == null)
 			{
@@ -206,7 +207,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newSignature53_3.Invoke();
 		}
-		internal static global::java.lang.Class uif()
+		internal static global::java.lang.Class getRetrievalMethodImplClass()
 		{
 			if ((object)classRetrievalMethod56_14 == null)
 			{
@@ -214,7 +215,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classRetrievalMethod56_14;
 		}
-		internal static object uma()
+		internal static object newRetrievalMethodImpl()
 		{
 			if ((object)newRetrievalMethod59_3 == null)
 			{
@@ -222,7 +223,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newRetrievalMethod59_3.Invoke();
 		}
-		internal static global::java.lang.Class uig()
+		internal static global::java.lang.Class getSubjectConfirmationDataImplClass()
 		{
 			if ((object)classSubjectConfirmationData62_21 == null)
 			{
@@ -230,7 +231,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classSubjectConfirmationData62_21;
 		}
-		internal static object umb()
+		internal static object newSubjectConfirmationDataImpl()
 		{
 			if ((object)newSubjectConfirmationData65_3 == null)
 			{
@@ -242,7 +243,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		/// The cache field says AuthorityBinding, but the class loaded is AuthorityBindingTypeImpl.
 		/// The string decides what is loaded, not the field name.
 		/// </summary>
-		internal static global::java.lang.Class uih()
+		internal static global::java.lang.Class getAuthorityBindingTypeImplClass()
 		{
 			if ((object)classAuthorityBinding68_28 == null)
 			{
@@ -251,9 +252,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			return classAuthorityBinding68_28;
 		}
 		/// <summary>
-		/// Builds an AuthorityBindingTypeImpl, matching the class returned by uih.
+		/// Builds an AuthorityBindingTypeImpl, matching the class returned by
+		/// getAuthorityBindingTypeImplClass.
 		/// </summary>
-		internal static object umc()
+		internal static object newAuthorityBindingTypeImpl()
 		{
 			if ((object)newAuthorityBinding71_3 == null)
 			{
@@ -261,7 +263,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newAuthorityBinding71_3.Invoke();
 		}
-		internal static global::java.lang.Class uii()
+		internal static global::java.lang.Class getCanonicalizationMethodImplClass()
 		{
 			if ((object)classCanonicalizationMethod74_4 == null)
 			{
@@ -269,7 +271,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classCanonicalizationMethod74_4;
 		}
-		internal static object umd()
+		internal static object newCanonicalizationMethodImpl()
 		{
 			if ((object)newCanonicalizationMethod77_3 == null)
 			{
@@ -277,7 +279,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newCanonicalizationMethod77_3.Invoke();
 		}
-		internal static global::java.lang.Class uij()
+		internal static global::java.lang.Class getTransformImplClass()
 		{
 			if ((object)classTransform80_4 == null)
 			{
@@ -285,7 +287,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classTransform80_4;
 		}
-		internal static object ume()
+		internal static object newTransformImpl()
 		{
 			if ((object)newTransform83_3 == null)
 			{
@@ -293,7 +295,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newTransform83_3.Invoke();
 		}
-		internal static global::java.lang.Class uik()
+		internal static global::java.lang.Class getObjectTypeImplClass()
 		{
 			if ((object)classObjectType86_15 == null)
 			{
@@ -301,7 +303,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classObjectType86_15;
 		}
-		internal static object umf()
+		internal static object newObjectTypeImpl()
 		{
 			if ((object)newObjectType89_3 == null)
 			{
@@ -309,7 +311,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newObjectType89_3.Invoke();
 		}
-		internal static global::java.lang.Class uil()
+		internal static global::java.lang.Class getX509DataImplClass()
 		{
 			if ((object)classX509Data92_15 == null)
 			{
@@ -317,7 +319,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classX509Data92_15;
 		}
-		internal static object umg()
+		internal static object newX509DataImpl()
 		{
 			if ((object)newX509Data95_3 == null)
 			{
@@ -325,7 +327,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newX509Data95_3.Invoke();
 		}
-		internal static global::java.lang.Class uim()
+		internal static global::java.lang.Class getConditionImplClass()
 		{
 			if ((object)classCondition98_4 == null)
 			{
@@ -333,7 +335,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classCondition98_4;
 		}
-		internal static object umh()
+		internal static object newConditionImpl()
 		{
 			if ((object)newCondition101_3 == null)
 			{
@@ -341,7 +343,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newCondition101_3.Invoke();
 		}
-		internal static global::java.lang.Class uin()
+		internal static global::java.lang.Class getSignaturePropertiesImplClass()
 		{
 			if ((object)classSignatureProperties104_4 == null)
 			{
@@ -349,7 +351,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classSignatureProperties104_4;
 		}
-		internal static object umi()
+		internal static object newSignaturePropertiesImpl()
 		{
 			if ((object)newSignatureProperties107_3 == null)
 			{
@@ -357,7 +359,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newSignatureProperties107_3.Invoke();
 		}
-		internal static global::java.lang.Class uio()
+		internal static global::java.lang.Class getAttributeDesignatorImplClass()
 		{
 			if ((object)classAttributeDesignator110_21 == null)
 			{
@@ -365,7 +367,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classAttributeDesignator110_21;
 		}
-		internal static object umj()
+		internal static object newAttributeDesignatorImpl()
 		{
 			if ((object)newAttributeDesignator113_3 == null)
 			{
@@ -373,7 +375,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newAttributeDesignator113_3.Invoke();
 		}
-		internal static global::java.lang.Class uip()
+		internal static global::java.lang.Class getAssertionIDReferenceImplClass()
 		{
 			if ((object)classAssertionIDReference116_28 == null)
 			{
@@ -382,10 +384,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			return classAssertionIDReference116_28;
 		}
 		/// <summary>
-		/// Creates an AssertionIDReferenceImpl with no value set. uof is the form that supplies the
-		/// string.
+		/// Creates an AssertionIDReferenceImpl with no value set. newAssertionIDReferenceImpl(string)
+		/// is the form that supplies the string.
 		/// </summary>
-		internal static object umk()
+		internal static object newAssertionIDReferenceImpl()
 		{
 			if ((object)newAssertionIDReference119_0 == null)
 			{
@@ -395,10 +397,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		}
 		/// <summary>
 		/// This overload targets the AssertionIDReferenceImpl constructor that takes a string. It
-		/// follows the same pattern as uoe: a separate cached handle, and val is forwarded without
-		/// any check.
+		/// follows the same pattern as newKeyNameImpl(string): a separate cached handle, and val is
+		/// forwarded without any check.
 		/// </summary>
-		internal static object uof(string val)
+		internal static object newAssertionIDReferenceImpl(string val)
 		{
 			if ((object)newAssertionIDReference119_1 == null)
 			{
@@ -406,7 +408,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newAssertionIDReference119_1.Invoke(val);
 		}
-		internal static global::java.lang.Class uiq()
+		internal static global::java.lang.Class getRSAKeyValueImplClass()
 		{
 			if ((object)classRSAKeyValue122_4 == null)
 			{
@@ -414,7 +416,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classRSAKeyValue122_4;
 		}
-		internal static object uml()
+		internal static object newRSAKeyValueImpl()
 		{
 			if ((object)newRSAKeyValue125_3 == null)
 			{
@@ -422,7 +424,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newRSAKeyValue125_3.Invoke();
 		}
-		internal static global::java.lang.Class uir()
+		internal static global::java.lang.Class getAdviceTypeImplClass()
 		{
 			if ((object)classAdviceType128_4 == null)
 			{
@@ -430,7 +432,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classAdviceType128_4;
 		}
-		internal static object umm()
+		internal static object newAdviceTypeImpl()
 		{
 			if ((object)newAdviceType131_3 == null)
 			{
@@ -438,7 +440,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newAdviceType131_3.Invoke();
 		}
-		internal static global::java.lang.Class uis()
+		internal static global::java.lang.Class getConditionsImplClass()
 		{
 			if ((object)classConditions134_4 == null)
 			{
@@ -446,7 +448,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classConditions134_4;
 		}
-		internal static object umn()
+		internal static object newConditionsImpl()
 		{
 			if ((object)newConditions137_3 == null)
 			{
@@ -454,7 +456,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newConditions137_3.Invoke();
 		}
-		internal static global::java.lang.Class uit()
+		internal static global::java.lang.Class getKeyValueTypeImplClass()
 		{
 			if ((object)classKeyValueType140_15 == null)
 			{
@@ -462,7 +464,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classKeyValueType140_15;
 		}
-		internal static object umo()
+		internal static object newKeyValueTypeImpl()
 		{
 			if ((object)newKeyValueType143_3 == null)
 			{
@@ -474,7 +476,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		/// The Class for the nested HMACOutputLengthImpl is resolved by its binary name,
 		/// outer$inner, not by a dotted name.
 		/// </summary>
-		internal static global::java.lang.Class uiu()
+		internal static global::java.lang.Class getHMACOutputLengthImplClass()
 		{
 			if ((object)classHMACOutputLength146_28 == null)
 			{
@@ -483,10 +485,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			return classHMACOutputLength146_28;
 		}
 		/// <summary>
-		/// Creates an HMACOutputLengthImpl with no value set. ewo is the form that supplies the
-		/// length.
+		/// Creates an HMACOutputLengthImpl with no value set. newHMACOutputLengthImpl(BigInteger) is
+		/// the form that supplies the length.
 		/// </summary>
-		internal static object ump()
+		internal static object newHMACOutputLengthImpl()
 		{
 			if ((object)newHMACOutputLength149_3 == null)
 			{
@@ -499,7 +501,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		/// takes a java.math.BigInteger. The argument is a Java BigInteger, not
 		/// System.Numerics.BigInteger. A caller holding the .NET type has to convert it first.
 		/// </summary>
-		internal static object ewo(global::java.math.BigInteger val)
+		internal static object newHMACOutputLengthImpl(global::java.math.BigInteger val)
 		{
 			if ((object)newHMACOutputLength149_5 == null)
 			{
@@ -510,7 +512,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newHMACOutputLength149_5.Invoke(val);
 		}
-		internal static global::java.lang.Class uiv()
+		internal static global::java.lang.Class getSubjectLocalityImplClass()
 		{
 			if ((object)classSubjectLocality152_4 == null)
 			{
@@ -518,7 +520,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classSubjectLocality152_4;
 		}
-		internal static object umq()
+		internal static object newSubjectLocalityImpl()
 		{
 			if ((object)newSubjectLocality155_3 == null)
 			{
@@ -526,7 +528,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newSubjectLocality155_3.Invoke();
 		}
-		internal static global::java.lang.Class uiw()
+		internal static global::java.lang.Class getDoNotCacheConditionImplClass()
 		{
 			if ((object)classDoNotCacheCondition158_4 == null)
 			{
@@ -534,7 +536,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classDoNotCacheCondition158_4;
 		}
-		internal static object umr()
+		internal static object newDoNotCacheConditionImpl()
 		{
 			if ((object)newDoNotCacheCondition161_3 == null)
 			{
@@ -546,7 +548,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		/// The Class for the nested X509SKIImpl is resolved by its binary name under
 		/// X509DataTypeImpl.
 		/// </summary>
-		internal static global::java.lang.Class uix()
+		internal static global::java.lang.Class getX509SKIImplClass()
 		{
 			if ((object)classX509SKI164_36 == null)
 			{
@@ -555,9 +557,10 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			return classX509SKI164_36;
 		}
 		/// <summary>
-		/// Creates an X509SKIImpl with no value set. uoj is the form that supplies the bytes.
+		/// Creates an X509SKIImpl with no value set. newX509SKIImpl(byte[]) is the form that supplies
+		/// the bytes.
 		/// </summary>
-		internal static object ums()
+		internal static object newX509SKIImpl()
 		{
 			if ((object)newX509SKI167_0 == null)
 			{
@@ -570,7 +573,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		/// reference is handed straight to the constructor. Whether that constructor copies it is
 		/// decided by X509SKIImpl itself, so callers should not assume either way.
 		/// </summary>
-		internal static object uoj(byte[] val)
+		internal static object newX509SKIImpl(byte[] val)
 		{
 			if ((object)newX509SKI167_1 == null)
 			{
@@ -584,7 +587,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		/// Resolves the Class for ConditionAbstractTypeImpl. The lookup is by name only, so it
 		/// works the same whether or not that class is meant to be built directly.
 		/// </summary>
-		internal static global::java.lang.Class uiy()
+		internal static global::java.lang.Class getConditionAbstractTypeImplClass()
 		{
 			if ((object)classConditionAbstractType170_1 == null)
 			{
@@ -596,7 +599,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		/// Creates a ConditionAbstractTypeImpl through its no-argument constructor. If that class
 		/// has no accessible no-argument constructor, the error surfaces here, on the first call.
 		/// </summary>
-		internal static object umt()
+		internal static object newConditionAbstractTypeImpl()
 		{
 			if ((object)newConditionAbstractType173_0 == null)
 			{
@@ -604,7 +607,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newConditionAbstractType173_0.Invoke();
 		}
-		internal static global::java.lang.Class uiz()
+		internal static global::java.lang.Class getAttributeStatementTypeImplClass()
 		{
 			if ((object)classAttributeStatementType176_4 == null)
 			{
@@ -612,7 +615,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classAttributeStatementType176_4;
 		}
-		internal static object umu()
+		internal static object newAttributeStatementTypeImpl()
 		{
 			if ((object)newAttributeStatementType179_3 == null)
 			{
@@ -620,7 +623,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newAttributeStatementType179_3.Invoke();
 		}
-		internal static global::java.lang.Class uja()
+		internal static global::java.lang.Class getNameIdentifierTypeImplClass()
 		{
 			if ((object)classNameIdentifierType182_21 == null)
 			{
@@ -628,7 +631,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classNameIdentifierType182_21;
 		}
-		internal static object umv()
+		internal static object newNameIdentifierTypeImpl()
 		{
 			if ((object)newNameIdentifierType185_3 == null)
 			{
@@ -636,7 +639,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newNameIdentifierType185_3.Invoke();
 		}
-		internal static global::java.lang.Class ujb()
+		internal static global::java.lang.Class getSignaturePropertiesTypeImplClass()
 		{
 			if ((object)classSignaturePropertiesType188_4 == null)
 			{
@@ -644,7 +647,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classSignaturePropertiesType188_4;
 		}
-		internal static object umw()
+		internal static object newSignaturePropertiesTypeImpl()
 		{
 			if ((object)newSignaturePropertiesType191_3 == null)
 			{
@@ -652,7 +655,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newSignaturePropertiesType191_3.Invoke();
 		}
-		internal static global::java.lang.Class ujc()
+		internal static global::java.lang.Class getAttributeDesignatorTypeImplClass()
 		{
 			if ((object)classAttributeDesignatorType194_21 == null)
 			{
@@ -660,7 +663,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classAttributeDesignatorType194_21;
 		}
-		internal static object umx()
+		internal static object newAttributeDesignatorTypeImpl()
 		{
 			if ((object)newAttributeDesignatorType197_3 == null)
 			{
@@ -668,7 +671,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newAttributeDesignatorType197_3.Invoke();
 		}
-		internal static global::java.lang.Class ujd()
+		internal static global::java.lang.Class getSignatureValueTypeImplClass()
 		{
 			if ((object)classSignatureValueType200_21 == null)
 			{
@@ -676,7 +679,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classSignatureValueType200_21;
 		}
-		internal static object umy()
+		internal static object newSignatureValueTypeImpl()
 		{
 			if ((object)newSignatureValueType203_3 == null)
 			{
@@ -687,7 +690,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		/// <summary>
 		/// ObjectImpl here is the impl class in this package, not java.lang.Object.
 		/// </summary>
-		internal static global::java.lang.Class uje()
+		internal static global::java.lang.Class getObjectImplClass()
 		{
 			if ((object)classObject206_28 == null)
 			{
@@ -698,7 +701,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		/// <summary>
 		/// Creates an ObjectImpl from this package, not a plain java.lang.Object.
 		/// </summary>
-		internal static object umz()
+		internal static object newObjectImpl()
 		{
 			if ((object)newObject209_3 == null)
 			{
@@ -706,7 +709,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newObject209_3.Invoke();
 		}
-		internal static global::java.lang.Class ujf()
+		internal static global::java.lang.Class getConditionsTypeImplClass()
 		{
 			if ((object)classConditionsType212_4 == null)
 			{
@@ -714,7 +717,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classConditionsType212_4;
 		}
-		internal static object una()
+		internal static object newConditionsTypeImpl()
 		{
 			if ((object)newConditionsType215_3 == null)
 			{
@@ -722,7 +725,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newConditionsType215_3.Invoke();
 		}
-		internal static global::java.lang.Class ujg()
+		internal static global::java.lang.Class getSubjectStatementImplClass()
 		{
 			if ((object)classSubjectStatement218_4 == null)
 			{
@@ -730,7 +733,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classSubjectStatement218_4;
 		}
-		internal static object unb()
+		internal static object newSubjectStatementImpl()
 		{
 			if ((object)newSubjectStatement221_3 == null)
 			{
@@ -738,7 +741,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newSubjectStatement221_3.Invoke();
 		}
-		internal static global::java.lang.Class ujh()
+		internal static global::java.lang.Class getEvidenceTypeImplClass()
 		{
 			if ((object)classEvidenceType224_21 == null)
 			{
@@ -746,7 +749,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classEvidenceType224_21;
 		}
-		internal static object unc()
+		internal static object newEvidenceTypeImpl()
 		{
 			if ((object)newEvidenceType227_3 == null)
 			{
@@ -754,7 +757,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newEvidenceType227_3.Invoke();
 		}
-		internal static global::java.lang.Class uji()
+		internal static global::java.lang.Class getSubjectTypeImplClass()
 		{
 			if ((object)classSubjectType230_14 == null)
 			{
@@ -762,7 +765,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classSubjectType230_14;
 		}
-		internal static object und()
+		internal static object newSubjectTypeImpl()
 		{
 			if ((object)newSubjectType233_3 == null)
 			{
@@ -770,7 +773,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newSubjectType233_3.Invoke();
 		}
-		internal static global::java.lang.Class ujj()
+		internal static global::java.lang.Class getDoNotCacheConditionTypeImplClass()
 		{
 			if ((object)classDoNotCacheConditionType236_15 == null)
 			{
@@ -778,7 +781,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classDoNotCacheConditionType236_15;
 		}
-		internal static object une()
+		internal static object newDoNotCacheConditionTypeImpl()
 		{
 			if ((object)newDoNotCacheConditionType239_3 == null)
 			{
@@ -786,7 +789,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newDoNotCacheConditionType239_3.Invoke();
 		}
-		internal static global::java.lang.Class ujk()
+		internal static global::java.lang.Class getSignedInfoImplClass()
 		{
 			if ((object)classSignedInfo242_37 == null)
 			{
@@ -794,7 +797,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classSignedInfo242_37;
 		}
-		internal static object unf()
+		internal static object newSignedInfoImpl()
 		{
 			if ((object)newSignedInfo245_3 == null)
 			{
@@ -802,7 +805,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return newSignedInfo245_3.Invoke();
 		}
-		internal static global::java.lang.Class ujl()
+		internal static global::java.lang.Class getSubjectConfirmationImplClass()
 		{
 			if ((object)classSubjectConfirmation248_28 == null)
 			{
@@ -810,7 +813,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			}
 			return classSubjectConfirmation248_28;
 		}
-		internal static object ung()
+		internal static object newSubjectConfirmationImpl()
 		{
 			if ((object)newSubjectConfirmation251_3 == null)
 			{
@@ -822,7 +825,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		/// Resolves TransformsImpl once and caches it, like the other getters. Unlike most types
 		/// here, this one has no factory method.
 		/// </summary>
-		internal static global::java.lang.Class ujm()
+		internal static global::java.lang.Class getTransformsImplClass()
 		{
 			if ((object)classTransforms254_4 == null)
 			{

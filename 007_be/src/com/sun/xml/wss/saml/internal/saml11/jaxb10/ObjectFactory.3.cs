@@ -25,7 +25,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			{
 				// This returns the stored static value on every call and does no lookup of its
 				// own.
-				return ejn;
+				return grammarInfoField;
 			}
 		}
 
@@ -39,7 +39,7 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 			[HideFromJava]
 			get
 			{
-				return ejo;
+				return versionField;
 			}
 		}
 
@@ -47,391 +47,391 @@ namespace com.sun.xml.wss.saml.@internal.saml11.jaxb10
 		/// The no-argument constructor handle is resolved on the first call only and then reused.
 		/// Every call still builds a new, separate instance.
 		/// </summary>
-		internal static object unh()
+		internal static object newTransformsImpl()
 		{
-			if (euv == null)
+			if (transformsImplConstructor == null)
 			{
 				// A null field is the only sign that the lookup has not yet happened, so setting
 				// it back to null forces a fresh resolution.
-				euv = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.TransformsImpl", "<init>", "()V", ewn());
+				transformsImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.TransformsImpl", "<init>", "()V", callerID());
 			}
-			return euv.Invoke();
+			return transformsImplConstructor.Invoke();
 		}
 
 		/// <summary>
 		/// The class object is resolved once and cached in its own field, apart from the
 		/// constructor handles for the same class.
 		/// </summary>
-		internal static java.lang.Class ujn()
+		internal static java.lang.Class getX509CRLImplClass()
 		{
-			if (euw == null)
+			if (x509CRLImplClass == null)
 			{
 				// The "$" names X509CRLImpl as a class nested inside X509DataTypeImpl, and the
 				// string must keep that binary form to resolve.
-				euw = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.X509DataTypeImpl$X509CRLImpl", ewn());
+				x509CRLImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.X509DataTypeImpl$X509CRLImpl", callerID());
 			}
-			return euw;
+			return x509CRLImplClass;
 		}
 
 		/// <summary>
-		/// This shares its class name with ujn but caches the constructor handle in eux, not the
-		/// class object in euw.
+		/// This shares its class name with getX509CRLImplClass but caches the constructor handle in
+		/// x509CRLImplConstructor, not the class object in x509CRLImplClass.
 		/// </summary>
-		internal static object uni()
+		internal static object newX509CRLImpl()
 		{
-			if (eux == null)
+			if (x509CRLImplConstructor == null)
 			{
-				eux = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.X509DataTypeImpl$X509CRLImpl", "<init>", "()V", ewn());
+				x509CRLImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.X509DataTypeImpl$X509CRLImpl", "<init>", "()V", callerID());
 			}
-			return eux.Invoke();
+			return x509CRLImplConstructor.Invoke();
 		}
 
 		/// <summary>
 		/// The "([B)V" descriptor selects the constructor taking a byte array. Its handle is cached
-		/// in euy, apart from the no-argument handle in eux, so resolving one never resolves the
-		/// other.
+		/// in x509CRLImplBytesConstructor, apart from the no-argument handle in
+		/// x509CRLImplConstructor, so resolving one never resolves the other.
 		/// </summary>
-		internal static object uok(byte[] a)
+		internal static object newX509CRLImpl(byte[] a)
 		{
-			if (euy == null)
+			if (x509CRLImplBytesConstructor == null)
 			{
-				euy = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<byte[], object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.X509DataTypeImpl$X509CRLImpl", "<init>", "([B)V", ewn());
+				x509CRLImplBytesConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<byte[], object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.X509DataTypeImpl$X509CRLImpl", "<init>", "([B)V", callerID());
 			}
 			// The array goes to the constructor as given, with no length or null check here.
-			return euy.Invoke(a);
+			return x509CRLImplBytesConstructor.Invoke(a);
 		}
 
-		internal static java.lang.Class ujo()
+		internal static java.lang.Class getSignaturePropertyImplClass()
 		{
-			if (euz == null)
+			if (signaturePropertyImplClass == null)
 			{
-				euz = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignaturePropertyImpl", ewn());
+				signaturePropertyImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignaturePropertyImpl", callerID());
 			}
-			return euz;
+			return signaturePropertyImplClass;
 		}
 
-		internal static object unj()
+		internal static object newSignaturePropertyImpl()
 		{
-			if (eva == null)
+			if (signaturePropertyImplConstructor == null)
 			{
-				eva = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignaturePropertyImpl", "<init>", "()V", ewn());
+				signaturePropertyImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignaturePropertyImpl", "<init>", "()V", callerID());
 			}
-			return eva.Invoke();
+			return signaturePropertyImplConstructor.Invoke();
 		}
 
 		/// <summary>
 		/// SignaturePropertyTypeImpl is a different class from SignaturePropertyImpl above, and
 		/// each name keeps its own pair of cache fields.
 		/// </summary>
-		internal static java.lang.Class ujp()
+		internal static java.lang.Class getSignaturePropertyTypeImplClass()
 		{
-			if (evb == null)
+			if (signaturePropertyTypeImplClass == null)
 			{
-				evb = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignaturePropertyTypeImpl", ewn());
+				signaturePropertyTypeImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignaturePropertyTypeImpl", callerID());
 			}
-			return evb;
+			return signaturePropertyTypeImplClass;
 		}
 
-		internal static object unk()
+		internal static object newSignaturePropertyTypeImpl()
 		{
-			if (evd == null)
+			if (signaturePropertyTypeImplConstructor == null)
 			{
-				evd = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignaturePropertyTypeImpl", "<init>", "()V", ewn());
+				signaturePropertyTypeImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignaturePropertyTypeImpl", "<init>", "()V", callerID());
 			}
-			return evd.Invoke();
+			return signaturePropertyTypeImplConstructor.Invoke();
 		}
 
-		internal static java.lang.Class ujq()
+		internal static java.lang.Class getCanonicalizationMethodTypeImplClass()
 		{
-			if (eve == null)
+			if (canonicalizationMethodTypeImplClass == null)
 			{
-				eve = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.CanonicalizationMethodTypeImpl", ewn());
+				canonicalizationMethodTypeImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.CanonicalizationMethodTypeImpl", callerID());
 			}
-			return eve;
+			return canonicalizationMethodTypeImplClass;
 		}
 
-		internal static object unl()
+		internal static object newCanonicalizationMethodTypeImpl()
 		{
-			if (evf == null)
+			if (canonicalizationMethodTypeImplConstructor == null)
 			{
-				evf = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.CanonicalizationMethodTypeImpl", "<init>", "()V", ewn());
+				canonicalizationMethodTypeImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.CanonicalizationMethodTypeImpl", "<init>", "()V", callerID());
 			}
-			return evf.Invoke();
+			return canonicalizationMethodTypeImplConstructor.Invoke();
 		}
 
-		internal static java.lang.Class ujr()
+		internal static java.lang.Class getConfirmationMethodImplClass()
 		{
-			if (evg == null)
+			if (confirmationMethodImplClass == null)
 			{
-				evg = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.ConfirmationMethodImpl", ewn());
+				confirmationMethodImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.ConfirmationMethodImpl", callerID());
 			}
-			return evg;
+			return confirmationMethodImplClass;
 		}
 
 		/// <summary>
 		/// ConfirmationMethodImpl is reached through two constructors: this one takes no argument
-		/// and uog takes a string, each with its own cached handle.
+		/// and newConfirmationMethodImpl(string) takes a string, each with its own cached handle.
 		/// </summary>
-		internal static object unn()
+		internal static object newConfirmationMethodImpl()
 		{
-			if (evh == null)
+			if (confirmationMethodImplConstructor == null)
 			{
-				evh = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.ConfirmationMethodImpl", "<init>", "()V", ewn());
+				confirmationMethodImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.ConfirmationMethodImpl", "<init>", "()V", callerID());
 			}
-			return evh.Invoke();
+			return confirmationMethodImplConstructor.Invoke();
 		}
 
-		internal static object uog(string a)
+		internal static object newConfirmationMethodImpl(string a)
 		{
-			if (evi == null)
+			if (confirmationMethodImplStringConstructor == null)
 			{
-				evi = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<string, object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.ConfirmationMethodImpl", "<init>", "(Ljava.lang.String;)V", ewn());
+				confirmationMethodImplStringConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<string, object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.ConfirmationMethodImpl", "<init>", "(Ljava.lang.String;)V", callerID());
 			}
 			// The string is not checked here and goes to the constructor as given.
-			return evi.Invoke(a);
+			return confirmationMethodImplStringConstructor.Invoke(a);
 		}
 
-		internal static java.lang.Class ujs()
+		internal static java.lang.Class getKeyValueImplClass()
 		{
-			if (evj == null)
+			if (keyValueImplClass == null)
 			{
-				evj = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.KeyValueImpl", ewn());
+				keyValueImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.KeyValueImpl", callerID());
 			}
-			return evj;
+			return keyValueImplClass;
 		}
 
-		internal static object uno()
+		internal static object newKeyValueImpl()
 		{
-			if (evk == null)
+			if (keyValueImplConstructor == null)
 			{
-				evk = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.KeyValueImpl", "<init>", "()V", ewn());
+				keyValueImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.KeyValueImpl", "<init>", "()V", callerID());
 			}
-			return evk.Invoke();
+			return keyValueImplConstructor.Invoke();
 		}
 
-		internal static java.lang.Class ujt()
+		internal static java.lang.Class getDSAKeyValueImplClass()
 		{
-			if (evl == null)
+			if (dsaKeyValueImplClass == null)
 			{
-				evl = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.DSAKeyValueImpl", ewn());
+				dsaKeyValueImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.DSAKeyValueImpl", callerID());
 			}
-			return evl;
+			return dsaKeyValueImplClass;
 		}
 
-		internal static object unp()
+		internal static object newDSAKeyValueImpl()
 		{
-			if (evm == null)
+			if (dsaKeyValueImplConstructor == null)
 			{
-				evm = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.DSAKeyValueImpl", "<init>", "()V", ewn());
+				dsaKeyValueImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.DSAKeyValueImpl", "<init>", "()V", callerID());
 			}
-			return evm.Invoke();
+			return dsaKeyValueImplConstructor.Invoke();
 		}
 
-		internal static java.lang.Class uju()
+		internal static java.lang.Class getSignatureValueImplClass()
 		{
-			if (evn == null)
+			if (signatureValueImplClass == null)
 			{
-				evn = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignatureValueImpl", ewn());
+				signatureValueImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignatureValueImpl", callerID());
 			}
-			return evn;
+			return signatureValueImplClass;
 		}
 
-		internal static object unq()
+		internal static object newSignatureValueImpl()
 		{
-			if (evo == null)
+			if (signatureValueImplConstructor == null)
 			{
-				evo = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignatureValueImpl", "<init>", "()V", ewn());
+				signatureValueImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SignatureValueImpl", "<init>", "()V", callerID());
 			}
-			return evo.Invoke();
+			return signatureValueImplConstructor.Invoke();
 		}
 
-		internal static java.lang.Class ujv()
+		internal static java.lang.Class getNameIdentifierImplClass()
 		{
-			if (evp == null)
+			if (nameIdentifierImplClass == null)
 			{
-				evp = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.NameIdentifierImpl", ewn());
+				nameIdentifierImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.NameIdentifierImpl", callerID());
 			}
-			return evp;
+			return nameIdentifierImplClass;
 		}
 
-		internal static object unr()
+		internal static object newNameIdentifierImpl()
 		{
-			if (evq == null)
+			if (nameIdentifierImplConstructor == null)
 			{
-				evq = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.NameIdentifierImpl", "<init>", "()V", ewn());
+				nameIdentifierImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.NameIdentifierImpl", "<init>", "()V", callerID());
 			}
-			return evq.Invoke();
+			return nameIdentifierImplConstructor.Invoke();
 		}
 
-		internal static java.lang.Class ujw()
+		internal static java.lang.Class getAttributeImplClass()
 		{
-			if (evr == null)
+			if (attributeImplClass == null)
 			{
-				evr = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AttributeImpl", ewn());
+				attributeImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AttributeImpl", callerID());
 			}
-			return evr;
+			return attributeImplClass;
 		}
 
-		internal static object uns()
+		internal static object newAttributeImpl()
 		{
-			if (evs == null)
+			if (attributeImplConstructor == null)
 			{
-				evs = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AttributeImpl", "<init>", "()V", ewn());
+				attributeImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AttributeImpl", "<init>", "()V", callerID());
 			}
-			return evs.Invoke();
+			return attributeImplConstructor.Invoke();
 		}
 
-		internal static java.lang.Class ujx()
+		internal static java.lang.Class getSubjectLocalityTypeImplClass()
 		{
-			if (evu == null)
+			if (subjectLocalityTypeImplClass == null)
 			{
-				evu = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SubjectLocalityTypeImpl", ewn());
+				subjectLocalityTypeImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SubjectLocalityTypeImpl", callerID());
 			}
-			return evu;
+			return subjectLocalityTypeImplClass;
 		}
 
-		internal static object unt()
+		internal static object newSubjectLocalityTypeImpl()
 		{
-			if (evv == null)
+			if (subjectLocalityTypeImplConstructor == null)
 			{
-				evv = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SubjectLocalityTypeImpl", "<init>", "()V", ewn());
+				subjectLocalityTypeImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.SubjectLocalityTypeImpl", "<init>", "()V", callerID());
 			}
-			return evv.Invoke();
+			return subjectLocalityTypeImplConstructor.Invoke();
 		}
 
-		internal static java.lang.Class ujy()
+		internal static java.lang.Class getPGPDataImplClass()
 		{
-			if (evw == null)
+			if (pgpDataImplClass == null)
 			{
-				evw = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.PGPDataImpl", ewn());
+				pgpDataImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.PGPDataImpl", callerID());
 			}
-			return evw;
+			return pgpDataImplClass;
 		}
 
-		internal static object unu()
+		internal static object newPGPDataImpl()
 		{
-			if (evx == null)
+			if (pgpDataImplConstructor == null)
 			{
-				evx = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.PGPDataImpl", "<init>", "()V", ewn());
+				pgpDataImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.PGPDataImpl", "<init>", "()V", callerID());
 			}
-			return evx.Invoke();
+			return pgpDataImplConstructor.Invoke();
 		}
 
-		internal static java.lang.Class ujz()
+		internal static java.lang.Class getStatementImplClass()
 		{
-			if (evy == null)
+			if (statementImplClass == null)
 			{
-				evy = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.StatementImpl", ewn());
+				statementImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.StatementImpl", callerID());
 			}
-			return evy;
+			return statementImplClass;
 		}
 
-		internal static object unv()
+		internal static object newStatementImpl()
 		{
-			if (evz == null)
+			if (statementImplConstructor == null)
 			{
-				evz = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.StatementImpl", "<init>", "()V", ewn());
+				statementImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.StatementImpl", "<init>", "()V", callerID());
 			}
-			return evz.Invoke();
+			return statementImplConstructor.Invoke();
 		}
 
-		internal static java.lang.Class uka()
+		internal static java.lang.Class getAttributeValueImplClass()
 		{
-			if (ewa == null)
+			if (attributeValueImplClass == null)
 			{
-				ewa = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AttributeValueImpl", ewn());
+				attributeValueImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AttributeValueImpl", callerID());
 			}
-			return ewa;
+			return attributeValueImplClass;
 		}
 
-		internal static object unw()
+		internal static object newAttributeValueImpl()
 		{
-			if (ewb == null)
+			if (attributeValueImplConstructor == null)
 			{
-				ewb = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AttributeValueImpl", "<init>", "()V", ewn());
+				attributeValueImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AttributeValueImpl", "<init>", "()V", callerID());
 			}
-			return ewb.Invoke();
+			return attributeValueImplConstructor.Invoke();
 		}
 
-		internal static java.lang.Class ukb()
+		internal static java.lang.Class getAuthorizationDecisionStatementImplClass()
 		{
-			if (ewc == null)
+			if (authorizationDecisionStatementImplClass == null)
 			{
-				ewc = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AuthorizationDecisionStatementImpl", ewn());
+				authorizationDecisionStatementImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AuthorizationDecisionStatementImpl", callerID());
 			}
-			return ewc;
+			return authorizationDecisionStatementImplClass;
 		}
 
-		internal static object unx()
+		internal static object newAuthorizationDecisionStatementImpl()
 		{
-			if (ewd == null)
+			if (authorizationDecisionStatementImplConstructor == null)
 			{
-				ewd = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AuthorizationDecisionStatementImpl", "<init>", "()V", ewn());
+				authorizationDecisionStatementImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AuthorizationDecisionStatementImpl", "<init>", "()V", callerID());
 			}
-			return ewd.Invoke();
+			return authorizationDecisionStatementImplConstructor.Invoke();
 		}
 
-		internal static java.lang.Class ukc()
+		internal static java.lang.Class getAuthorityBindingImplClass()
 		{
-			if (ewe == null)
+			if (authorityBindingImplClass == null)
 			{
-				ewe = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AuthorityBindingImpl", ewn());
+				authorityBindingImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AuthorityBindingImpl", callerID());
 			}
-			return ewe;
+			return authorityBindingImplClass;
 		}
 
-		internal static object uny()
+		internal static object newAuthorityBindingImpl()
 		{
-			if (ewf == null)
+			if (authorityBindingImplConstructor == null)
 			{
-				ewf = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AuthorityBindingImpl", "<init>", "()V", ewn());
+				authorityBindingImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AuthorityBindingImpl", "<init>", "()V", callerID());
 			}
-			return ewf.Invoke();
+			return authorityBindingImplConstructor.Invoke();
 		}
 
-		internal static java.lang.Class ukd()
+		internal static java.lang.Class getAudienceRestrictionConditionTypeImplClass()
 		{
-			if (ewg == null)
+			if (audienceRestrictionConditionTypeImplClass == null)
 			{
-				ewg = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AudienceRestrictionConditionTypeImpl", ewn());
+				audienceRestrictionConditionTypeImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AudienceRestrictionConditionTypeImpl", callerID());
 			}
-			return ewg;
+			return audienceRestrictionConditionTypeImplClass;
 		}
 
-		internal static object unz()
+		internal static object newAudienceRestrictionConditionTypeImpl()
 		{
-			if (ewh == null)
+			if (audienceRestrictionConditionTypeImplConstructor == null)
 			{
-				ewh = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AudienceRestrictionConditionTypeImpl", "<init>", "()V", ewn());
+				audienceRestrictionConditionTypeImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.AudienceRestrictionConditionTypeImpl", "<init>", "()V", callerID());
 			}
-			return ewh.Invoke();
+			return audienceRestrictionConditionTypeImplConstructor.Invoke();
 		}
 
-		internal static java.lang.Class uke()
+		internal static java.lang.Class getManifestImplClass()
 		{
-			if (ewi == null)
+			if (manifestImplClass == null)
 			{
-				ewi = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.ManifestImpl", ewn());
+				manifestImplClass = IKVM.Runtime.ByteCodeHelper.DynamicClassLiteral("com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.ManifestImpl", callerID());
 			}
-			return ewi;
+			return manifestImplClass;
 		}
 
-		internal static object uoa()
+		internal static object newManifestImpl()
 		{
-			if (ewj == null)
+			if (manifestImplConstructor == null)
 			{
-				ewj = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.ManifestImpl", "<init>", "()V", ewn());
+				manifestImplConstructor = IKVM.Runtime.ByteCodeHelper.DynamicBinderMemberLookup<IKVM.Runtime.MH<object>>(8, "com.sun.xml.wss.saml.internal.saml11.jaxb10.impl.ManifestImpl", "<init>", "()V", callerID());
 			}
-			return ewj.Invoke();
+			return manifestImplConstructor.Invoke();
 		}
 
 		/// <summary>
 		/// This is an empty sealed subclass of CallerID with no members of its own, so an instance
 		/// carries only what the base class holds.
 		/// </summary>
-		private sealed class bho : ikvm.@internal.CallerID
+		private sealed class CallerIdKey : ikvm.@internal.CallerID
 		{
-			internal bho()
+			internal CallerIdKey()
 			{
 			}
 		}
