@@ -13,7 +13,7 @@ namespace be.cyrevia.drariren.common.web
 /// <summary>
 /// Turns reporting rows (arrays of cell values) into Plot and Serie objects. Row layout is
 /// "serieName xName X yName Y zName Z"; only the X, Y and Z values at indexes 2, 4 and 6 become
-/// point coordinates.
+/// point coordinates, and in a two-column row index 1 becomes X.
 /// </summary>
 [SourceFile("ReportingHelper.java")]
 [Implements(new string[] {})]
@@ -126,8 +126,8 @@ public class ReportingHelper : java.lang.Object
                                                                                   });
     }
 
-    // Builds one series named serieName. Column 0 is skipped, and with two-column rows only index
-    // 1 is read and thrown away, so every point gets X, Y and Z as empty strings.
+    // Builds one series named serieName. Column 0 is skipped, and with two-column rows index 1
+    // gives X, so every point gets Y and Z as empty strings.
     [MethodImpl(MethodImplOptions.NoInlining)]
     [LineNumberTable(new byte[]
                          {15, 103, 103, 126, 99, 99, 99, 99, 98, 98, 98, 105, 127, 7, 111, 112, 111, 109, 108, 109, 111,
@@ -161,7 +161,7 @@ public class ReportingHelper : java.lang.Object
                 switch (i)
                 {
                     case 1:
-                        getData(row[i]);
+                        x = getData(row[i]);
                         break;
                     case 2:
                         x = getData(row[i]);
